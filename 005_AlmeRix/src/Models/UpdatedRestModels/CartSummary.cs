@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace AlmeRix.Models.UpdatedRestModels
+{
+    /// <summary>
+    /// Items holds a single CartItem despite its plural name, so it is not a list.
+    /// </summary>
+    [DataContract]
+    public class CartSummary
+    {
+        [DataMember(Name = "Items")]
+        public CartItem Items { get; set; }
+
+        [DataMember(Name = "Discounts")]
+        public List<AppliedDiscount> Discounts { get; set; }
+
+        /// <summary>
+        /// Total comes from the server and is not worked out from Items and Discounts here.
+        /// </summary>
+        [DataMember(Name = "Total")]
+        public Decimal Total { get; set; }
+    }
+}

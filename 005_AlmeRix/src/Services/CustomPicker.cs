@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace AlmeRix.Services
+{
+    /// <summary>
+    /// Adds nothing to Picker. Being a separate type lets code refer to it apart from plain
+    /// pickers.
+    /// </summary>
+    public class CustomPicker: Picker
+    {
+        public CustomPicker()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlmeRix.Services
+{
+    /// <summary>
+    /// Platform hook that restarts the app.
+    /// </summary>
+    public interface IRestartApp
+    {
+        void RestartApp();
+    }
+}

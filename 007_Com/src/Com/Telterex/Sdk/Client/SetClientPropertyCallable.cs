@@ -1,0 +1,262 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Telterex.Sdk.Client
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.sdk.client']/class[@name='SetClientPropertyCallable']"
+	[global::Android.Runtime.Register ("com/telterex/sdk/client/SetClientPropertyCallable", DoNotGenerateAcw=true)]
+	public class SetClientPropertyCallable : global::Java.Lang.Object
+	{
+		/// <summary>
+		/// The JNI class name here is the key for every method lookup in this type and must match
+		/// the Java class exactly.
+		/// </summary>
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telterex/sdk/client/SetClientPropertyCallable", typeof (SetClientPropertyCallable));
+
+		/// <summary>
+		/// Handler delegates are created lazily and held in static fields. Java keeps a native
+		/// pointer derived from each one, so each must stay rooted while Java can call it.
+		/// </summary>
+		static Delegate cb_isInProgress;
+		static Delegate cb_call;
+		static Delegate cb_checkActionByState_Lcom_dorvivia_common_TelteRexBasicState_;
+		static Delegate cb_innerCall;
+		static Delegate cb_sendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_;
+		static Delegate cb_setStateInClientQ;
+		static Delegate cb_validateInitialization;
+		/// <summary>
+		/// Hides the inherited class_ref so this type reports the handle of its own Java class.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		/// <summary>
+		/// The runtime checks an instance's type against this value when it decides between virtual
+		/// and non-virtual dispatch.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// The runtime uses this to wrap an existing Java object. No public constructor exists, so
+		/// managed code never creates a Java instance through this type.
+		/// </summary>
+		protected SetClientPropertyCallable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate GetIsInProgressHandler ()
+		{
+			if (cb_isInProgress == null)
+				cb_isInProgress = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsInProgress);
+			return cb_isInProgress;
+		}
+
+		static bool n_IsInProgress (IntPtr jnienv, IntPtr native__this)
+		{
+			// The incoming reference belongs to the Java caller's frame, so it is borrowed here,
+			// not taken over.
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsInProgress;
+		}
+
+		protected virtual unsafe bool IsInProgress {
+			// The connector string must equal the name of the handler getter. Renaming either cuts
+			// Java callers off from a managed override.
+			[Register ("isInProgress", "()Z", "GetIsInProgressHandler")]
+			get {
+				// The method name and JNI signature together form the lookup key. A typo only
+				// fails when the member is first invoked.
+				const string __id = "isInProgress.()Z";
+				try {
+					// If the instance is a managed subclass of SetClientPropertyCallable, the
+					// runtime calls the Java method non-virtually. A base call from an override
+					// therefore ends in Java and does not re-enter the override.
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		static Delegate GetCallHandler ()
+		{
+			if (cb_call == null)
+				cb_call = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_Call);
+			return cb_call;
+		}
+
+		static IntPtr n_Call (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// A fresh local reference is returned to Java, and the managed result keeps its own
+			// handle.
+			return JNIEnv.ToLocalJniHandle (__this.Call ());
+		}
+
+		[Register ("call", "()Lcom/telterex/sdk/common/WeANDSFResults;", "GetCallHandler")]
+		public virtual unsafe global::Com.Telterex.Sdk.Common.WeANDSFResults Call ()
+		{
+			const string __id = "call.()Lcom/telterex/sdk/common/WeANDSFResults;";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				// Ownership of the returned local reference moves to the wrapper, which frees it.
+				// The raw handle is not valid afterwards.
+				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFResults> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate GetCheckActionByState_Lcom_dorvivia_common_TelteRexBasicState_Handler ()
+		{
+			if (cb_checkActionByState_Lcom_dorvivia_common_TelteRexBasicState_ == null)
+				cb_checkActionByState_Lcom_dorvivia_common_TelteRexBasicState_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_CheckActionByState_Lcom_dorvivia_common_TelteRexBasicState_);
+			return cb_checkActionByState_Lcom_dorvivia_common_TelteRexBasicState_;
+		}
+
+		static bool n_CheckActionByState_Lcom_dorvivia_common_TelteRexBasicState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_state)
+		{
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Telterex.Sdk.Common.TelteRexBasicState state = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.TelteRexBasicState> (native_state, JniHandleOwnership.DoNotTransfer);
+			// The managed virtual is called here, so a managed override handles Java's call to
+			// checkActionByState.
+			bool __ret = __this.CheckActionByState (state);
+			return __ret;
+		}
+
+		[Register ("checkActionByState", "(Lcom/telterex/sdk/common/TelteRexBasicState;)Z", "GetCheckActionByState_Lcom_dorvivia_common_TelteRexBasicState_Handler")]
+		protected virtual unsafe bool CheckActionByState (global::Com.Telterex.Sdk.Common.TelteRexBasicState state)
+		{
+			const string __id = "checkActionByState.(Lcom/telterex/sdk/common/TelteRexBasicState;)Z";
+			try {
+				// Exactly one argument slot, matching the one parameter of checkActionByState.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// When state is null, Java receives a null reference.
+				__args [0] = new JniArgumentValue (state == null ? IntPtr.Zero : ((global::Java.Lang.Object) state).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				// Prevents collection of the peer until the Java call returns, so the handle in
+				// the argument slot stays valid.
+				global::System.GC.KeepAlive (state);
+			}
+		}
+
+		static Delegate GetInnerCallHandler ()
+		{
+			if (cb_innerCall == null)
+				cb_innerCall = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_InnerCall);
+			return cb_innerCall;
+		}
+
+		static void n_InnerCall (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.InnerCall ();
+		}
+
+		[Register ("innerCall", "()V", "GetInnerCallHandler")]
+		protected virtual unsafe void InnerCall ()
+		{
+			const string __id = "innerCall.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate GetSendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_Handler ()
+		{
+			if (cb_sendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_ == null)
+				cb_sendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_);
+			return cb_sendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_;
+		}
+
+		static void n_SendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_ (IntPtr jnienv, IntPtr native__this, IntPtr native_error)
+		{
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Telterex.Sdk.Common.WeANDSFResults error = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFResults> (native_error, JniHandleOwnership.DoNotTransfer);
+			__this.SendStatusOnService (error);
+		}
+
+		[Register ("sendStatusOnService", "(Lcom/telterex/sdk/common/WeANDSFResults;)V", "GetSendStatusOnService_Lcom_dorvivia_common_WeANDSFResults_Handler")]
+		protected virtual unsafe void SendStatusOnService (global::Com.Telterex.Sdk.Common.WeANDSFResults error)
+		{
+			const string __id = "sendStatusOnService.(Lcom/telterex/sdk/common/WeANDSFResults;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null status object goes to Java as a null reference.
+				__args [0] = new JniArgumentValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				// Keeps the peer and its handle alive for the duration of the Java call.
+				global::System.GC.KeepAlive (error);
+			}
+		}
+
+		static Delegate GetSetStateInClientQHandler ()
+		{
+			if (cb_setStateInClientQ == null)
+				cb_setStateInClientQ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_SetStateInClientQ);
+			return cb_setStateInClientQ;
+		}
+
+		static void n_SetStateInClientQ (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetStateInClientQ ();
+		}
+
+		[Register ("setStateInClientQ", "()V", "GetSetStateInClientQHandler")]
+		public virtual unsafe void SetStateInClientQ ()
+		{
+			const string __id = "setStateInClientQ.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		static Delegate GetValidateInitializationHandler ()
+		{
+			if (cb_validateInitialization == null)
+				cb_validateInitialization = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_ValidateInitialization);
+			return cb_validateInitialization;
+		}
+
+		static bool n_ValidateInitialization (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Telterex.Sdk.Client.SetClientPropertyCallable __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Client.SetClientPropertyCallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ValidateInitialization ();
+		}
+
+		[Register ("validateInitialization", "()Z", "GetValidateInitializationHandler")]
+		public virtual unsafe bool ValidateInitialization ()
+		{
+			const string __id = "validateInitialization.()Z";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+				return __rm;
+			} finally {
+			}
+		}
+
+	}
+}

@@ -130,7 +130,7 @@ namespace Com.Telterex.Util.Logger {
 				// here.
 				__args [0] = new JniArgumentValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
 				__args [1] = new JniArgumentValue (native_subject);
-				__args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [2] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				__args [3] = new JniArgumentValue (native_details);
 				// The key is the Java name plus the full JNI signature. The order of the four
 				// arguments must match it.
@@ -207,7 +207,7 @@ namespace Com.Telterex.Util.Logger {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_module);
-				__args [1] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [1] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("LogThrowable.(Ljava/lang/String;Ljava/lang/Throwable;)Ljava/lang/Throwable;", __args);
 				// The returned local reference is given to the wrapper. Callers receive the
 				// Java.Lang.Throwable peer.

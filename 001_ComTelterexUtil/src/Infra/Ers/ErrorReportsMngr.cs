@@ -292,7 +292,7 @@ namespace Com.Telterex.Util.Infra.Ers
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null Throwable is passed as a JNI null reference.
-				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				__args [1] = new JniArgumentValue (native_helpfulString);
 				_members.StaticMethods.InvokeVoidMethod ("developerForcedError.(Ljava/lang/Throwable;[Ljava/lang/Object;)V", __args);
 			} finally {
@@ -322,7 +322,7 @@ namespace Com.Telterex.Util.Infra.Ers
 			IntPtr native_helpfulString = JNIEnv.NewArray (helpfulString);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				__args [1] = new JniArgumentValue (native_helpfulString);
 				_members.StaticMethods.InvokeVoidMethod ("errorReport.(Ljava/lang/Throwable;[Ljava/lang/Object;)V", __args);
 			} finally {
@@ -345,7 +345,7 @@ namespace Com.Telterex.Util.Infra.Ers
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (isResetCacheAndKillProcess);
-				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				__args [2] = new JniArgumentValue (native_helpfulString);
 				_members.StaticMethods.InvokeVoidMethod ("fatalCrashReport.(ZLjava/lang/Throwable;[Ljava/lang/Object;)V", __args);
 			} finally {

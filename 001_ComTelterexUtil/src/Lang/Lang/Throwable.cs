@@ -63,7 +63,7 @@ namespace Com.Telterex.Util.Lang.Lang
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null cause is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				var __id = _members.InstanceMethods.StartCreateInstance ("(Lcom/telterex/util/lang/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telterex/util/lang/lang/Throwable;)V", this, __args);
@@ -108,7 +108,7 @@ namespace Com.Telterex.Util.Lang.Lang
 				__args [0] = new JniArgumentValue (native_message);
 				// A null cause becomes a null Java reference, while the message is passed as a
 				// separate local reference.
-				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [1] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				var __id = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Lcom/telterex/util/lang/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/telterex/util/lang/lang/Throwable;)V", this, __args);
@@ -249,7 +249,7 @@ namespace Com.Telterex.Util.Lang.Lang
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Util.Lang.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -164,7 +164,7 @@ namespace Com.Telterex.Util.Infra.Enc.Enc
 		static IntPtr n_CreateSecretKeySpec_arrayBIILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_key, int offset, int len, IntPtr native_algorithm)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Util.Infra.Enc.Enc.EncFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[] key = JNIEnv.GetArray<byte> (native_key, JniHandleOwnership.DoNotTransfer)!;
+			byte[] key = JNIEnv.GetArray<byte> (native_key)!;
 			string? algorithm = JNIEnv.GetString (native_algorithm, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreateSecretKeySpec (key, offset, len, algorithm));
 			// The key array the managed override saw is a copy. This writes any changes back to

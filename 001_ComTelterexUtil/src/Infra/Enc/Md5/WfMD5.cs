@@ -82,8 +82,8 @@ namespace Com.Telterex.Util.Infra.Enc.Md5
 		static void n_CalcMD5_arrayBIIarrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_inputBuffer, int inputOffset, int inputLength, IntPtr native_outputBuffer, int outputOffset)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Util.Infra.Enc.Md5.WfMD5> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[] inputBuffer = JNIEnv.GetArray<byte> (native_inputBuffer, JniHandleOwnership.DoNotTransfer)!;
-			byte[] outputBuffer = JNIEnv.GetArray<byte> (native_outputBuffer, JniHandleOwnership.DoNotTransfer)!;
+			byte[] inputBuffer = JNIEnv.GetArray<byte> (native_inputBuffer)!;
+			byte[] outputBuffer = JNIEnv.GetArray<byte> (native_outputBuffer)!;
 			__this.CalcMD5 (inputBuffer, inputOffset, inputLength, outputBuffer, outputOffset);
 			if (inputBuffer != null)
 				JNIEnv.CopyArray (inputBuffer, native_inputBuffer);

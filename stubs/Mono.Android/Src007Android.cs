@@ -144,20 +144,50 @@ namespace Android.OS {
 
 	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
 	public partial interface IInterface : IJavaObject {
+		[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler:Android.OS.IInterfaceInvoker, Mono.Android")]
+		IBinder AsBinder ();
 	}
 
 	[Register ("android/os/IInterface", DoNotGenerateAcw = true)]
 	internal partial class IInterfaceInvoker : Java.Lang.Object, IInterface {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/IInterface", typeof (IInterfaceInvoker));
 		public IInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public unsafe IBinder AsBinder ()
+		{
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("asBinder.()Landroid/os/IBinder;", this, null);
+			return Java.Lang.Object.GetObject<IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public partial interface IParcelable : IJavaObject {
+		[Register ("describeContents", "()I", "GetDescribeContentsHandler:Android.OS.IParcelableInvoker, Mono.Android")]
+		int DescribeContents ();
+
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker, Mono.Android")]
+		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
 	}
 
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
 	internal partial class IParcelableInvoker : Java.Lang.Object, IParcelable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcelable", typeof (IParcelableInvoker));
 		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public unsafe int DescribeContents ()
+		{
+			return _members.InstanceMethods.InvokeAbstractInt32Method ("describeContents.()I", this, null);
+		}
+
+		public unsafe void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (dest == null ? IntPtr.Zero : dest.Handle);
+			__args [1] = new JniArgumentValue ((int) flags);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
+		}
 	}
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
@@ -528,24 +558,6 @@ namespace Java.IO {
 	}
 }
 
-namespace Java.Util.Function {
-	[Register ("java/util/function/Supplier", "", "Java.Util.Function.ISupplierInvoker")]
-	public partial interface ISupplier : IJavaObject {
-	}
-}
-
-namespace Java.Util.Stream {
-	[Register ("java/util/stream/Stream", "", "Java.Util.Stream.IStreamInvoker")]
-	public partial interface IStream : IJavaObject {
-	}
-}
-
-namespace Android.Bluetooth {
-	[Register ("android/bluetooth/BluetoothAdapter", DoNotGenerateAcw = true)]
-	public sealed partial class BluetoothAdapter : Java.Lang.Object {
-		internal BluetoothAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-}
 
 namespace Android.App {
 

@@ -7,7 +7,7 @@ namespace Cynotix {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='cynotix']/class[@name='WifiMask']"
 	[global::Android.Runtime.Register ("cynotix/WifiMask", DoNotGenerateAcw=true)]
-	public class WifiMask : global::Java.Lang.Object {
+	public unsafe class WifiMask : global::Java.Lang.Object {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

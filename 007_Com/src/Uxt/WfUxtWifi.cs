@@ -7,7 +7,7 @@ namespace Uxt
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='uxt']/class[@name='WfUxtWifi']"
 	[global::Android.Runtime.Register("uxt/WfUxtWifi", DoNotGenerateAcw = true)]
-	public class WfUxtWifi : global::Java.Lang.Object
+	public unsafe class WfUxtWifi : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// The JNI name must match the Java class exactly, because every static and instance method

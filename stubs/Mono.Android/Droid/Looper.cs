@@ -30,12 +30,15 @@ namespace Android.OS {
 			current = new Looper ();
 		}
 
-		/// <summary>Makes the calling thread the main (UI) thread: its looper is the main looper, and awaits on it continue through its queue. A host may call it again for each start.</summary>
+		/// <summary>Makes the calling thread the main (UI) thread: its looper is the main looper, and awaits on it continue through its queue. A host may call it again for each start (a new process: the queue starts empty).</summary>
 		public static void PrepareMainLooper ()
 		{
 			if (current == null)
 				Prepare ();
 			main = current;
+			lock (main.queue)
+				main.queue.Clear ();
+			main.pendingOperations = 0;
 			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext (main));
 		}
 
@@ -80,15 +83,33 @@ namespace Android.OS {
 				a ();
 		}
 
+		int pendingOperations;
+
+		/// <summary>Async void methods under way on this looper's thread (started, not yet finished).</summary>
+		public int PendingOperations => Volatile.Read (ref pendingOperations);
+
+		internal void OperationStarted () => Interlocked.Increment (ref pendingOperations);
+		internal void OperationCompleted () => Interlocked.Decrement (ref pendingOperations);
+
 		/// <summary>
-		/// Runs the messages of this looper (on its own thread) until none has come for quietMillis, or maxMillis have
-		/// passed; returns the number run. Messages due later than quietMillis from now stay queued.
+		/// Runs the messages of this looper (on its own thread) until it is idle, and returns the number run. Idle: no message
+		/// has come for quietMillis; while async void methods are still under way (awaiting a delay or a reply) and
+		/// waitsForUser does not say they wait for the user, for busyQuietMillis. A delayed message (a timer) due within
+		/// busyQuietMillis is waited for. Never longer than maxMillis.
 		/// </summary>
-		public int RunUntilIdle (int quietMillis = 200, int maxMillis = 30000)
+		public int RunUntilIdle (int quietMillis = 50, int busyQuietMillis = 3000, int maxMillis = 30000, Func<bool> waitsForUser = null)
 		{
 			long end = Now + maxMillis;
 			int n = 0;
-			for (var a = Next (quietMillis); a != null; a = Now < end ? Next (quietMillis) : null) {
+			while (Now < end) {
+				bool busy = PendingOperations > 0 && !(waitsForUser?.Invoke () ?? false);
+				long wait = busy ? busyQuietMillis : quietMillis;
+				lock (queue)
+					if (queue.Count > 0 && queue [0].due - Now <= busyQuietMillis)
+						wait = Math.Max (wait, queue [0].due - Now);
+				var a = Next (Math.Min (wait, Math.Max (0, end - Now)));
+				if (a == null)
+					break;
 				a ();
 				n++;
 			}
@@ -113,6 +134,10 @@ namespace Android.OS {
 		}
 
 		public override void Post (SendOrPostCallback d, object state) => looper.Enqueue (() => d (state), 0);
+
+		public override void OperationStarted () => looper.OperationStarted ();
+
+		public override void OperationCompleted () => looper.OperationCompleted ();
 
 		public override void Send (SendOrPostCallback d, object state)
 		{

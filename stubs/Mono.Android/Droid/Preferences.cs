@@ -9,14 +9,16 @@ using Android.Content;
 namespace Android.Preferences {
 
 	public partial class PreferenceManager {
-		static readonly Dictionary<string, SharedPreferences> open = new Dictionary<string, SharedPreferences> ();
+		// The files an app process has read, per process (application context) and path.
+		static readonly Dictionary<(Context, string), SharedPreferences> open = new Dictionary<(Context, string), SharedPreferences> ();
 
 		public static ISharedPreferences GetDefaultSharedPreferences (Context context)
 		{
 			var path = Path.Combine (context.ApplicationInfo.DataDir, "shared_prefs", context.PackageName + "_preferences.xml");
+			var key = (context.ApplicationContext, path);
 			lock (open) {
-				if (!open.TryGetValue (path, out var prefs))
-					open [path] = prefs = new SharedPreferences (path);
+				if (!open.TryGetValue (key, out var prefs))
+					open [key] = prefs = new SharedPreferences (path);
 				return prefs;
 			}
 		}

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Cache.Findwifi;
 
 [Register ("cache/findwifi/TOrderBy", DoNotGenerateAcw=true)]
-public sealed partial class TOrderBy : global::Java.Lang.Enum {
+public unsafe sealed partial class TOrderBy : global::Java.Lang.Enum {
 
 	/// <summary>
 	/// Each read fetches the Java static field again, and the wrapper takes over its local

@@ -11,7 +11,7 @@ namespace Cache.Findwifi
 	/// generated, so the Java type must already exist under this exact name.
 	/// </summary>
 	[Register("cache/findwifi/WfPlaceSearch", DoNotGenerateAcw = true)]
-	public class WfPlaceSearch : Java.Lang.Object
+	public unsafe class WfPlaceSearch : Java.Lang.Object
 	{
 		/// <summary>
 		/// Looks up members by this JNI class name. It must match the Register name above, or every

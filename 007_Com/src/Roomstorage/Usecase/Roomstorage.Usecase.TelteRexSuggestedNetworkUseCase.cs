@@ -26,7 +26,6 @@ namespace Roomstorage.Usecase {
 			return cb_getAllSuggestedNetworks;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetAllSuggestedNetworks (IntPtr jnienv, IntPtr native__this)
 		{
 			// Runs when Java calls a managed override. DoNotTransfer is used because the JNI
@@ -79,7 +78,6 @@ namespace Roomstorage.Usecase {
 			return cb_getNumberOfSuggestedNetworks;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetNumberOfSuggestedNetworks (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -112,7 +110,6 @@ namespace Roomstorage.Usecase {
 			return cb_addSuggestedNetwork_Lroomstorage_database_entity_TelteRexSuggestedNetwork_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_AddSuggestedNetwork_Lroomstorage_database_entity_TelteRexSuggestedNetwork_ (IntPtr jnienv, IntPtr native__this, IntPtr native_telteRexSuggestedNetwork)
 		{
 			global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -153,7 +150,6 @@ namespace Roomstorage.Usecase {
 			return cb_addSuggestedNetworkList_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_AddSuggestedNetworkList_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_suggestedNetworkList)
 		{
 			global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -195,7 +191,6 @@ namespace Roomstorage.Usecase {
 			return cb_deleteAllSuggestedNetworks;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_DeleteAllSuggestedNetworks (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -223,7 +218,6 @@ namespace Roomstorage.Usecase {
 			return cb_removeOldestSuggestedNetwork;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_RemoveOldestSuggestedNetwork (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.TelteRexSuggestedNetworkUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -6,7 +6,7 @@ namespace Telterex.CL
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='telterex.cl']/class[@name='CaptiveReq']"
 	[global::Android.Runtime.Register ("telterex/cl/CaptiveReq", DoNotGenerateAcw=true)]
-	public class CaptiveReq : global::Java.Lang.Object, global::Java.IO.ISerializable {
+	public unsafe class CaptiveReq : global::Java.Lang.Object, global::Java.IO.ISerializable {
 
 		/// <summary>
 		/// This is the same handle as ThresholdClass and is resolved lazily through _members.

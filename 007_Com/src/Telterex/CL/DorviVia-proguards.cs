@@ -76,7 +76,7 @@ namespace Telterex.CL
 				// telterex/cl/NetQuality. The "()V" descriptor selects the no-argument Java
 				// constructor.
 				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-				((global::Java.Lang.Object) this).SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				// Runs the Java constructor on the object created above. If it throws, the handle
 				// set on the previous line stays attached to this wrapper.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -151,9 +151,9 @@ namespace Telterex.CL {
 				const string __id = "getAdId.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				// Frees the local reference and zeroes __rm. A Java null comes back as null even
+				// Frees the local reference. A Java null comes back as null even
 				// though the property type is non-nullable string.
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setAdId", "(Ljava/lang/String;)V", "GetSetAdId_Ljava_lang_String_Handler")]
 			set {
@@ -329,7 +329,7 @@ namespace Telterex.CL {
 				const string __id = "getCarrierNameSim1.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setCarrierNameSim1", "(Ljava/lang/String;)V", "GetSetCarrierNameSim1_Ljava_lang_String_Handler")]
 			set {
@@ -388,7 +388,7 @@ namespace Telterex.CL {
 				const string __id = "getCarrierNameSim2.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setCarrierNameSim2", "(Ljava/lang/String;)V", "GetSetCarrierNameSim2_Ljava_lang_String_Handler")]
 			set {
@@ -443,7 +443,7 @@ namespace Telterex.CL {
 				const string __id = "getDisplayNameSim1.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setDisplayNameSim1", "(Ljava/lang/String;)V", "GetSetDisplayNameSim1_Ljava_lang_String_Handler")]
 			set {
@@ -498,7 +498,7 @@ namespace Telterex.CL {
 				const string __id = "getDisplayNameSim2.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setDisplayNameSim2", "(Ljava/lang/String;)V", "GetSetDisplayNameSim2_Ljava_lang_String_Handler")]
 			set {
@@ -613,7 +613,7 @@ namespace Telterex.CL {
 				const string __id = "getEncFields.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setEncFields", "(Ljava/lang/String;)V", "GetSetEncFields_Ljava_lang_String_Handler")]
 			set {
@@ -672,7 +672,7 @@ namespace Telterex.CL {
 				const string __id = "getLocProviderName.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setLocProviderName", "(Ljava/lang/String;)V", "GetSetLocProviderName_Ljava_lang_String_Handler")]
 			set {
@@ -731,7 +731,7 @@ namespace Telterex.CL {
 				const string __id = "getNetworkOperatorName.()Ljava/lang/String;";
 
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetStringAndDeleteLocalRef (ref __rm);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register ("setNetworkOperatorName", "(Ljava/lang/String;)V", "GetSetNetworkOperatorName_Ljava_lang_String_Handler")]
 			set {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
+using Android.Util;
 
 namespace Telterex.CL
 {
@@ -11,7 +12,7 @@ namespace Telterex.CL
     /// Java wrapper class is generated for it. The registered name must match that class exactly.
     /// </summary>
     [Register ("telterex/cl/ResConnectV10", DoNotGenerateAcw = true)]
-    public class ResConnectV10 : ResponseV10
+    public unsafe class ResConnectV10 : ResponseV10
     {
         /// <summary>
         /// Every method lookup in this class goes through this single set of members, bound to the

@@ -9,12 +9,11 @@ namespace Com.Telterex.Core {
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/telterex/core/WfMotionActivityItf", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T1"})]
-	public partial interface IWfMotionActivityItf : global::Java.Lang.IObject {
+	public partial interface IWfMotionActivityItf : global::Android.Runtime.IJavaObject {
 
 		// T1 records a type parameter declared on the Java interface. The C# interface itself is
 		// not generic.
 		[global::Android.Runtime.Register ("GetConfidence", "()I", "GetGetConfidenceHandler")]
-		[global::Java.Interop.JavaTypeParameters (new string [] {"T1"})]
 		int Confidence {
 			[global::Android.Runtime.Register ("GetConfidence", "()I", "GetGetConfidenceHandler")]
 			get;
@@ -25,7 +24,6 @@ namespace Com.Telterex.Core {
 		// The getter returns WfMotionType, but the Java setter takes an int. That mismatch is why
 		// SetType is a separate method and not a property setter.
 		[global::Android.Runtime.Register ("GetType", "()Lcom/telterex/core/type/WfMotionType;", "GetGetTypeHandler")]
-		[global::Java.Interop.JavaTypeParameters (new string [] {"T1"})]
 		global::Com.Telterex.Core.Type.WfMotionType Type {
 			[global::Android.Runtime.Register ("GetType", "()Lcom/telterex/core/type/WfMotionType;", "GetGetTypeHandler")]
 			get;

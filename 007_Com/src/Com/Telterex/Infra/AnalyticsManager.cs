@@ -602,7 +602,7 @@ namespace Com.Telterex.Infra
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null exception reaches Java as a null reference.
-				__args [0] = new JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [0] = new JniArgumentValue ((ex == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) ex).Handle);
 				__args [1] = new JniArgumentValue (native_eventHierarchyStrings);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("trackException.(Ljava/lang/Throwable;[Ljava/lang/String;)V", this, __args);
 			} finally {

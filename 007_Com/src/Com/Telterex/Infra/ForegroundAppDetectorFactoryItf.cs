@@ -4,22 +4,6 @@ using Java.Interop;
 
 namespace Com.Telterex.Infra
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorFactoryItf']"
-	[Register ("com/telterex/infra/ForegroundAppDetectorFactoryItf", "", "Com.Telterex.Infra.IForegroundAppDetectorFactoryItfInvoker")]
-	public interface IForegroundAppDetectorFactoryItf : IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorFactoryItf']/method[@name='getAlgorithm' and count(parameter)=0]"
-		[Register ("getAlgorithm", "()I", "GetGetAlgorithmHandler:Com.Telterex.Infra.IForegroundAppDetectorFactoryItfInvoker, DorviVia")]
-		int Algorithm { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorFactoryItf']/method[@name='getForegroundAppDetector' and count(parameter)=0]"
-		[Register ("getForegroundAppDetector", "()Lcom/telterex/infra/ForegroundAppDetectorItf;", "GetGetForegroundAppDetectorHandler:Com.Telterex.Infra.IForegroundAppDetectorFactoryItfInvoker, DorviVia")]
-		IForegroundAppDetectorItf ForegroundAppDetector { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorFactoryItf']/method[@name='create' and count(parameter)=1 and parameter[1][@type='com.telterex.infra.ForegroundAppDetectorFactoryItf.Algorithm']]"
-		[Register ("create", "(Lcom/telterex/infra/ForegroundAppDetectorFactoryItf$Algorithm;)Lcom/telterex/infra/ForegroundAppDetectorItf;", "GetCreate_Lcom_telterex_infra_ForegroundAppDetectorFactoryItf_Algorithm_Handler:Com.Telterex.Infra.IForegroundAppDetectorFactoryItfInvoker, DorviVia")]
-		IForegroundAppDetectorItf Create (ForegroundAppDetectorFactoryItfAlgorithm p0);
-
-	}
 
 	/// <summary>
 	/// Wraps a Java object that implements ForegroundAppDetectorFactoryItf but has no managed peer.

@@ -5,18 +5,6 @@ using Java.Interop;
 
 namespace Com.Telterex.Infra
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorItf']"
-	[Register ("com/telterex/infra/ForegroundAppDetectorItf", "", "Com.Telterex.Infra.IForegroundAppDetectorItfInvoker")]
-	public interface IForegroundAppDetectorItf : IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorItf']/method[@name='getForegroundApplication' and count(parameter)=0]"
-		[Register ("getForegroundApplication", "()Ljava/lang/String;", "GetGetForegroundApplicationHandler:Com.Telterex.Infra.IForegroundAppDetectorItfInvoker, DorviVia")]
-		string ForegroundApplication { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.infra']/interface[@name='ForegroundAppDetectorItf']/method[@name='isAvailable' and count(parameter)=0]"
-		[Register ("isAvailable", "()Z", "GetIsAvailableHandler:Com.Telterex.Infra.IForegroundAppDetectorItfInvoker, DorviVia")]
-		bool IsAvailable { get; }
-
-	}
 
 	/// <summary>
 	/// Wraps a Java ForegroundAppDetectorItf object that has no managed peer. It follows the same

@@ -598,7 +598,7 @@ namespace Com.Telterex.Infra {
 			// Handle and is not released here.
 			IntPtr native_p1 = JNIEnv.NewArray (p1);
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 			__args [1] = new JValue (native_p1);
 			JNIEnv.CallVoidMethod  (Handle, id_trackException_Ljava_lang_Throwable_arrayLjava_lang_String_, __args);
 			if (p1 != null) {

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Bluetooth;
 using Android.Content;
 using Android.Views;
 using Android.Widget;

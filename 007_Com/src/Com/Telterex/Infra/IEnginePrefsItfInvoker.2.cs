@@ -4,7 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Com.Telterex.Infra {
-	[global::Android.Runtime.Register ("com/telterex/infra/EnginePrefsItf", DoNotGenerateAcw=true)]
 	internal partial class IEnginePrefsItfInvoker : global::Java.Lang.Object, global::Com.Telterex.Infra.IEnginePrefsItf {
 
 		/// <summary>

@@ -17,84 +17,36 @@ namespace Com.Telterex.Infra
         /// The cb_ fields are static, so one delegate per Java method serves every instance. A null
         /// value means that delegate has not been created yet.
         /// </summary>
-        static Delegate cb_getAdvertisingId;
         /// <summary>
         /// A suffix after the Java method name encodes the JNI parameter descriptors.
         /// _Ljava_lang_String_ is the descriptor Ljava/lang/String; with slashes and the semicolon
         /// turned into underscores, so this setter takes one java.lang.String.
         /// </summary>
-        static Delegate cb_setAdvertisingId_Ljava_lang_String_;
         /// <summary>
         /// The id_ fields cache JNI method IDs. They start as IntPtr.Zero and are filled on first
         /// use. Because they are instance fields, each invoker instance resolves each method once
         /// for itself.
         /// </summary>
-        IntPtr id_getAdvertisingId;
         /// <summary>
         /// Declaration order carries no meaning for JNI. Each id_ field is matched to its method by
         /// name and signature at lookup, not by its position in this list.
         /// </summary>
-        IntPtr id_setAdvertisingId_Ljava_lang_String_;
-        static Delegate cb_getAppTrafficMeasureTimeoutScreenOn;
         /// <summary>
         /// This getter's setter pair, setAppTrafficMeasureTimeoutScreenOn_I, is declared much
         /// further down. A getter and its setter are not always adjacent here.
         /// </summary>
-        IntPtr id_getAppTrafficMeasureTimeoutScreenOn;
-        static Delegate cb_getBackgroundConnectivityEnabled;
-        IntPtr id_getBackgroundConnectivityEnabled;
-        static Delegate cb_getCallTime;
         /// <summary>
         /// The _J suffix is the JNI descriptor J, a Java long. For example, setCallTime_J
         /// corresponds to the parameter list (J), one 64-bit value that maps to a C# long.
         /// </summary>
-        static Delegate cb_setCallTime_J;
-        IntPtr id_getCallTime;
-        IntPtr id_setCallTime_J;
-        static Delegate cb_getCollectEncryptedKey;
-        static Delegate cb_setCollectEncryptedKey_Ljava_lang_String_;
-        IntPtr id_getCollectEncryptedKey;
-        IntPtr id_setCollectEncryptedKey_Ljava_lang_String_;
-        static Delegate cb_getCollectEncryptedUrl;
-        IntPtr id_getCollectEncryptedUrl;
-        static Delegate cb_getConnModeReason;
-        IntPtr id_getConnModeReason;
-        static Delegate cb_getConnectionManager;
-        IntPtr id_getConnectionManager;
-        static Delegate cb_getCrashIndicator;
         /// <summary>
         /// The _Z suffix is the JNI descriptor Z, a Java boolean. setCrashIndicator_Z takes a
         /// single true/false value.
         /// </summary>
-        static Delegate cb_setCrashIndicator_Z;
-        IntPtr id_getCrashIndicator;
-        IntPtr id_setCrashIndicator_Z;
-        static Delegate cb_getDcLevel;
         /// <summary>
         /// The _I suffix is the JNI descriptor I, a Java int. That is a 32-bit value, matching C#
         /// int.
         /// </summary>
-        static Delegate cb_setDcLevel_I;
-        IntPtr id_getDcLevel;
-        IntPtr id_setDcLevel_I;
-        static Delegate cb_getDefaultHomeCarrierName;
-        IntPtr id_getDefaultHomeCarrierName;
-        static Delegate cb_getDiagnosticActivateTime;
-        IntPtr id_getDiagnosticActivateTime;
-        static Delegate cb_getDoScanWhenWifiConnectedScreenOn;
-        IntPtr id_getDoScanWhenWifiConnectedScreenOn;
-        static Delegate cb_getExternalCmList;
-        IntPtr id_getExternalCmList;
-        static Delegate cb_getFcnToken;
-        IntPtr id_getFcnToken;
-        static Delegate cb_getFindWiFiExcludedSsids;
-        IntPtr id_getFindWiFiExcludedSsids;
-        static Delegate cb_getFirstRunAfterInstall;
-        static Delegate cb_setFirstRunAfterInstall_Z;
-        IntPtr id_getFirstRunAfterInstall;
-        IntPtr id_setFirstRunAfterInstall_Z;
-        static Delegate cb_getHideToastsBlacklist;
-        static Delegate cb_setHideToastsBlacklist_Z;
         IntPtr id_getHideToastsBlacklist;
         IntPtr id_setHideToastsBlacklist_Z;
         static Delegate cb_getInstallationCarrier;
@@ -151,54 +103,29 @@ namespace Com.Telterex.Infra
         static Delegate cb_setLastOptInSendVersion_Ljava_lang_String_;
         IntPtr id_getLastOptInSendVersion;
         IntPtr id_setLastOptInSendVersion_Ljava_lang_String_;
-        static Delegate cb_getLastTag;
-        static Delegate cb_setLastTag_Ljava_lang_String_;
         IntPtr id_getLastTag;
         IntPtr id_setLastTag_Ljava_lang_String_;
-        static Delegate cb_getLastTagTimes;
         IntPtr id_getLastTagTimes;
-        static Delegate cb_getLastUnSeccessfullCrashTry;
-        static Delegate cb_setLastUnSeccessfullCrashTry_J;
         IntPtr id_getLastUnSeccessfullCrashTry;
         IntPtr id_setLastUnSeccessfullCrashTry_J;
-        static Delegate cb_getMarketReferenceUrl;
         IntPtr id_getMarketReferenceUrl;
-        static Delegate cb_getMeasurer;
         IntPtr id_getMeasurer;
-        static Delegate cb_getNextInstalledAppsNotifTime;
-        static Delegate cb_setNextInstalledAppsNotifTime_J;
         IntPtr id_getNextInstalledAppsNotifTime;
         IntPtr id_setNextInstalledAppsNotifTime_J;
-        static Delegate cb_getOptInUrl;
-        static Delegate cb_setOptInUrl_Ljava_lang_String_;
         IntPtr id_getOptInUrl;
         IntPtr id_setOptInUrl_Ljava_lang_String_;
-        static Delegate cb_getOsVersion;
-        static Delegate cb_setOsVersion_Ljava_lang_String_;
         IntPtr id_getOsVersion;
         IntPtr id_setOsVersion_Ljava_lang_String_;
-        static Delegate cb_getPartialDataCollection;
         IntPtr id_getPartialDataCollection;
-        static Delegate cb_getPersistentDeviceId;
-        static Delegate cb_setPersistentDeviceId_Ljava_lang_String_;
         IntPtr id_getPersistentDeviceId;
         IntPtr id_setPersistentDeviceId_Ljava_lang_String_;
-        static Delegate cb_getPreExistingProfilesCheckDone;
         IntPtr id_getPreExistingProfilesCheckDone;
-        static Delegate cb_getPrmsnActivityDontShow;
-        static Delegate cb_setPrmsnActivityDontShow_Z;
         IntPtr id_getPrmsnActivityDontShow;
         IntPtr id_setPrmsnActivityDontShow_Z;
-        static Delegate cb_getPrmsnActivityLastTime;
-        static Delegate cb_setPrmsnActivityLastTime_J;
         IntPtr id_getPrmsnActivityLastTime;
         IntPtr id_setPrmsnActivityLastTime_J;
-        static Delegate cb_getProfileLastUpdateTime;
-        static Delegate cb_setProfileLastUpdateTime_J;
         IntPtr id_getProfileLastUpdateTime;
         IntPtr id_setProfileLastUpdateTime_J;
-        static Delegate cb_getQuitInProgress;
-        static Delegate cb_setQuitInProgress_Z;
         IntPtr id_getQuitInProgress;
         IntPtr id_setQuitInProgress_Z;
         static Delegate cb_getReferrerAdNetwork;
@@ -392,58 +319,33 @@ namespace Com.Telterex.Infra
         IntPtr id_setWfConfidentialCnc_I;
         static Delegate cb_setWfFindWiFiSearchType_Ljava_lang_String_;
         IntPtr id_setWfFindWiFiSearchType_Ljava_lang_String_;
-        static Delegate cb_setWfUserApprovalForAcceptTerms_I;
         IntPtr id_setWfUserApprovalForAcceptTerms_I;
-        static Delegate cb_setWfUxtEnabledLocally_Z;
         IntPtr id_setWfUxtEnabledLocally_Z;
-        static Delegate cb_setlastOptInReportTime_J;
         IntPtr id_setlastOptInReportTime_J;
         /// <summary>
         /// This entry and upgradeTime_J follow the same bare-name/long-suffix pairing as
         /// installTime.
         /// </summary>
-        static Delegate cb_upgradeTime;
         IntPtr id_upgradeTime;
-        static Delegate cb_upgradeTime_J;
         IntPtr id_upgradeTime_J;
-        static Delegate cb_getAnalyticsEvents;
         IntPtr id_getAnalyticsEvents;
-        static Delegate cb_getCampaignID;
         IntPtr id_getCampaignID;
-        static Delegate cb_getChannelID;
         IntPtr id_getChannelID;
-        static Delegate cb_getInstallEventSent;
-        static Delegate cb_setInstallEventSent_Z;
         IntPtr id_getInstallEventSent;
         IntPtr id_setInstallEventSent_Z;
-        static Delegate cb_getUpgradeEventSent;
-        static Delegate cb_setUpgradeEventSent_Z;
         IntPtr id_getUpgradeEventSent;
         IntPtr id_setUpgradeEventSent_Z;
-        static Delegate cb_getConnectivityServerUrl;
-        static Delegate cb_setConnectivityServerUrl_Ljava_lang_String_;
         IntPtr id_getConnectivityServerUrl;
         IntPtr id_setConnectivityServerUrl_Ljava_lang_String_;
-        static Delegate cb_getCpUseExternalStorage;
-        static Delegate cb_setCpUseExternalStorage_Z;
         IntPtr id_getCpUseExternalStorage;
         IntPtr id_setCpUseExternalStorage_Z;
-        static Delegate cb_getCrashServerUrl;
-        static Delegate cb_setCrashServerUrl_Ljava_lang_String_;
         IntPtr id_getCrashServerUrl;
         IntPtr id_setCrashServerUrl_Ljava_lang_String_;
-        static Delegate cb_getCrossVersion;
         IntPtr id_getCrossVersion;
-        static Delegate cb_getCurInetNotif;
-        static Delegate cb_setCurInetNotif_Ljava_lang_String_;
         IntPtr id_getCurInetNotif;
         IntPtr id_setCurInetNotif_Ljava_lang_String_;
-        static Delegate cb_getDebugInfoInterval;
-        static Delegate cb_setDebugInfoInterval_J;
         IntPtr id_getDebugInfoInterval;
         IntPtr id_setDebugInfoInterval_J;
-        static Delegate cb_getDebugInfoSaveExtStorage;
-        static Delegate cb_setDebugInfoSaveExtStorage_Z;
         IntPtr id_getDebugInfoSaveExtStorage;
         IntPtr id_setDebugInfoSaveExtStorage_Z;
         static Delegate cb_getDebugInfoStatus;
@@ -498,61 +400,14 @@ namespace Com.Telterex.Infra
         IntPtr id_setMinLogLevel_I;
         static Delegate cb_getMinRssiForConnecting;
         static Delegate cb_setMinRssiForConnecting_I;
-        IntPtr id_getMinRssiForConnecting;
-        IntPtr id_setMinRssiForConnecting_I;
-        static Delegate cb_getMinRssiToRemainConnected;
-        static Delegate cb_setMinRssiToRemainConnected_I;
-        IntPtr id_getMinRssiToRemainConnected;
-        IntPtr id_setMinRssiToRemainConnected_I;
-        static Delegate cb_getNotifPref;
-        IntPtr id_getNotifPref;
-        static Delegate cb_isQuitButtonWasPressed;
-        static Delegate cb_setQuitButtonWasPressed_Z;
-        IntPtr id_isQuitButtonWasPressed;
-        IntPtr id_setQuitButtonWasPressed_Z;
-        static Delegate cb_getRealTimeCrossLogLevel;
-        IntPtr id_getRealTimeCrossLogLevel;
-        static Delegate cb_getRemoveFromBlacklistSeconds;
-        IntPtr id_getRemoveFromBlacklistSeconds;
-        static Delegate cb_getSendBehaviorFtp;
-        static Delegate cb_setSendBehaviorFtp_Z;
-        IntPtr id_getSendBehaviorFtp;
-        IntPtr id_setSendBehaviorFtp_Z;
-        static Delegate cb_getSendCrossInternalLogs;
-        IntPtr id_getSendCrossInternalLogs;
-        static Delegate cb_getServerProvisionClientMode;
-        IntPtr id_getServerProvisionClientMode;
-        static Delegate cb_getShowCredentialsDialog;
-        static Delegate cb_setShowCredentialsDialog_Z;
-        IntPtr id_getShowCredentialsDialog;
-        IntPtr id_setShowCredentialsDialog_Z;
-        static Delegate cb_getShowUGMDialogForUserProfiles;
-        IntPtr id_getShowUGMDialogForUserProfiles;
-        static Delegate cb_getShowWakeupWifiDisabledNotif;
-        IntPtr id_getShowWakeupWifiDisabledNotif;
-        static Delegate cb_getSocialServerUrl;
-        static Delegate cb_setSocialServerUrl_Ljava_lang_String_;
-        IntPtr id_getSocialServerUrl;
-        IntPtr id_setSocialServerUrl_Ljava_lang_String_;
-        static Delegate cb_getToastsLevel;
         /// <summary>
         /// The toast level is passed as a TelteRexToastLevel object rather than an int, so its
         /// descriptor spells out the full class path.
         /// </summary>
-        static Delegate cb_setToastsLevel_Lcom_dorvivia_common_TelteRexToastLevel_;
-        IntPtr id_getToastsLevel;
-        IntPtr id_setToastsLevel_Lcom_dorvivia_common_TelteRexToastLevel_;
-        static Delegate cb_getTrafficMeasureTimeoutScreenOff;
-        IntPtr id_getTrafficMeasureTimeoutScreenOff;
-        static Delegate cb_getTrafficMeasureTimeoutScreenOn;
-        IntPtr id_getTrafficMeasureTimeoutScreenOn;
         /// <summary>
         /// The setter for this value is named setWfTurnWiFiOnStartup and takes a TurnWiFiOnPref
         /// object. A search for setTurnWiFiOnStartup finds nothing.
         /// </summary>
-        static Delegate cb_getTurnWiFiOnStartup;
-        IntPtr id_getTurnWiFiOnStartup;
-        static Delegate cb_getUseZipedFileLogger;
         static Delegate cb_setUseZipedFileLogger_Z;
         IntPtr id_getUseZipedFileLogger;
         IntPtr id_setUseZipedFileLogger_Z;
@@ -608,54 +463,30 @@ namespace Com.Telterex.Infra
         IntPtr id_getWfCarrierCustomizationCellIdMax;
         IntPtr id_setWfCarrierCustomizationCellIdMax_I;
         static Delegate cb_getWfCarrierCustomizationCellIdMin;
-        static Delegate cb_setWfCarrierCustomizationCellIdMin_I;
         IntPtr id_getWfCarrierCustomizationCellIdMin;
         IntPtr id_setWfCarrierCustomizationCellIdMin_I;
-        static Delegate cb_getWfCarrierCustomizationPlmn;
-        static Delegate cb_setWfCarrierCustomizationPlmn_I;
         IntPtr id_getWfCarrierCustomizationPlmn;
         IntPtr id_setWfCarrierCustomizationPlmn_I;
-        static Delegate cb_getWfClearNotificationInterval;
         IntPtr id_getWfClearNotificationInterval;
-        static Delegate cb_getWfConfidentialCnc;
         IntPtr id_getWfConfidentialCnc;
-        static Delegate cb_getWfForceTalkMinTimeSecs;
-        static Delegate cb_setWfForceTalkMinTimeSecs_I;
         IntPtr id_getWfForceTalkMinTimeSecs;
         IntPtr id_setWfForceTalkMinTimeSecs_I;
-        static Delegate cb_getWfGroupIds;
         IntPtr id_getWfGroupIds;
-        static Delegate cb_getWfNotifBehaviorRequestSent;
-        static Delegate cb_setWfNotifBehaviorRequestSent_Z;
         IntPtr id_getWfNotifBehaviorRequestSent;
         IntPtr id_setWfNotifBehaviorRequestSent_Z;
-        static Delegate cb_getWfNotifUxtFileUploaded;
-        static Delegate cb_setWfNotifUxtFileUploaded_Z;
         IntPtr id_getWfNotifUxtFileUploaded;
         IntPtr id_setWfNotifUxtFileUploaded_Z;
-        static Delegate cb_getWfSPOCSettingEnabled;
-        static Delegate cb_setWfSPOCSettingEnabled_Z;
         IntPtr id_getWfSPOCSettingEnabled;
         IntPtr id_setWfSPOCSettingEnabled_Z;
-        static Delegate cb_getWfServerId;
         IntPtr id_getWfServerId;
-        static Delegate cb_getWfServerTalkAlwaysTalk;
         IntPtr id_getWfServerTalkAlwaysTalk;
-        static Delegate cb_getWfServerTalkOnFirstLocation;
         IntPtr id_getWfServerTalkOnFirstLocation;
-        static Delegate cb_getWfServerTalkOnLocationChange;
         IntPtr id_getWfServerTalkOnLocationChange;
-        static Delegate cb_getWfServerTalkPermittedCells;
-        static Delegate cb_setWfServerTalkPermittedCells_Ljava_lang_String_;
         IntPtr id_getWfServerTalkPermittedCells;
         IntPtr id_setWfServerTalkPermittedCells_Ljava_lang_String_;
-        static Delegate cb_getWfServiceDetactionExtraLogs;
         IntPtr id_getWfServiceDetactionExtraLogs;
-        static Delegate cb_getWfShowCaptiveNetworkNotif;
         IntPtr id_getWfShowCaptiveNetworkNotif;
-        static Delegate cb_getWfShowConnectedWiFiNotif;
         IntPtr id_getWfShowConnectedWiFiNotif;
-        static Delegate cb_getWfShowOpenNetworkNotif;
         IntPtr id_getWfShowOpenNetworkNotif;
         static Delegate cb_getWfShowOpnNetworkNotif;
         IntPtr id_getWfShowOpnNetworkNotif;
@@ -765,47 +596,26 @@ namespace Com.Telterex.Infra
         /// The getter for this value is getWatchDogAlarmEnabled. The setter name lacks the trailing
         /// "d".
         /// </summary>
-        static Delegate cb_setWatchDogAlarmEnable_Z;
         IntPtr id_setWatchDogAlarmEnable_Z;
-        static Delegate cb_setWatchDogEnable_Z;
         IntPtr id_setWatchDogEnable_Z;
-        static Delegate cb_setTelteRexOnStartup_Z;
         IntPtr id_setTelteRexOnStartup_Z;
-        static Delegate cb_setWfApproveOpenNetworksEnabled_Z;
         IntPtr id_setWfApproveOpenNetworksEnabled_Z;
-        static Delegate cb_setWfAutomaticWiFiOnEnabled_Z;
         IntPtr id_setWfAutomaticWiFiOnEnabled_Z;
-        static Delegate cb_setWfBehaviorFileAlmostFullPercent_I;
         IntPtr id_setWfBehaviorFileAlmostFullPercent_I;
-        static Delegate cb_setWfBehaviorFileMaxItems_I;
         IntPtr id_setWfBehaviorFileMaxItems_I;
-        static Delegate cb_setWfBehaviorMaxSeesionMinutes_I;
         IntPtr id_setWfBehaviorMaxSeesionMinutes_I;
-        static Delegate cb_setWfClearNotificationInterval_I;
         IntPtr id_setWfClearNotificationInterval_I;
-        static Delegate cb_setWfServerTalkAlwaysTalk_I;
         IntPtr id_setWfServerTalkAlwaysTalk_I;
-        static Delegate cb_setWfServerTalkOnFirstLocation_I;
         IntPtr id_setWfServerTalkOnFirstLocation_I;
-        static Delegate cb_setWfServerTalkOnLocationChange_I;
         IntPtr id_setWfServerTalkOnLocationChange_I;
-        static Delegate cb_setWfServiceDetactionExtraLogs_Z;
         IntPtr id_setWfServiceDetactionExtraLogs_Z;
-        static Delegate cb_setWfShowCaptiveNetworkNotif_I;
         IntPtr id_setWfShowCaptiveNetworkNotif_I;
-        static Delegate cb_setWfShowConnectedWiFiNotif_I;
         IntPtr id_setWfShowConnectedWiFiNotif_I;
-        static Delegate cb_setWfShowOpenNetworkNotif_I;
         IntPtr id_setWfShowOpenNetworkNotif_I;
-        static Delegate cb_setWfShowOpnNetworkNotif_I;
         IntPtr id_setWfShowOpnNetworkNotif_I;
-        static Delegate cb_setWfShowUgmNotif_I;
         IntPtr id_setWfShowUgmNotif_I;
-        static Delegate cb_setWfSwitchWiFiFavoriteLocation_Z;
         IntPtr id_setWfSwitchWiFiFavoriteLocation_Z;
-        static Delegate cb_setWfSwitchWiFiOffSuspendMinutesAuto_I;
         IntPtr id_setWfSwitchWiFiOffSuspendMinutesAuto_I;
-        static Delegate cb_setWfSwitchWiFiOnSuspendMinutesAuto_I;
         IntPtr id_setWfSwitchWiFiOnSuspendMinutesAuto_I;
         static Delegate cb_setWfSwitchWiFiPluggedIn_Z;
         IntPtr id_setWfSwitchWiFiPluggedIn_Z;

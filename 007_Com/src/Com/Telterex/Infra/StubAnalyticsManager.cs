@@ -616,7 +616,7 @@ namespace Com.Telterex.Infra {
 			IntPtr native_eventHierarchyStrings = JNIEnv.NewArray (eventHierarchyStrings);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (ex == null ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [0] = new JniArgumentValue (ex == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) ex).Handle);
 				__args [1] = new JniArgumentValue (native_eventHierarchyStrings);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("trackException.(Ljava/lang/Throwable;[Ljava/lang/String;)V", this, __args);
 			} finally {

@@ -3,16 +3,6 @@ using Java.Interop;
 using System;
 
 namespace Com.Telterex.Time {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.time']/interface[@name='WfTimerObserverItf']"
-	[Register ("com/telterex/time/WfTimerObserverItf", "", "Com.Telterex.Time.IWfTimerObserverItfInvoker")]
-	public partial interface IWfTimerObserverItf : IJavaObject {
-
-		/// <java-name>
-		///             timer_OnTime
-		///         </java-name>
-		[Register ("timer_OnTime", "(Ljava/lang/Object;)V", "GetTimer_OnTime_Ljava_lang_Object_Handler:Com.Telterex.Time.IWfTimerObserverItfInvoker, DorviVia")]
-		void Timer_OnTime (global::Java.Lang.Object p0);
-	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.time']/interface[@name='WfTimerObserverItf']"
 	[global::Android.Runtime.Register ("com/telterex/time/WfTimerObserverItf", DoNotGenerateAcw=true)]

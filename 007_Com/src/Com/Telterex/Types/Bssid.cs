@@ -6,7 +6,7 @@ namespace Com.Telterex.Types
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.types']/class[@name='Bssid']"
     [global::Android.Runtime.RegisterAttribute("com/telterex/types/Bssid", DoNotGenerateAcw = true)]
-    public class Bssid : global::Java.Lang.Object, global::Java.IO.ISerializable
+    public unsafe class Bssid : global::Java.Lang.Object, global::Java.IO.ISerializable
     {
         // Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types']/class[@name='Bssid']/field[@name='NULL_BSSID']"
         [Register("NULL_BSSID")]

@@ -43,7 +43,6 @@ namespace Roomstorage.Usecase.Base {
 			return cb_create_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_Create_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_itemList)
 		{
 			global::Roomstorage.Usecase.Base.TelteRexBaseUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.Base.TelteRexBaseUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -86,7 +85,6 @@ namespace Roomstorage.Usecase.Base {
 			return cb_create_Ljava_lang_Object_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_Create_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_item)
 		{
 			global::Roomstorage.Usecase.Base.TelteRexBaseUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.Base.TelteRexBaseUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -125,7 +123,6 @@ namespace Roomstorage.Usecase.Base {
 			return cb_delete;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_Delete (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Roomstorage.Usecase.Base.TelteRexBaseUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.Base.TelteRexBaseUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -155,7 +152,6 @@ namespace Roomstorage.Usecase.Base {
 			return cb_delete_Ljava_lang_Object_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_Delete_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_item)
 		{
 			global::Roomstorage.Usecase.Base.TelteRexBaseUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.Base.TelteRexBaseUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -191,7 +187,6 @@ namespace Roomstorage.Usecase.Base {
 			return cb_read;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_Read (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Roomstorage.Usecase.Base.TelteRexBaseUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.Base.TelteRexBaseUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -221,7 +216,6 @@ namespace Roomstorage.Usecase.Base {
 			return cb_update_Ljava_lang_Object_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_L))]
 		static IntPtr n_Update_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_item)
 		{
 			global::Roomstorage.Usecase.Base.TelteRexBaseUseCase __this = global::Java.Lang.Object.GetObject<global::Roomstorage.Usecase.Base.TelteRexBaseUseCase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -93,7 +93,7 @@ namespace Com.Galririx.Hessian.Client
 				__args [0] = new JniArgumentValue (native_message);
 				// A null cause becomes a null Java reference, leaving the Java exception without a
 				// root cause.
-				__args [1] = new JniArgumentValue ((rootCause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rootCause).Handle);
+				__args [1] = new JniArgumentValue ((rootCause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) rootCause).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -113,7 +113,7 @@ namespace Com.Galririx.Hessian.Client
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((rootCause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rootCause).Handle);
+				__args [0] = new JniArgumentValue ((rootCause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) rootCause).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);

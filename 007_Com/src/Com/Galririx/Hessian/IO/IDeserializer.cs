@@ -1,11 +1,12 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galririx.Hessian.IO
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galririx.hessian.io']/interface[@name='Deserializer']"
 	[global::Android.Runtime.Register("com/galririx/hessian/io/Deserializer", DoNotGenerateAcw=true)]
-	public interface IDeserializer : global::Java.Interop.IJavaPeerable {
+	public interface IDeserializer : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galririx.hessian.io']/interface[@name='Deserializer']/method[@name='getType' and count(parameter)=0]"
 		global::Java.Lang.Class? Type {
 			// The connector names the handler method, its declaring type and its assembly.
@@ -51,7 +52,6 @@ namespace Com.Galririx.Hessian.IO
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
@@ -60,13 +60,11 @@ namespace Com.Galririx.Hessian.IO
 		/// Returns the wrapped object's concrete class, which the constructor captures.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return class_ref; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}

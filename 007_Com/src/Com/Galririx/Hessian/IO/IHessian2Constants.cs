@@ -1,11 +1,12 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galririx.Hessian.IO
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galririx.hessian.io']/interface[@name='Hessian2Constants']"
 	[global::Android.Runtime.Register("com/galririx/hessian/io/Hessian2Constants", DoNotGenerateAcw=true)]
-	public interface IHessian2Constants : global::Java.Interop.IJavaPeerable {
+	public interface IHessian2Constants : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 	}
 
 	/// <summary>
@@ -20,19 +21,16 @@ namespace Com.Galririx.Hessian.IO
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
 
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return class_ref; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}

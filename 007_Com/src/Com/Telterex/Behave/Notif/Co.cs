@@ -590,7 +590,7 @@ namespace Com.Telterex.Behave.Notif
 	#region NotificationClicked
 
 	[global::Android.Runtime.Register ("com/telterex/behave/notif/NotificationClicked", DoNotGenerateAcw=true)]
-	public partial class NotificationClicked : global::Com.Telterex.Behave.CnrEventBase
+	public partial class NotificationClicked : global::Com.Telterex.Behave.Notif.CnrEventBase
 	{
 		/// <summary>
 		/// Unlike the other classes here, this one derives from CnrEventBase rather than BaseNotif,

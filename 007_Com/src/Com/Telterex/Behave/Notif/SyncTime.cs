@@ -56,7 +56,7 @@ namespace Com.Telterex.Behave.Notif {
 		{
 			// A non-zero handle means a subclass or the runtime already built the Java peer, so a
 			// second one must not be created.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "(JJJ)V";

@@ -47,7 +47,7 @@ namespace Com.Telterex.Behave.Notif {
 		{
 			// An existing handle means the peer was already created, and creating another would
 			// orphan that Java object.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// The Java string is a local reference that is only needed for the duration of the

@@ -9,7 +9,7 @@ namespace Com.Telterex.Core.Impl
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.core.impl']/class[@name='WfMotionActivity']"
 	[global::Android.Runtime.Register ("com/telterex/core/impl/WfMotionActivity", DoNotGenerateAcw=true)]
-	public partial class WfMotionActivity : global::Java.Lang.Object, global::Com.Telterex.Core.Impl.IWfMotionActivityItf {
+	public partial class WfMotionActivity : global::Java.Lang.Object, global::Com.Telterex.Core.IWfMotionActivityItf {
 
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telterex.core.impl']/class[@name='WfMotionActivity']/constructor[@name='WfMotionActivity' and count(parameter)=0]"

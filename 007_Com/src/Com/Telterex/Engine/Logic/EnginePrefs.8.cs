@@ -6,7 +6,6 @@ using Java.Interop;
 namespace Com.Telterex.Engine.Logic
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.engine.logic']/class[@name='EnginePrefs']"
-	[global::Android.Runtime.Register ("com/telterex/engine/logic/EnginePrefs", DoNotGenerateAcw=true)]
 	public partial class EnginePrefs : global::Com.Telterex.Infra.WfPrefs, global::Com.Telterex.Infra.IEnginePrefsItf, global::Com.Telterex.Infra.IAnalyticsPrefs, global::Com.Telterex.Sdk.Common.ITelterexSettingChanger {
 		/// <summary>
 		/// Virtual so that a managed subclass can override it. Unless overridden, both get and set

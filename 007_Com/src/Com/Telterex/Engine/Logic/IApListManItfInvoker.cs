@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Telterex.Engine.Logic {
 
@@ -615,13 +616,13 @@ namespace Com.Telterex.Engine.Logic {
 			// The first argument is exposed through its interface type. Its Java class comes from
 			// the signature below, not from the managed namespace.
 			global::Com.Telterex.Engine.OS.Events.IOSState p0 = global::Java.Lang.Object.GetObject<global::Com.Telterex.Engine.OS.Events.IOSState> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Telterex.Engine.Logic.EngineState p1 = global::Java.Lang.Object.GetObject<global::Com.Telterex.Engine.Logic.EngineState> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Telterex.Engine.EngineState p1 = global::Java.Lang.Object.GetObject<global::Com.Telterex.Engine.EngineState> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateActiveAp (p0, p1);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_updateActiveAp_Lcom_telterex_engine_os_events_OSState_Lcom_telterex_engine_EngineState_;
-		public unsafe void UpdateActiveAp (global::Com.Telterex.Engine.OS.Events.IOSState p0, global::Com.Telterex.Engine.Logic.EngineState p1)
+		public unsafe void UpdateActiveAp (global::Com.Telterex.Engine.OS.Events.IOSState p0, global::Com.Telterex.Engine.EngineState p1)
 		{
 			if (id_updateActiveAp_Lcom_telterex_engine_os_events_OSState_Lcom_telterex_engine_EngineState_ == IntPtr.Zero)
 				id_updateActiveAp_Lcom_telterex_engine_os_events_OSState_Lcom_telterex_engine_EngineState_ = JNIEnv.GetMethodID (class_ref, "updateActiveAp", "(Lcom/telterex/engine/os/events/OSState;Lcom/telterex/engine/EngineState;)V");

@@ -7,7 +7,6 @@ using Android.Runtime;
 namespace Com.Telterex.Engine.Logic
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.engine.logic']/class[@name='SettingChanger']"
-	[global::Android.Runtime.Register ("com/telterex/engine/logic/SettingChanger", DoNotGenerateAcw=true)]
 	public partial class SettingChanger : global::Java.Lang.Object, global::Com.Telterex.Sdk.Common.ITelterexSettingChanger {
 		static Delegate cb_getWfShowOpnNetworkNotif;
 		/// <summary>

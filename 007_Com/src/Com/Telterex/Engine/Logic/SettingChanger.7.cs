@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Com.Telterex.Engine.Logic {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.engine.logic']/class[@name='SettingChanger']"
-	[global::Android.Runtime.Register ("com/telterex/engine/logic/SettingChanger", DoNotGenerateAcw=true)]
 	public partial class SettingChanger : global::Java.Lang.Object, global::Com.Telterex.Sdk.Common.ITelterexSettingChanger {
 		/// <summary>
 		/// Each native callback delegate is held in a static field once created, so it stays

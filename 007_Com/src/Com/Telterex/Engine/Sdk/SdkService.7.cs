@@ -325,5 +325,30 @@ namespace Com.Telterex.Engine.Sdk {
 				GC.KeepAlive (clntId);
 			}
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.engine.sdk']/class[@name='SdkService']/method[@name='telterexInit' and count(parameter)=6]"
+		[Register ("telterexInit", "(Lcom/telterex/sdk/common/IWeANDSFCallback;Lcom/telterex/sdk/common/DorviViaClientIdentity;Ljava/lang/String;Lcom/telterex/sdk/common/DorviViaClientVersion;Lcom/telterex/sdk/common/WeANDSFCallingAppInfo;Z)Lcom/telterex/sdk/common/WeANDSFResults;", "GetTelterexInit_Lcom_dorvivia_common_IWeANDSFCallback_Lcom_dorvivia_common_DorviViaClientIdentity_Ljava_lang_String_Lcom_dorvivia_common_DorviViaClientVersion_Lcom_dorvivia_common_WeANDSFCallingAppInfo_ZHandler")]
+		public override unsafe global::Com.Telterex.Sdk.Common.WeANDSFResults TelterexInit (global::Com.Telterex.Sdk.Common.IWeANDSFCallback callback, global::Com.Telterex.Sdk.Common.DorviViaClientIdentity clntId, string p2, global::Com.Telterex.Sdk.Common.DorviViaClientVersion p3, global::Com.Telterex.Sdk.Common.WeANDSFCallingAppInfo p4, bool p5)
+		{
+			const string __id = "telterexInit.(Lcom/telterex/sdk/common/IWeANDSFCallback;Lcom/telterex/sdk/common/DorviViaClientIdentity;Ljava/lang/String;Lcom/telterex/sdk/common/DorviViaClientVersion;Lcom/telterex/sdk/common/WeANDSFCallingAppInfo;Z)Lcom/telterex/sdk/common/WeANDSFResults;";
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				var __args = stackalloc JniArgumentValue [6];
+				__args [0] = new JniArgumentValue ((callback == null) ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
+				__args [1] = new JniArgumentValue ((clntId == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clntId).Handle);
+				__args [2] = new JniArgumentValue (native_p2);
+				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+				__args [5] = new JniArgumentValue (p5);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFResults> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				global::System.GC.KeepAlive (callback);
+				global::System.GC.KeepAlive (clntId);
+				global::System.GC.KeepAlive (p3);
+				global::System.GC.KeepAlive (p4);
+			}
+		}
 	}
 }

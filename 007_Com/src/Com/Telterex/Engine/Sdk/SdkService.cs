@@ -56,6 +56,8 @@ namespace Com.Telterex.Engine.Sdk {
 		static Delegate cb_dorviViaServiceVersion_Lcom_dorvivia_common_IWeANDSFCallback_Lcom_dorvivia_common_DorviViaClientIdentity_;
 		static Delegate cb_telterexInit_Lcom_dorvivia_common_IWeANDSFCallback_Lcom_dorvivia_common_DorviViaClientIdentity_Ljava_lang_String_Lcom_dorvivia_common_DorviViaClientVersion_Lcom_dorvivia_common_WeANDSFCallingAppInfo_Z;
 
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telterex/engine/sdk/SdkService", typeof (SdkService));
+
 		/// <summary>
 		/// This is the JNI class handle of com/telterex/engine/sdk/SdkService, taken from the peer
 		/// members shared by every call in this class.

@@ -70,7 +70,7 @@ namespace Com.Telterex.Infra.Ers
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null throwable is passed as a null Java reference. Whether the Java
 				// constructor accepts it is not decided here.
-				__args [0] = new JniArgumentValue ((object) ex == null ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+				__args [0] = new JniArgumentValue ((object) ex == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) ex).Handle);
 				// Uses the runtime type, so a managed subclass gets its own Java wrapper class
 				// rather than plain ErrorReport.
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
@@ -241,7 +241,7 @@ namespace Com.Telterex.Infra.Ers
 			const string __id = "getUniqueStringForError.(Ljava/lang/Throwable;)Ljava/lang/StringBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JniArgumentValue ((object) t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.StringBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -207,7 +207,7 @@ namespace Com.Telterex.Infra.Ers {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null Throwable is sent as a zero handle. Otherwise the handle is borrowed from
 				// t for the call: no new reference is made here, and t keeps ownership.
-				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				__args [1] = new JniArgumentValue (native_helpfulString);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -242,7 +242,7 @@ namespace Com.Telterex.Infra.Ers {
 			IntPtr native_helpfulString = JNIEnv.NewArray (helpfulString);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JniArgumentValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				__args [1] = new JniArgumentValue (native_helpfulString);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -288,7 +288,7 @@ namespace Com.Telterex.Infra.Ers {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// The boolean is sent as-is in slot 0. The slot order must follow the signature.
 				__args [0] = new JniArgumentValue (isResetCacheAndKillProcess);
-				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [1] = new JniArgumentValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
 				__args [2] = new JniArgumentValue (native_helpfulString);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {

@@ -138,7 +138,7 @@ namespace Com.Telterex.Infra.Event {
 		/// Nullable, so null means "not looked up yet". The ID is kept per instance because it
 		/// comes from this instance's class_ref.
 		/// </summary>
-		IntPtr? id_getType;
+		IntPtr id_getType;
 		/// <summary>
 		/// The Java getter getType() surfaces here as the property Type.
 		/// </summary>
@@ -148,7 +148,7 @@ namespace Com.Telterex.Infra.Event {
 					id_getType = JNIEnv.GetMethodID (class_ref, "getType", "()Lcom/telterex/infra/event/TelteRexEventsLstnrType;");
 				// CallObjectMethod returns a local reference. TransferLocalRef hands it to the
 				// wrapper, which deletes it, so nothing here frees it.
-				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Infra.Event.TelteRexEventsLstnrType> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getType.Value), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Infra.Event.TelteRexEventsLstnrType> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getType), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_CommCache_OnDowloadComplete_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		IntPtr id_CommCache_OnDowloadComplete_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		/// <summary>
 		/// The Java method name starts with a capital and is spelled "CommCache_OnDowloadComplete",
 		/// unlike the onXxx methods. The lookup string must stay exactly as it stands.
@@ -234,7 +234,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_init_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_init_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// The Java method is the lowercase "init"; the managed method is Init.
 		/// </summary>
@@ -274,7 +274,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_initFailed_Lcom_telterex_infra_event_TelteRexEventsInitFailedReason_Ljava_lang_String_;
+		IntPtr id_initFailed_Lcom_telterex_infra_event_TelteRexEventsInitFailedReason_Ljava_lang_String_;
 		/// <summary>
 		/// Only the string needs a new local reference; the reason object lends its existing
 		/// handle.
@@ -313,7 +313,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onAirplaneModeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onAirplaneModeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null. No reference is created or freed, so this method has no
 		/// cleanup step.
@@ -350,7 +350,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onAppChangeAction_Lcom_dorvivia_common_TelteRexAppChange_Ljava_lang_String_Ljava_lang_String_;
+		IntPtr id_onAppChangeAction_Lcom_dorvivia_common_TelteRexAppChange_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe void OnAppChangeAction (global::Com.Telterex.Sdk.Common.TelteRexAppChange p0, string p1, string p2)
 		{
 			if (id_onAppChangeAction_Lcom_dorvivia_common_TelteRexAppChange_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -388,7 +388,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onAppTrafficMeasurement_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onAppTrafficMeasurement_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state reaches Java as null, and nothing is freed afterwards.
 		/// </summary>
@@ -421,7 +421,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onBatteryStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onBatteryStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// The lookup string "onBatteryStateChanged" must match the Java name. A null state is
 		/// passed as null.
@@ -460,7 +460,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onBehaviourRequestSent_Ljava_lang_String_Z;
+		IntPtr id_onBehaviourRequestSent_Ljava_lang_String_Z;
 		public unsafe void OnBehaviourRequestSent (string p0, bool p1)
 		{
 			if (id_onBehaviourRequestSent_Ljava_lang_String_Z == null)
@@ -495,7 +495,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellDataActivityChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellDataActivityChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -528,7 +528,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellDataStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellDataStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -562,7 +562,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellIdChangedEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellIdChangedEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// The lookup string must keep the "Event" suffix to resolve. A null state is passed as
 		/// null.
@@ -596,7 +596,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellLacChangedEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellLacChangedEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// The lookup string "onCellLacChangedEvent" must match the Java name exactly.
 		/// </summary>
@@ -629,7 +629,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellPhoneTypeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellPhoneTypeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -662,7 +662,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellServiceStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellServiceStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -695,7 +695,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellSidChangedEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellSidChangedEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// The lookup string "onCellSidChangedEvent" must match the Java name exactly.
 		/// </summary>
@@ -728,7 +728,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellSignalStrengthChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellSignalStrengthChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -761,7 +761,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCellTypeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onCellTypeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -795,7 +795,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCommCacheAllDowloadComplete_Lcom_dorvivia_common_WeANDSFCacheDownloadResult_;
+		IntPtr id_onCommCacheAllDowloadComplete_Lcom_dorvivia_common_WeANDSFCacheDownloadResult_;
 		/// <summary>
 		/// The lookup string keeps the Java spelling "Dowload" and must stay as it is. A null
 		/// result is passed as null.
@@ -832,7 +832,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onCommCacheDowloadStart;
+		IntPtr id_onCommCacheDowloadStart;
 		/// <summary>
 		/// Not unsafe, because the CallVoidMethod overload without an argument block needs no
 		/// stackalloc.
@@ -864,7 +864,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onConnectionModeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onConnectionModeChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -897,7 +897,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onDataAvailableChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onDataAvailableChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -930,7 +930,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onDegradedService_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onDegradedService_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -963,7 +963,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onFirstRunAfterCrash_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onFirstRunAfterCrash_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -999,7 +999,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onForeignConnectionAttemptDetected_Lcom_dorvivia_common_TelteRexExtendedState_Ljava_lang_String_Ljava_lang_String_;
+		IntPtr id_onForeignConnectionAttemptDetected_Lcom_dorvivia_common_TelteRexExtendedState_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe void OnForeignConnectionAttemptDetected (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0, string p1, string p2)
 		{
 			if (id_onForeignConnectionAttemptDetected_Lcom_dorvivia_common_TelteRexExtendedState_Ljava_lang_String_Ljava_lang_String_ == null)
@@ -1038,7 +1038,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onGetFileList_Ljava_util_List_;
+		IntPtr id_onGetFileList_Ljava_util_List_;
 		public unsafe void OnGetFileList (global::System.Collections.Generic.IList<string> p0)
 		{
 			if (id_onGetFileList_Ljava_util_List_ == null)
@@ -1071,7 +1071,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onGetProfilesList_Ljava_util_List_;
+		IntPtr id_onGetProfilesList_Ljava_util_List_;
 		public unsafe void OnGetProfilesList (global::System.Collections.Generic.IList<global::Com.Telterex.Sdk.Common.TelteRexDetailedWiFiConf> p0)
 		{
 			if (id_onGetProfilesList_Ljava_util_List_ == null)
@@ -1102,7 +1102,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onGetSessions_Ljava_lang_String_;
+		IntPtr id_onGetSessions_Ljava_lang_String_;
 		public unsafe void OnGetSessions (string p0)
 		{
 			if (id_onGetSessions_Ljava_lang_String_ == null)
@@ -1134,7 +1134,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onGetTelteRexTechState_Ljava_lang_String_;
+		IntPtr id_onGetTelteRexTechState_Ljava_lang_String_;
 		public unsafe void OnGetTelteRexTechState (string p0)
 		{
 			if (id_onGetTelteRexTechState_Ljava_lang_String_ == null)
@@ -1167,7 +1167,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onInternetResult_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onInternetResult_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -1202,7 +1202,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onMeasurement_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_TelteRexDataConnectionType_;
+		IntPtr id_onMeasurement_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_TelteRexDataConnectionType_;
 		/// <summary>
 		/// Both objects lend their handles, and either may be null. Nothing is freed afterwards.
 		/// </summary>
@@ -1238,7 +1238,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onNewConnectionSelected_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_TelterexReconnectReason_;
+		IntPtr id_onNewConnectionSelected_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_TelterexReconnectReason_;
 		/// <summary>
 		/// The reason type is named TelterexReconnectReason with a lowercase "v", and the
 		/// descriptor must keep that spelling.
@@ -1273,7 +1273,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onNewLocationFoundEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onNewLocationFoundEvent_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -1306,7 +1306,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onBriberixNotificationChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onBriberixNotificationChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -1337,7 +1337,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onPreferncesListUpdate_Ljava_util_List_;
+		IntPtr id_onPreferncesListUpdate_Ljava_util_List_;
 		/// <summary>
 		/// The lookup string "onPreferncesListUpdate" keeps the Java spelling and must stay as it
 		/// is.
@@ -1382,7 +1382,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onProfilesChanged_Lcom_dorvivia_common_TelteRexExtendedState_arrayLcom_dorvivia_common_TelteRexApProfile_;
+		IntPtr id_onProfilesChanged_Lcom_dorvivia_common_TelteRexExtendedState_arrayLcom_dorvivia_common_TelteRexApProfile_;
 		public unsafe void OnProfilesChanged (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0, global::Com.Telterex.Sdk.Common.TelteRexApProfile[] p1)
 		{
 			if (id_onProfilesChanged_Lcom_dorvivia_common_TelteRexExtendedState_arrayLcom_dorvivia_common_TelteRexApProfile_ == null)
@@ -1420,7 +1420,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onQuit_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onQuit_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// A null state is passed as null, and no reference is created or freed.
 		/// </summary>
@@ -1451,7 +1451,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onRealmListUpdate_Ljava_util_List_;
+		IntPtr id_onRealmListUpdate_Ljava_util_List_;
 		public unsafe void OnRealmListUpdate (global::System.Collections.Generic.IList<global::Com.Telterex.Sdk.Common.TelteRexOpnRealmInfo> p0)
 		{
 			if (id_onRealmListUpdate_Ljava_util_List_ == null)
@@ -1484,7 +1484,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onRequestError_Lcom_dorvivia_common_TelteRexRequests_Lcom_dorvivia_common_WeANDSFResults_;
+		IntPtr id_onRequestError_Lcom_dorvivia_common_TelteRexRequests_Lcom_dorvivia_common_WeANDSFResults_;
 		/// <summary>
 		/// Both arguments lend their handles, so nothing is freed after the call.
 		/// </summary>
@@ -1516,7 +1516,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onScanReceived_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onScanReceived_Lcom_dorvivia_common_TelteRexExtendedState_;
 		public unsafe void OnScanReceived (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0)
 		{
 			// The Java name is onScanReceived, and the descriptor takes only the state.
@@ -1545,7 +1545,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onScreenStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onScreenStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		public unsafe void OnScreenStateChanged (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0)
 		{
 			// A null state is passed as null, and no reference is created or freed.
@@ -1574,7 +1574,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onSearchResponse_Ljava_util_List_Z;
+		IntPtr id_onSearchResponse_Ljava_util_List_Z;
 		public unsafe void OnSearchResponse (global::System.Collections.Generic.IList<global::Com.Telterex.Sdk.Common.WeANDSFSearchResponse> p0, bool p1)
 		{
 			if (id_onSearchResponse_Ljava_util_List_Z == null)
@@ -1607,7 +1607,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onServerConnectResult_Lcom_dorvivia_common_TelteRexExtendedState_Z;
+		IntPtr id_onServerConnectResult_Lcom_dorvivia_common_TelteRexExtendedState_Z;
 		/// <summary>
 		/// The state lends its handle and the bool travels by value, so nothing is freed.
 		/// </summary>
@@ -1639,7 +1639,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onServerStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onServerStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		public unsafe void OnServerStateChanged (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0)
 		{
 			// A null state is passed as null, and no reference is created or freed.
@@ -1671,7 +1671,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onSettingsChange_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_SettingsProperties_Lcom_dorvivia_common_TelteRexSettingsData_;
+		IntPtr id_onSettingsChange_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_SettingsProperties_Lcom_dorvivia_common_TelteRexSettingsData_;
 		public unsafe void OnSettingsChange (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0, global::Com.Telterex.Sdk.Common.SettingsProperties p1, global::Com.Telterex.Sdk.Common.TelteRexSettingsData p2)
 		{
 			if (id_onSettingsChange_Lcom_dorvivia_common_TelteRexExtendedState_Lcom_dorvivia_common_SettingsProperties_Lcom_dorvivia_common_TelteRexSettingsData_ == null)
@@ -1709,7 +1709,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onSoftwareUpdateReady_Ljava_lang_String_Lcom_dorvivia_common_TelteRexUpdateImportance_JLjava_lang_String_Ljava_lang_String_I;
+		IntPtr id_onSoftwareUpdateReady_Ljava_lang_String_Lcom_dorvivia_common_TelteRexUpdateImportance_JLjava_lang_String_Ljava_lang_String_I;
 		public unsafe void OnSoftwareUpdateReady (string p0, global::Com.Telterex.Sdk.Common.TelteRexUpdateImportance p1, long p2, string p3, string p4, int p5)
 		{
 			if (id_onSoftwareUpdateReady_Ljava_lang_String_Lcom_dorvivia_common_TelteRexUpdateImportance_JLjava_lang_String_Ljava_lang_String_I == null)
@@ -1753,7 +1753,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onSpeedTestFinished_Lcom_dorvivia_common_SpeedTestData_;
+		IntPtr id_onSpeedTestFinished_Lcom_dorvivia_common_SpeedTestData_;
 		public unsafe void OnSpeedTestFinished (global::Com.Telterex.Sdk.Common.SpeedTestData p0)
 		{
 			// A null SpeedTestData is passed as null, and no reference is created or freed.
@@ -1784,7 +1784,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onStatisticEventSent_Lcom_dorvivia_common_TelteRexStatEventsITF_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onStatisticEventSent_Lcom_dorvivia_common_TelteRexStatEventsITF_Lcom_dorvivia_common_TelteRexExtendedState_;
 		/// <summary>
 		/// The argument order is statistic event, then state, the reverse of the state-first
 		/// callbacks. The slots must follow this descriptor.
@@ -1817,7 +1817,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onUGMUpdateFinished_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onUGMUpdateFinished_Lcom_dorvivia_common_TelteRexExtendedState_;
 		public unsafe void OnUGMUpdateFinished (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0)
 		{
 			// The lookup string "onUGMUpdateFinished" must match the Java name exactly.
@@ -1846,7 +1846,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onUxtFileUploaded_Ljava_lang_String_;
+		IntPtr id_onUxtFileUploaded_Ljava_lang_String_;
 		public unsafe void OnUxtFileUploaded (string p0)
 		{
 			if (id_onUxtFileUploaded_Ljava_lang_String_ == null)
@@ -1877,7 +1877,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onWiFiStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onWiFiStateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		public unsafe void OnWiFiStateChanged (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0)
 		{
 			// A null state is passed as null, and no reference is created or freed.
@@ -1906,7 +1906,7 @@ namespace Com.Telterex.Infra.Event {
 		}
 #pragma warning restore 0169
 
-		IntPtr? id_onWiMaxtateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
+		IntPtr id_onWiMaxtateChanged_Lcom_dorvivia_common_TelteRexExtendedState_;
 		public unsafe void OnWiMaxtateChanged (global::Com.Telterex.Sdk.Common.TelteRexExtendedState p0)
 		{
 			// The lookup string "onWiMaxtateChanged" keeps the Java spelling, and the lookup

@@ -12,7 +12,7 @@ using Com.Telterex.Sdk.Common;
 namespace Com.Telterex.Infra.Foursquare
 {
 	[global::Android.Runtime.Register("com/telterex/infra/foursquare/FoursquareQuery", DoNotGenerateAcw=true)]
-	public class FoursquareQuery : Java.Lang.Object
+	public unsafe class FoursquareQuery : Java.Lang.Object
 	{
 		private static readonly JniPeerMembers _members = new XAPeerMembers("com/telterex/infra/foursquare/FoursquareQuery", typeof(FoursquareQuery));
 

@@ -11,7 +11,7 @@ namespace Com.Telterex.Infra.Http
 	/// internal, so apps can create it but not extend it.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/infra/http/HttpDelegate", DoNotGenerateAcw=true)]
-	public sealed class HttpDelegate : Java.Lang.Object {
+	public unsafe sealed class HttpDelegate : Java.Lang.Object {
 
 		private static readonly JniPeerMembers _members = new XAPeerMembers ("com/telterex/infra/http/HttpDelegate", typeof (HttpDelegate));
 

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Telterex.Infra.Intnt {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.infra.intnt']/class[@name='TelteRexIntentExtra']"

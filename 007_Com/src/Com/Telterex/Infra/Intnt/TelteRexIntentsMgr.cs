@@ -13,7 +13,7 @@ namespace Com.Telterex.Infra.Intnt
     /// generated, so this type only forwards calls to it.
     /// </summary>
     [Register("com/telterex/infra/intnt/TelteRexIntentsMgr", DoNotGenerateAcw = true)]
-    public class TelteRexIntentsMgr : Java.Lang.Object
+    public unsafe class TelteRexIntentsMgr : Java.Lang.Object
     {
         /// <summary>
         /// Each Register name must match the Java field name. The values are compile-time

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Telterex.Infra.Location {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.infra.location']/interface[@name='LocationListenersHolder']"

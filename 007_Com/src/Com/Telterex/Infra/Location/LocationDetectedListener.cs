@@ -4,16 +4,6 @@ using Java.Interop;
 
 namespace Com.Telterex.Infra.Location
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.infra.location']/interface[@name='LocationDetectedListener']"
-	[Register ("com/telterex/infra/location/LocationDetectedListener", "", "Com.Telterex.Infra.Location.ILocationDetectedListenerInvoker")]
-	public interface ILocationDetectedListener : IJavaObject {
-		/// <summary>
-		/// Names the static handler method and the DorviVia assembly used to route Java calls to
-		/// .NET. Renaming either breaks callbacks at run time.
-		/// </summary>
-		[Register ("onLocationDetected", "(Lcom/telterex/sdk/common/TelteRexLocation;)V", "GetOnLocationDetected_Lcom_dorvivia_common_TelteRexLocation_Handler:Com.Telterex.Infra.Location.ILocationDetectedListenerInvoker, DorviVia")]
-		void OnLocationDetected (global::Com.Telterex.Sdk.Common.TelteRexLocation? p0);
-	}
 
 	[global::Android.Runtime.Register ("com/telterex/infra/location/LocationDetectedListener", DoNotGenerateAcw=true)]
 	internal class ILocationDetectedListenerInvoker : global::Java.Lang.Object, ILocationDetectedListener {

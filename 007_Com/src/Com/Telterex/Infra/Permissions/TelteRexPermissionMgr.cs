@@ -5,13 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Telterex.Infra.Permissions {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.infra.permissions']/interface[@name='WfPrmsnPopupsItf']"
-	[Register ("com/telterex/infra/permissions/WfPrmsnPopupsItf", "", "Com.Telterex.Infra.Permissions.IWfPrmsnPopupsItfInvoker")]
-	public interface IWfPrmsnPopupsItf : IJavaObject {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.infra.permissions']/interface[@name='WfPrmsnPopupsItf']/method[@name='requestPermissionsIfNeeded' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='boolean']]"
-		[Register ("requestPermissionsIfNeeded", "(ZZ)V", "GetRequestPermissionsIfNeeded_ZZHandler")]
-		void RequestPermissionsIfNeeded (bool p0, bool p1);
-	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.infra.permissions']/interface[@name='WfPrmsnPopupsItf']"
 	[global::Android.Runtime.Register ("com/telterex/infra/permissions/WfPrmsnPopupsItf", DoNotGenerateAcw=true)]

@@ -7,7 +7,7 @@ namespace Com.Telterex.Notifications.States
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='CellConnectedAcceptTermsOPNAvailable']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellConnectedAcceptTermsOPNAvailable", DoNotGenerateAcw=true)]
-	public class CellConnectedAcceptTermsOPNAvailable : global::Com.Telterex.Notifications.States.NotificationExecuter
+	public class CellConnectedAcceptTermsOPNAvailable : global::Com.Telterex.Notifications.NotificationExecuter
 	{
 		/// <summary>
 		/// Wraps the Java class that supplies this notification's text, icon, actions and

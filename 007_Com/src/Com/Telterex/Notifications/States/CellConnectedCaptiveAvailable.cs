@@ -6,7 +6,7 @@ namespace Com.Telterex.Notifications.States {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='CellConnectedCaptiveAvailable']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellConnectedCaptiveAvailable", DoNotGenerateAcw=true)]
-	public class CellConnectedCaptiveAvailable : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CellConnectedCaptiveAvailable : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// Every Java call in this class goes through this lookup, keyed by the JNI class name. It
 		/// must match the Register attribute above, or method and constructor lookups will target

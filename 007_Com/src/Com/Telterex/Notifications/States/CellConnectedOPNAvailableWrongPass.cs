@@ -6,7 +6,7 @@ namespace Com.Telterex.Notifications.States {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='CellConnectedOPNAvailableWrongPass']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellConnectedOPNAvailableWrongPass", DoNotGenerateAcw=true)]
-	public partial class CellConnectedOPNAvailableWrongPass : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public partial class CellConnectedOPNAvailableWrongPass : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// The new modifier hides the base class's class_ref, so this type resolves its own Java
 		/// class and not the parent's.

@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States
 	/// </summary>
 	/// <java-name>com/telterex/notifications/states/CellConnectedWakeUpOff</java-name>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellConnectedWakeUpOff", DoNotGenerateAcw=true)]
-	public class CellConnectedWakeUpOff : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CellConnectedWakeUpOff : global::Com.Telterex.Notifications.NotificationExecuter {
 
 		/// <summary>
 		/// Each cb_ field caches one delegate that Java calls when a managed subclass overrides the
@@ -111,7 +111,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getIconId;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetIconId (IntPtr jnienv, IntPtr native__this)
 		{
 			// The reference is borrowed from the JNI call, hence DoNotTransfer. GetObject returns
@@ -147,7 +146,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getIsUserActionRequired;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static bool n_GetIsUserActionRequired (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -174,7 +172,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getNotifActionValue;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetNotifActionValue (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -201,7 +198,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getNotifTypeValue;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static int n_GetNotifTypeValue (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -228,7 +224,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getContent_Lcom_dorvivia_common_TelteRexExtendedState_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetContent_Lcom_dorvivia_common_TelteRexExtendedState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_state)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -267,7 +262,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getNotificationActions;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetNotificationActions (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -297,7 +291,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getTickerText_Lcom_dorvivia_common_TelteRexExtendedState_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetTickerText_Lcom_dorvivia_common_TelteRexExtendedState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_state)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -327,7 +320,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_getTitleText_Lcom_dorvivia_common_TelteRexExtendedState_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetTitleText_Lcom_dorvivia_common_TelteRexExtendedState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_state)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -357,7 +349,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_processBeforeShow_Lcom_dorvivia_common_TelteRexExtendedState_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_ProcessBeforeShow_Lcom_dorvivia_common_TelteRexExtendedState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_state)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -385,7 +376,6 @@ namespace Com.Telterex.Notifications.States
 			return cb_setArrayKey;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointer (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static void n_SetArrayKey (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Notifications.States.CellConnectedWakeUpOff> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

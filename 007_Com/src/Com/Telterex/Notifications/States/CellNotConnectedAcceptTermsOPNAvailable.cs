@@ -3,11 +3,12 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Com.Telterex.Notifications.Actions;
 using Com.Telterex.Sdk.Common;
+using Java.Interop;
 
 namespace Com.Telterex.Notifications.States {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='CellNotConnectedAcceptTermsOPNAvailable']"
 	[Register ("com/telterex/notifications/states/CellNotConnectedAcceptTermsOPNAvailable", DoNotGenerateAcw=true)]
-	public class CellNotConnectedAcceptTermsOPNAvailable : Com.Telterex.Notifications.States.NotificationExecuter
+	public class CellNotConnectedAcceptTermsOPNAvailable : Com.Telterex.Notifications.NotificationExecuter
 	{
 		/// <summary>
 		/// This JNI class name must match the Register attribute on the class. Every name and

@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Telterex.Notifications.States {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='CellNotConnectedOPNAvailable']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellNotConnectedOPNAvailable", DoNotGenerateAcw=true)]
-	public class CellNotConnectedOPNAvailable : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CellNotConnectedOPNAvailable : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// Every Invoke* call below resolves its method on this JNI class name, so it must match
 		/// the Register attribute on the class. The type argument is what lets incoming Java

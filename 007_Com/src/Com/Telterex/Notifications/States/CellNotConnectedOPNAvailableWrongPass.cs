@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States {
 	/// into the Java implementation or, through its handler, lets Java call managed overrides.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellNotConnectedOPNAvailableWrongPass", DoNotGenerateAcw=true)]
-	public class CellNotConnectedOPNAvailableWrongPass : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CellNotConnectedOPNAvailableWrongPass : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// The JNI name must match the Java class exactly. Every method lookup below resolves
 		/// against it by name and signature.

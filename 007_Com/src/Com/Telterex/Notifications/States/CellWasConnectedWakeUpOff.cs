@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States {
 	/// registered name binds the two.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellWasConnectedWakeUpOff", DoNotGenerateAcw=true)]
-	public class CellWasConnectedWakeUpOff : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public unsafe class CellWasConnectedWakeUpOff : global::Com.Telterex.Notifications.NotificationExecuter {
 
 		/// <summary>
 		/// Hides the base member so that code in this type gets this Java class rather than the

@@ -10,7 +10,7 @@ namespace Com.Telterex.Notifications.States
 	/// type is produced for it. This name must match the one passed to _members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CheckingInternet", DoNotGenerateAcw=true)]
-	public class CheckingInternet : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CheckingInternet : global::Com.Telterex.Notifications.NotificationExecuter {
 		static Delegate cb_getIconId;
 		static Delegate cb_getIsUserActionRequired;
 		static Delegate cb_getNotifActionValue;

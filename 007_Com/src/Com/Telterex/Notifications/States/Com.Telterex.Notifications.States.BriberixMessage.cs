@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States {
 	/// emitting a second Java wrapper with the same name.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/BriberixMessage", DoNotGenerateAcw=true)]
-	public class BriberixMessage : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class BriberixMessage : global::Com.Telterex.Notifications.NotificationExecuter {
 
 		/// <summary>
 		/// The JNI class name must match the Register attribute. Every method below is looked up

@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States
     /// generated for this type.
     /// </summary>
     [Register("com/telterex/notifications/states/WiFiAndCellNotConnected", DoNotGenerateAcw = true)]
-    public class WiFiAndCellNotConnected : NotificationExecuter
+    public unsafe class WiFiAndCellNotConnected : NotificationExecuter
     {
         private static System.Delegate cb_getIconId;
         private static System.Delegate cb_getIsUserActionRequired;

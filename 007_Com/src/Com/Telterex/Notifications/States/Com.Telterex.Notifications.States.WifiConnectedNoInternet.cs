@@ -5,7 +5,7 @@ using System;
 namespace Com.Telterex.Notifications.States {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='WifiConnectedNoInternet']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/WifiConnectedNoInternet", DoNotGenerateAcw=true)]
-	public partial class WifiConnectedNoInternet : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public partial class WifiConnectedNoInternet : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// Each cb_ field caches the delegate that lets Java reach a managed override of the
 		/// matching member. It is built on first request and reused from then on.

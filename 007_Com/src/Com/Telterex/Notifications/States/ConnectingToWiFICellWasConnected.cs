@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Telterex.Notifications.States {
 // Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='ConnectingToWiFICellWasConnected']"
 [global::Android.Runtime.Register ("com/telterex/notifications/states/ConnectingToWiFICellWasConnected", DoNotGenerateAcw=true)]
-public class ConnectingToWiFICellWasConnected : global::Com.Telterex.Notifications.States.NotificationExecuter {
+public class ConnectingToWiFICellWasConnected : global::Com.Telterex.Notifications.NotificationExecuter {
 	/// <summary>
 	/// JNI class handle for the Java class named in the Register attribute. It is looked up once
 	/// through _members and shared by every instance.

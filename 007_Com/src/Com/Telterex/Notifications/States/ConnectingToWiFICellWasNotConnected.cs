@@ -11,7 +11,7 @@ namespace Com.Telterex.Notifications.States {
 /// this name is expected to exist already.
 /// </summary>
 [global::Android.Runtime.RegisterAttribute ("com/telterex/notifications/states/ConnectingToWiFICellWasNotConnected", DoNotGenerateAcw=true)]
-public class ConnectingToWiFICellWasNotConnected : global::Com.Telterex.Notifications.States.NotificationExecuter {
+public class ConnectingToWiFICellWasNotConnected : global::Com.Telterex.Notifications.NotificationExecuter {
 
 	/// <summary>
 	/// Hides the base class_ref so that static lookups for this type resolve against this Java

@@ -11,7 +11,7 @@ using Object = Java.Lang.Object;
 namespace Com.Telterex.Notifications.States {
 	/// <java-name>com/telterex/notifications/states/DefaultTelteRexNotif</java-name>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/DefaultTelteRexNotif", DoNotGenerateAcw=true)]
-	public class DefaultTelteRexNotif : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class DefaultTelteRexNotif : global::Com.Telterex.Notifications.NotificationExecuter {
 
 		/// <summary>
 		/// Declared new to hide the base class_ref, so it resolves this class rather than

@@ -7,7 +7,7 @@ namespace Com.Telterex.Notifications.States {
 	/// com/telterex/notifications/states/DoNotChangeNotif
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/DoNotChangeNotif", DoNotGenerateAcw=true)]
-	public class DoNotChangeNotif : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class DoNotChangeNotif : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// The JNI name must match the Register attribute on the class. Every method lookup below
 		/// is resolved against this Java class.

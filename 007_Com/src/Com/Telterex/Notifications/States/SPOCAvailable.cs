@@ -7,7 +7,7 @@ namespace Com.Telterex.Notifications.States
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='SPOCAvailable']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/SPOCAvailable", DoNotGenerateAcw=true)]
-	public abstract class SPOCAvailable : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public abstract class SPOCAvailable : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// Member table for the abstract Java class. Only the three text methods and
 		/// processBeforeShow are bound at this level; all other members come from

@@ -7,7 +7,7 @@ namespace Com.Telterex.Notifications.States
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='SoftwareUpdateAPKReady']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/SoftwareUpdateAPKReady", DoNotGenerateAcw=true)]
-	public class SoftwareUpdateAPKReady : global::Com.Telterex.Notifications.States.NotificationExecuter
+	public class SoftwareUpdateAPKReady : global::Com.Telterex.Notifications.NotificationExecuter
 	{
 		/// <summary>
 		/// Binds the Java class name to this managed type. Every member lookup below goes through

@@ -7,7 +7,7 @@ namespace Com.Telterex.Notifications.States
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='SoftwareUpdateOnGooglePlay']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/SoftwareUpdateOnGooglePlay", DoNotGenerateAcw=true)]
-	public class SoftwareUpdateOnGooglePlay : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class SoftwareUpdateOnGooglePlay : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// Binds this managed type to the Java class named in the Register attribute. Every method
 		/// lookup below goes through this table, so the two class names have to stay identical.

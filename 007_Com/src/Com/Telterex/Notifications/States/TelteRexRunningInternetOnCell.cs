@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States {
 	/// Java class exactly.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/TelteRexRunningInternetOnCell", DoNotGenerateAcw=true)]
-	public class TelteRexRunningInternetOnCell : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class TelteRexRunningInternetOnCell : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// Every Java call below is looked up through this table, which is keyed by the Java class
 		/// name and this managed type. If the class name is wrong, each lookup fails at run time,

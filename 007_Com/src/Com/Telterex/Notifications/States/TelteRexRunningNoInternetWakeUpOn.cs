@@ -11,7 +11,7 @@ namespace Com.Telterex.Notifications.States
 	/// must match the Java class exactly, or the JNI lookups in this file fail.
 	/// </summary>
 	[Register ("com/telterex/notifications/states/TelteRexRunningNoInternetWakeUpOn", DoNotGenerateAcw = true)]
-	public class TelteRexRunningNoInternetWakeUpOn : NotificationExecuter
+	public unsafe class TelteRexRunningNoInternetWakeUpOn : NotificationExecuter
 	{
 		static Delegate cb_getIconId;
 		static Delegate cb_getIsUserActionRequired;

@@ -7,7 +7,7 @@ namespace Com.Telterex.Notifications.States {
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='CellConnectedOPNAvailable']"
 	[global::Android.Runtime.Register ("com/telterex/notifications/states/CellConnectedOPNAvailable", DoNotGenerateAcw=true)]
-	public class CellConnectedOPNAvailable : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CellConnectedOPNAvailable : global::Com.Telterex.Notifications.NotificationExecuter {
 		
 		/// <summary>
 		/// This exposes the raw Java class handle to other bindings in the assembly. It is resolved

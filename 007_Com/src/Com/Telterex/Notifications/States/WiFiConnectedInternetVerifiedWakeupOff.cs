@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.Telterex.Notifications.States {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.notifications.states']/class[@name='WiFiConnectedInternetVerifiedWakeupOff']"
 	[Register ("com/telterex/notifications/states/WiFiConnectedInternetVerifiedWakeupOff", DoNotGenerateAcw=true)]
-	public class WiFiConnectedInternetVerifiedWakeupOff : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class WiFiConnectedInternetVerifiedWakeupOff : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// The JNI class name here must match the Register attribute on the class. The same members
 		/// object serves the constructor, every Java call and the threshold properties, so all of

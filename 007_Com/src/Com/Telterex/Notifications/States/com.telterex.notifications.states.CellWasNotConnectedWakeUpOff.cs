@@ -9,7 +9,7 @@ namespace Com.Telterex.Notifications.States {
 	/// for this type. The JNI name must match the one given to _members.
 	/// </summary>
 	[Register ("com/telterex/notifications/states/CellWasNotConnectedWakeUpOff", DoNotGenerateAcw=true)]
-	public class CellWasNotConnectedWakeUpOff : global::Com.Telterex.Notifications.States.NotificationExecuter {
+	public class CellWasNotConnectedWakeUpOff : global::Com.Telterex.Notifications.NotificationExecuter {
 		/// <summary>
 		/// JNI class handle for this type. It is shared by all instances and owned by _members, so
 		/// callers must not delete it.

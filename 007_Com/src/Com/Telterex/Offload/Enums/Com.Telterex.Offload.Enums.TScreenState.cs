@@ -85,7 +85,7 @@ namespace Com.Telterex.Offload.Enums
 				if (id_getByte == IntPtr.Zero)
 					id_getByte = JNIEnv.GetMethodID (class_ref, "getByte", "()B");
 				try {
-					sbyte __ret = JNIEnv.CallSByteMethod  (Handle, id_getByte);
+					sbyte __ret = JNIEnv.CallByteMethod  (Handle, id_getByte);
 					return __ret;
 				} finally {
 				}

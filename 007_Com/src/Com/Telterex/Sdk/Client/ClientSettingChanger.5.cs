@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Com.Telterex.Sdk.Client {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.sdk.client']/class[@name='ClientSettingChanger']"
-	[global::Android.Runtime.Register ("com/telterex/sdk/client/ClientSettingChanger", DoNotGenerateAcw=true)]
 	public partial class ClientSettingChanger : global::Java.Lang.Object, global::Com.Telterex.Sdk.Common.ITelterexSettingChanger {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/class[@name='ClientSettingChanger']/method[@name='getWfShowUgmNotif' and count(parameter)=0]"
 		public virtual unsafe int WfShowUgmNotif {

@@ -4,17 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Telterex.Sdk.Client {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ILowSettingChanger']"
-	[Register ("com/telterex/sdk/client/ILowSettingChanger", "", "Com.Telterex.Sdk.Client.ILowSettingChangerInvoker")]
-	public interface ILowSettingChanger : IJavaObject, IJavaPeerable {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ILowSettingChanger']/method[@name='changeClientMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("changeClientMode", "(Z)V", "GetChangeClientMode_ZHandler")]
-		void ChangeClientMode (bool p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ILowSettingChanger']/method[@name='setApproveOpenNetwork' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("setApproveOpenNetwork", "(Z)V", "GetSetApproveOpenNetwork_ZHandler")]
-		void SetApproveOpenNetwork (bool p0);
-	}
 
 	/// <summary>
 	/// This wraps a Java object seen only through ILowSettingChanger. Calls go through method IDs

@@ -3,30 +3,6 @@ using Android.Runtime;
 
 namespace Com.Telterex.Sdk.Client
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']"
-	[Register ("com/telterex/sdk/client/ITelteRexTestLevelObserver", DoNotGenerateAcw=true)]
-	public partial interface ITelteRexTestLevelObserver : global::Com.Telterex.Sdk.Client.ITelteRexLowLevelObserver
-	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']/method[@name='onCreateProfileRequest' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.telterex.sdk.common.WeANDSFEncryptionType'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.telterex.sdk.common.TelteRexAPInfo.EapConfig']]"
-		[Register ("onCreateProfileRequest", "(Ljava/lang/String;Ljava/lang/String;Lcom/telterex/sdk/common/WeANDSFEncryptionType;Ljava/lang/String;Lcom/telterex/sdk/common/TelteRexAPInfo$EapConfig;)V", "GetOnCreateProfileRequest_Ljava_lang_String_Ljava_lang_String_Lcom_dorvivia_common_WeANDSFEncryptionType_Ljava_lang_String_Lcom_dorvivia_common_TelteRexAPInfo_EapConfig_Handler:Com.Telterex.Sdk.Client.ITelteRexTestLevelObserverInvoker, DorviVia")]
-		unsafe void OnCreateProfileRequest (string p0, string p1, global::Com.Telterex.Sdk.Common.WeANDSFEncryptionType p2, string p3, global::Com.Telterex.Sdk.Common.TelteRexAPInfo.EapConfig p4);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']/method[@name='onForgetApRequest' and count(parameter)=1 and parameter[1][@type='com.telterex.sdk.common.TelteRexAPInfo']]"
-		[Register ("onForgetApRequest", "(Lcom/telterex/sdk/common/TelteRexAPInfo;)V", "GetOnForgetApRequest_Lcom_dorvivia_common_TelteRexAPInfo_Handler:Com.Telterex.Sdk.Client.ITelteRexTestLevelObserverInvoker, DorviVia")]
-		unsafe void OnForgetApRequest (global::Com.Telterex.Sdk.Common.TelteRexAPInfo p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']/method[@name='onRemoveAllProfilesRequest' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("onRemoveAllProfilesRequest", "(Z)V", "GetOnRemoveAllProfilesRequest_ZHandler:Com.Telterex.Sdk.Client.ITelteRexTestLevelObserverInvoker, DorviVia")]
-		unsafe void OnRemoveAllProfilesRequest (bool p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']/method[@name='onSearchResponse' and count(parameter)=2 and parameter[1][@type='java.util.List'] and parameter[2][@type='boolean']]"
-		[Register ("onSearchResponse", "(Ljava/util/List;Z)V", "GetOnSearchResponse_Ljava_util_List_ZHandler:Com.Telterex.Sdk.Client.ITelteRexTestLevelObserverInvoker, DorviVia")]
-		unsafe void OnSearchResponse (global::System.Collections.Generic.IList<global::Com.Telterex.Sdk.Common.WeANDSFSearchResponse> p0, bool p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']/method[@name='onSpeedTestResponse' and count(parameter)=1 and parameter[1][@type='com.telterex.sdk.common.SpeedTestData']]"
-		[Register ("onSpeedTestResponse", "(Lcom/telterex/sdk/common/SpeedTestData;)V", "GetOnSpeedTestResponse_Lcom_dorvivia_common_SpeedTestData_Handler:Com.Telterex.Sdk.Client.ITelteRexTestLevelObserverInvoker, DorviVia")]
-		unsafe void OnSpeedTestResponse (global::Com.Telterex.Sdk.Common.SpeedTestData p0);
-	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.sdk.client']/interface[@name='ITelteRexTestLevelObserver']"
 	[global::Android.Runtime.Register ("com/telterex/sdk/client/ITelteRexTestLevelObserver", DoNotGenerateAcw=true)]

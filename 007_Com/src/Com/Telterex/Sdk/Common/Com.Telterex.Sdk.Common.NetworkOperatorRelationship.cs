@@ -2,12 +2,13 @@ using System;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Telterex.Sdk.Common
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='NetworkOperatorRelationship']"
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/NetworkOperatorRelationship", DoNotGenerateAcw=true)]
-	public sealed class NetworkOperatorRelationship : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public sealed partial class NetworkOperatorRelationship : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='NetworkOperatorRelationship']/field[@name='COMPETITOR']"
 		[Register ("COMPETITOR")]
 		public static global::Com.Telterex.Sdk.Common.NetworkOperatorRelationship Competitor {

@@ -8,7 +8,7 @@ namespace Com.Telterex.Sdk.Common
 	/// com/telterex/sdk/common/SettingsProperties
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/SettingsProperties", DoNotGenerateAcw=true)]
-	public sealed class SettingsProperties : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public unsafe sealed class SettingsProperties : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 		/// <java-name>
 		/// ALL_SETTINGS
 		/// </java-name>

@@ -10,7 +10,7 @@ namespace Com.Telterex.Sdk.Common {
 	/// com/telterex/sdk/common/TelteRexAPInfo
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/TelteRexAPInfo", DoNotGenerateAcw=true)]
-	public class TelteRexAPInfo : global::Com.Telterex.Sdk.Common.WeANDSFSearchResponse, global::Android.OS.IParcelable {
+	public unsafe class TelteRexAPInfo : global::Com.Telterex.Sdk.Common.WeANDSFSearchResponse, global::Android.OS.IParcelable {
 		/// <summary>
 		/// Each cb_ field caches the delegate Java calls when a managed subclass overrides the
 		/// member of the same name. Storing it in a static field keeps it reachable while Java
@@ -1692,7 +1692,7 @@ namespace Com.Telterex.Sdk.Common {
 		/// com/telterex/sdk/common/TelteRexAPInfo$EapConfig
 		/// </java-name>
 		[global::Android.Runtime.Register ("com/telterex/sdk/common/TelteRexAPInfo$EapConfig", DoNotGenerateAcw=true)]
-		public class EapConfig : global::Java.Lang.Object {
+		public unsafe class EapConfig : global::Java.Lang.Object {
 			/// <summary>
 			/// Callback delegates for EapConfig. As in the outer class, each is built on first use
 			/// and then reused.

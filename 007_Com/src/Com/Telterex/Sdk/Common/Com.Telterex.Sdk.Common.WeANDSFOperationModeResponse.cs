@@ -8,7 +8,7 @@ namespace Com.Telterex.Sdk.Common {
 	/// class is emitted for it.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/WeANDSFOperationModeResponse", DoNotGenerateAcw=true)]
-	public class WeANDSFOperationModeResponse : global::Com.Telterex.Sdk.Common.TelteRexParcelable, global::Android.OS.IParcelable {
+	public unsafe class WeANDSFOperationModeResponse : global::Com.Telterex.Sdk.Common.TelteRexParcelable, global::Android.OS.IParcelable {
 		static Delegate cb_getClientMode;
 #pragma warning disable 0169
 		static Delegate GetGetClientModeHandler ()

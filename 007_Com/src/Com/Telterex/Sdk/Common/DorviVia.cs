@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.Telterex.Sdk.Common {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='SpeedTestData']"
-	[global::Android.Runtime.Register ("com/telterex/sdk/common/SpeedTestData", DoNotGenerateAcw=true)]
 	public partial class SpeedTestData : global::Java.Lang.Object, global::Android.OS.IParcelable {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='SpeedTestData']/field[@name='DATA_TECH_WIFI']"
 		[Register ("DataTechWifi")]

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Telterex.Sdk.Common {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telterex.sdk.common']/interface[@name='ITelterexSettingChanger']"
-	[Register ("com/telterex/sdk/common/ITelterexSettingChanger", DoNotGenerateAcw=true)]
 	internal partial class ITelterexSettingChangerInvoker : Java.Lang.Object, ITelterexSettingChanger {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.common']/interface[@name='ITelterexSettingChanger']/method[@name='getWfWifiMetersFromAutoOff' and count(parameter)=0]"
 		[Register ("getWfWifiMetersFromAutoOff", "()I", "GetGetWfWifiMetersFromAutoOffHandler")]

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Telterex.Sdk.Common
 {
-    [global::Android.Runtime.Register("com/telterex/sdk/common/ITelterexSettingChanger", DoNotGenerateAcw=true)]
     internal partial class ITelterexSettingChangerInvoker : global::Java.Lang.Object, global::Com.Telterex.Sdk.Common.ITelterexSettingChanger {
         public unsafe string SocialServerUrl {
             get {

@@ -755,6 +755,91 @@ namespace Com.Telterex.Sdk.Common {
 					cb_setRssi_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetRssi_I);
 				return cb_setRssi_I;
 			}
+
+			static Delegate GetDescribeContentsHandler ()
+			{
+				if (cb_describeContents == null)
+					cb_describeContents = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_DescribeContents);
+				return cb_describeContents;
+			}
+
+			static int n_DescribeContents (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Telterex.Sdk.Common.SpeedTestData.DataListPojo __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.SpeedTestData.DataListPojo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				return __this.DescribeContents ();
+			}
+
+			[Register ("describeContents", "()I", "GetDescribeContentsHandler")]
+			public virtual unsafe int DescribeContents ()
+			{
+				const string __id = "describeContents.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+
+			static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
+			{
+				if (cb_writeToParcel_Landroid_os_Parcel_I == null)
+					cb_writeToParcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_WriteToParcel_Landroid_os_Parcel_I);
+				return cb_writeToParcel_Landroid_os_Parcel_I;
+			}
+
+			static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, int native_flags)
+			{
+				global::Com.Telterex.Sdk.Common.SpeedTestData.DataListPojo __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.SpeedTestData.DataListPojo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.OS.Parcel dest = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_dest, JniHandleOwnership.DoNotTransfer);
+				global::Android.OS.ParcelableWriteFlags flags = (global::Android.OS.ParcelableWriteFlags) native_flags;
+				__this.WriteToParcel (dest, flags);
+			}
+
+			[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+			public virtual unsafe void WriteToParcel (global::Android.OS.Parcel dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
+			{
+				const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+					__args [1] = new JniArgumentValue ((int) flags);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (dest);
+				}
+			}
+
+			static void n_SetRssi_I (IntPtr jnienv, IntPtr native__this, int rssi)
+			{
+				global::Com.Telterex.Sdk.Common.SpeedTestData.DataListPojo __this = global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.SpeedTestData.DataListPojo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.Rssi = rssi;
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='SpeedTestData.DataListPojo']/field[@name='rssi']"
+			public virtual unsafe int Rssi {
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='SpeedTestData.DataListPojo']/method[@name='getRssi' and count(parameter)=0]"
+				[Register ("getRssi", "()I", "GetGetRssiHandler")]
+				get {
+					const string __id = "getRssi.()I";
+					try {
+						var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+						return __rm;
+					} finally {
+					}
+				}
+
+				// Metadata.xml XPath method reference: path="/api/package[@name='com.telterex.sdk.common']/class[@name='SpeedTestData.DataListPojo']/method[@name='setRssi' and count(parameter)=1 and parameter[1][@type='int']]"
+				[Register ("setRssi", "(I)V", "GetSetRssi_IHandler")]
+				set {
+					const string __id = "setRssi.(I)V";
+					try {
+						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+						__args [0] = new JniArgumentValue (value);
+						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+					} finally {
+					}
+				}
+			}
 		}
 	}
 }

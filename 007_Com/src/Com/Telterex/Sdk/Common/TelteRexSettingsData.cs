@@ -97,29 +97,6 @@ namespace Com.Telterex.Sdk.Common
         static Delegate? cb_setWelcomeMessageSsids_Ljava_lang_String_;
         static Delegate? cb_getWfApSelectCarrierCustomization;
         static Delegate? cb_setWfApSelectCarrierCustomization_I;
-        static Delegate? cb_getWfApSelectCarrierProhibitedSsids;
-        static Delegate? cb_setWfApSelectCarrierProhibitedSsids_Ljava_lang_String_;
-        static Delegate? cb_getWfAutomaticWiFiOnEnabled;
-        static Delegate? cb_setWfAutomaticWiFiOnEnabled_Z;
-        static Delegate? cb_getWfBandwidthRssi;
-        static Delegate? cb_setWfBandwidthRssi_I;
-        static Delegate? cb_getWfBehaviorFileAlmostFullPercent;
-        static Delegate? cb_setWfBehaviorFileAlmostFullPercent_I;
-        static Delegate? cb_getWfBehaviorFileMaxItems;
-        static Delegate? cb_setWfBehaviorFileMaxItems_I;
-        static Delegate? cb_getWfBehaviorMaxSeesionMinutes;
-        static Delegate? cb_setWfBehaviorMaxSeesionMinutes_I;
-        static Delegate? cb_isWfCarrierAutomaticWiFiOnEnabled;
-        static Delegate? cb_setWfCarrierAutomaticWiFiOnEnabled_Z;
-        static Delegate? cb_getWfCarrierCustomization;
-        static Delegate? cb_setWfCarrierCustomization_I;
-        static Delegate? cb_getWfCarrierCustomizationCellIdMax;
-        static Delegate? cb_setWfCarrierCustomizationCellIdMax_I;
-        static Delegate? cb_getWfCarrierCustomizationCellIdMin;
-        static Delegate? cb_setWfCarrierCustomizationCellIdMin_I;
-        static Delegate? cb_getWfCarrierCustomizationPlmn;
-        static Delegate? cb_setWfCarrierCustomizationPlmn_I;
-        static Delegate? cb_getWfClearNotificationInterval;
         static Delegate? cb_setWfClearNotificationInterval_I;
         static Delegate? cb_getWfForceTalkMinTimeSecs;
         static Delegate? cb_setWfForceTalkMinTimeSecs_I;
@@ -143,30 +120,6 @@ namespace Com.Telterex.Sdk.Common
         static Delegate? cb_setWfShowCaptiveNetworkNotif_I;
         static Delegate? cb_getWfShowConnectedWiFiNotif;
         static Delegate? cb_setWfShowConnectedWiFiNotif_I;
-        static Delegate? cb_getWfShowOpenNetworkNotif;
-        static Delegate? cb_setWfShowOpenNetworkNotif_I;
-        static Delegate? cb_getWfShowOpnNetworkNotif;
-        static Delegate? cb_setWfShowOpnNetworkNotif_I;
-        static Delegate? cb_getWfShowUgmNotif;
-        static Delegate? cb_setWfShowUgmNotif_I;
-        static Delegate? cb_getWfSwitchWiFiFavoriteLocation;
-        static Delegate? cb_setWfSwitchWiFiFavoriteLocation_Z;
-        static Delegate? cb_getWfSwitchWiFiOffSuspendMinutesAuto;
-        static Delegate? cb_setWfSwitchWiFiOffSuspendMinutesAuto_I;
-        static Delegate? cb_getWfSwitchWiFiOnSuspendMinutesAuto;
-        static Delegate? cb_setWfSwitchWiFiOnSuspendMinutesAuto_I;
-        static Delegate? cb_getWfSwitchWiFiPluggedIn;
-        static Delegate? cb_setWfSwitchWiFiPluggedIn_Z;
-        static Delegate? cb_getWfSwitchWiFiSuspendMinutes;
-        static Delegate? cb_setWfSwitchWiFiSuspendMinutes_I;
-        static Delegate? cb_getWfUxtCreationInterval;
-        static Delegate? cb_setWfUxtCreationInterval_I;
-        static Delegate? cb_getWfUxtExternalStoragePath;
-        static Delegate? cb_setWfUxtExternalStoragePath_Ljava_lang_String_;
-        static Delegate? cb_getWfWifiLookupRadiusMeters;
-        static Delegate? cb_setWfWifiLookupRadiusMeters_I;
-        static Delegate? cb_getWfWifiLookupRadiusMode;
-        static Delegate? cb_setWfWifiLookupRadiusMode_Ljava_lang_String_;
         static Delegate? cb_getWfWifiMarkingRadiusMeters;
         static Delegate? cb_setWfWifiMarkingRadiusMeters_I;
         static Delegate? cb_getWfWifiMaxMinutesWiFiOff;
@@ -204,6 +157,8 @@ namespace Com.Telterex.Sdk.Common
 				return global::Java.Lang.Object.GetObject<global::Android.OS.IParcelableCreator> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telterex/sdk/common/TelteRexSettingsData", typeof (TelteRexSettingsData));
 
 		/// <summary>
 		/// Raw JNI class handle for this Java type. It is owned by the member table and must not be

@@ -10,7 +10,7 @@ namespace Com.Telterex.Sdk.Common
 	/// type, so the class named here must exist in the bound library under exactly this name.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/telterex/sdk/common/WeANDSFApCategories", DoNotGenerateAcw=true)]
-	public sealed class WeANDSFApCategories : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public unsafe sealed class WeANDSFApCategories : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 
 		/// <summary>
 		/// Every field and method lookup below resolves against this class name. Renaming the Java

@@ -9,7 +9,7 @@ namespace Com.Telterex.Sdk.Common
 	///  Contains the WeAnDSF AP parameters
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/telterex/sdk/common/WeANDSFApTag", DoNotGenerateAcw=true)]
-	public class WeANDSFApTag : global::Com.Telterex.Sdk.Common.TelteRexParcelable, global::Android.OS.IParcelable {
+	public unsafe class WeANDSFApTag : global::Com.Telterex.Sdk.Common.TelteRexParcelable, global::Android.OS.IParcelable {
 
 		/// <summary>
 		/// This class is not sealed, so C# subclasses can override the properties below. The cached

@@ -316,8 +316,8 @@ namespace Com.Telterex.Sdk.Common
 			try {
 				// The stackalloc block lives only in this frame. That is enough, because the JNI
 				// call finishes before the method returns.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (val);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (val);
 				var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_fromInt_I, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFCellType> (__rm, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -335,8 +335,8 @@ namespace Com.Telterex.Sdk.Common
 			// IntPtr.Zero, which Java enum valueOf rejects with a NullPointerException.
 			IntPtr native_name = JNIEnv.NewString (name);
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_name);
 				// Java enum lookup by name is exact and case-sensitive. "LTE" and "TYPE_1xRTT"
 				// match, while "Lte" or "TYPE_1XRTT" raise IllegalArgumentException, which arrives
 				// as a managed exception.
@@ -373,13 +373,13 @@ namespace Com.Telterex.Sdk.Common
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				JValue* __args = stackalloc JValue [2];
 				// A null dest is sent as a Java null, and what that causes is decided by the Java
 				// writeToParcel.
-				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new JValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
 				// The flags travel as raw int bits; for example, ParcelableWriteFlags.ReturnValue
 				// goes across as 1.
-				__args [1] = new JniArgumentValue ((int) flags);
+				__args [1] = new JValue ((int) flags);
 
 			if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);

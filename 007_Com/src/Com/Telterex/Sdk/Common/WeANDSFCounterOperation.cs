@@ -138,8 +138,8 @@ namespace Com.Telterex.Sdk.Common
 			if (id_fromInt_I == IntPtr.Zero)
 				id_fromInt_I = JNIEnv.GetStaticMethodID (class_ref, "fromInt", "(I)Lcom/telterex/sdk/common/WeANDSFCounterOperation;");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (val);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (val);
 				var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_fromInt_I, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFCounterOperation> (__rm, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -177,8 +177,8 @@ namespace Com.Telterex.Sdk.Common
 			// raises IllegalArgumentException.
 			IntPtr native_name = JNIEnv.NewString (name);
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_name);
 				var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFCounterOperation> (__rm, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -210,9 +210,9 @@ namespace Com.Telterex.Sdk.Common
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
-				__args [1] = new JniArgumentValue ((int) flags);
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [1] = new JValue ((int) flags);
 
 			if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);

@@ -180,8 +180,8 @@ namespace Com.Telterex.Sdk.Common
 			if (id_fromInt_I == IntPtr.Zero)
 				id_fromInt_I = JNIEnv.GetStaticMethodID (class_ref, "fromInt", "(I)Lcom/telterex/sdk/common/WeANDSFEncryptionType;");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (val);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (val);
 				var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_fromInt_I, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Telterex.Sdk.Common.WeANDSFEncryptionType> (__rm, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -200,10 +200,10 @@ namespace Com.Telterex.Sdk.Common
 			if (id_getInt_Lcom_dorvivia_common_WeANDSFEncryptionType_ == IntPtr.Zero)
 				id_getInt_Lcom_dorvivia_common_WeANDSFEncryptionType_ = JNIEnv.GetStaticMethodID (class_ref, "getInt", "(Lcom/telterex/sdk/common/WeANDSFEncryptionType;)I");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				JValue* __args = stackalloc JValue [1];
 				// A null val is sent as a Java null, and what the Java method does with it is
 				// decided there.
-				__args [0] = new JniArgumentValue ((val == null) ? IntPtr.Zero : ((global::Java.Lang.Object) val).Handle);
+				__args [0] = new JValue ((val == null) ? IntPtr.Zero : ((global::Java.Lang.Object) val).Handle);
 				var __rm = JNIEnv.CallStaticIntMethod  (class_ref, id_getInt_Lcom_dorvivia_common_WeANDSFEncryptionType_, __args);
 				return __rm;
 			} finally {
@@ -224,8 +224,8 @@ namespace Com.Telterex.Sdk.Common
 			// IntPtr.Zero, which Java enum valueOf rejects with NullPointerException.
 			IntPtr native_name = JNIEnv.NewString (name);
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_name);
 				// Names match exactly and case-sensitively. "WPA_ENCRYPTED" works, but
 				// "WpaEncrypted" raises IllegalArgumentException, which surfaces as a managed
 				// exception.
@@ -261,11 +261,11 @@ namespace Com.Telterex.Sdk.Common
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				JValue* __args = stackalloc JValue [2];
 				// A null dest reaches Java as null. Flags are passed as their raw int bits, for
 				// example ParcelableWriteFlags.ReturnValue as 1.
-				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
-				__args [1] = new JniArgumentValue ((int) flags);
+				__args [0] = new JValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [1] = new JValue ((int) flags);
 
 			if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);

@@ -10,7 +10,7 @@ namespace Com.Telterex.Sdk.Common {
 	/// registered name must match that class exactly.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/CommCacheState", DoNotGenerateAcw=true)]
-	public sealed class CommCacheState : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public unsafe sealed class CommCacheState : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 
 		[global::Android.Runtime.Register ("CREATOR")]
 		public static global::Android.OS.IParcelableCreator Creator {
@@ -164,7 +164,7 @@ namespace Com.Telterex.Sdk.Common {
 	/// methods on that constant.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/CurrentClientMode", DoNotGenerateAcw=true)]
-	public sealed class CurrentClientMode : global::Java.Lang.Enum {
+	public unsafe sealed class CurrentClientMode : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.Register ("INSTANCE")]
 		public static global::Com.Telterex.Sdk.Common.CurrentClientMode Instance {
@@ -283,7 +283,7 @@ namespace Com.Telterex.Sdk.Common {
 	}
 
 	[global::Android.Runtime.Register ("com/telterex/sdk/common/DistributionMethodType", DoNotGenerateAcw=true)]
-	public sealed class DistributionMethodType : global::Java.Lang.Enum, global::Android.OS.IParcelable {
+	public unsafe sealed class DistributionMethodType : global::Java.Lang.Enum, global::Android.OS.IParcelable {
 
 		/// <summary>
 		/// CREATOR is the Parcelable.Creator that Android uses to rebuild values written by

@@ -6,7 +6,7 @@ namespace Com.Telterex.Types.Hes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCaptiveLoginType']"
 	[global::Android.Runtime.Register ("com/telterex/types/hes/TCaptiveLoginType", DoNotGenerateAcw=true)]
-	public sealed partial class TCaptiveLoginType : global::Java.Lang.Enum
+	public unsafe sealed partial class TCaptiveLoginType : global::Java.Lang.Enum
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCaptiveLoginType']/field[@name='CLT_ACCEPT_TERMS']"
 		[Register ("CLT_ACCEPT_TERMS")]

@@ -6,7 +6,7 @@ namespace Com.Telterex.Types.Hes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCaptivePayType']"
 	[global::Android.Runtime.Register ("com/telterex/types/hes/TCaptivePayType", DoNotGenerateAcw=true)]
-	public sealed partial class TCaptivePayType : global::Java.Lang.Enum
+	public unsafe sealed partial class TCaptivePayType : global::Java.Lang.Enum
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCaptivePayType']/field[@name='PYT_FREE']"
 		[Register ("PYT_FREE")]

@@ -6,7 +6,7 @@ namespace Com.Telterex.Types.Hes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCaptiveProtocolType']"
 	[global::Android.Runtime.Register ("com/telterex/types/hes/TCaptiveProtocolType", DoNotGenerateAcw=true)]
-	public sealed partial class TCaptiveProtocolType : global::Java.Lang.Enum
+	public unsafe sealed partial class TCaptiveProtocolType : global::Java.Lang.Enum
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCaptiveProtocolType']/field[@name='CPT_FORM']"
 		[Register ("CPT_FORM")]

@@ -6,7 +6,7 @@ namespace Com.Telterex.Types.Hes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCategory']"
 	[global::Android.Runtime.Register ("com/telterex/types/hes/TCategory", DoNotGenerateAcw=true)]
-	public sealed partial class TCategory : global::Java.Lang.Enum
+	public unsafe sealed partial class TCategory : global::Java.Lang.Enum
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TCategory']/field[@name='CTG_AIRPORT']"
 		[Register ("CTG_AIRPORT")]

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Telterex.Types.Hes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telterex.types.hes']/class[@name='TInetState']"
 	[global::Android.Runtime.Register ("com/telterex/types/hes/TInetState", DoNotGenerateAcw=true)]
-	public sealed class TInetState : global::Java.Lang.Enum {
+	public unsafe sealed class TInetState : global::Java.Lang.Enum {
 
 		/// <summary>
 		/// Binds every member of this type to the Java class by its JNI name. The string must match

@@ -22,19 +22,16 @@ namespace Com.Telterex.Types.Sys {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
 
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}
@@ -112,7 +109,6 @@ namespace Com.Telterex.Types.Sys {
 		public static global::Com.Telterex.Types.Sys.TAccessPointSorterCustomization WccAis {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.sys']/class[@name='TAccessPointSorterCustomization']/field[@name='WCC_AIS']"
 			[Register ("WCC_AIS")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			get {
 				// Only the field ID is cached. The constant itself is read from Java on every
 				// access.
@@ -126,7 +122,6 @@ namespace Com.Telterex.Types.Sys {
 		public static global::Com.Telterex.Types.Sys.TAccessPointSorterCustomization WccNone {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.sys']/class[@name='TAccessPointSorterCustomization']/field[@name='WCC_NONE']"
 			[Register ("WCC_NONE")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			get {
 				if (id_WCC_NONE == IntPtr.Zero)
 					id_WCC_NONE = JNIEnv.GetStaticFieldID (class_ref, "WCC_NONE", "Lcom/telterex/types/sys/TAccessPointSorterCustomization;");

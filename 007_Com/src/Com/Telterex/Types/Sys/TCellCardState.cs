@@ -22,19 +22,16 @@ namespace Com.Telterex.Types.Sys {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
 
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}
@@ -82,7 +79,6 @@ namespace Com.Telterex.Types.Sys {
 		public static global::Com.Telterex.Types.Sys.TCellCardState CcsSwitchedOff {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.sys']/class[@name='TCellCardState']/field[@name='CCS_SWITCHED_OFF']"
 			[Register ("CCS_SWITCHED_OFF")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			get {
 				if (id_CCS_SWITCHED_OFF == IntPtr.Zero)
 					id_CCS_SWITCHED_OFF = JNIEnv.GetStaticFieldID (class_ref, "CCS_SWITCHED_OFF", "Lcom/telterex/types/sys/TCellCardState;");
@@ -96,7 +92,6 @@ namespace Com.Telterex.Types.Sys {
 		public static global::Com.Telterex.Types.Sys.TCellCardState CcsSwitchedOn {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.sys']/class[@name='TCellCardState']/field[@name='CCS_SWITCHED_ON']"
 			[Register ("CCS_SWITCHED_ON")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			get {
 				if (id_CCS_SWITCHED_ON == IntPtr.Zero)
 					id_CCS_SWITCHED_ON = JNIEnv.GetStaticFieldID (class_ref, "CCS_SWITCHED_ON", "Lcom/telterex/types/sys/TCellCardState;");

@@ -21,19 +21,16 @@ namespace Com.Telterex.Types.Sys {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
 
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}
@@ -80,7 +77,6 @@ namespace Com.Telterex.Types.Sys {
 		public static global::Com.Telterex.Types.Sys.TDeviceOperationMode DomAirplaneMode {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.sys']/class[@name='TDeviceOperationMode']/field[@name='DOM_AIRPLANE_MODE']"
 			[Register ("DOM_AIRPLANE_MODE")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			get {
 				if (id_DOM_AIRPLANE_MODE == IntPtr.Zero)
 					id_DOM_AIRPLANE_MODE = JNIEnv.GetStaticFieldID (class_ref, "DOM_AIRPLANE_MODE", "Lcom/telterex/types/sys/TDeviceOperationMode;");
@@ -94,7 +90,6 @@ namespace Com.Telterex.Types.Sys {
 		public static global::Com.Telterex.Types.Sys.TDeviceOperationMode DomNormalMode {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telterex.types.sys']/class[@name='TDeviceOperationMode']/field[@name='DOM_NORMAL_MODE']"
 			[Register ("DOM_NORMAL_MODE")]
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			get {
 				if (id_DOM_NORMAL_MODE == IntPtr.Zero)
 					id_DOM_NORMAL_MODE = JNIEnv.GetStaticFieldID (class_ref, "DOM_NORMAL_MODE", "Lcom/telterex/types/sys/TDeviceOperationMode;");

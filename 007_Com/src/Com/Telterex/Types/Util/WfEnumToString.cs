@@ -11,7 +11,7 @@ namespace Com.Telterex.Types.Util {
 	/// com/telterex/types/util/WfEnumToString
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/telterex/types/util/WfEnumToString", DoNotGenerateAcw=true)]
-	public class WfEnumToString : global::Java.Lang.Object {
+	public unsafe class WfEnumToString : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Every method and field lookup in this class resolves against this Java class name, so it
@@ -29,7 +29,6 @@ namespace Com.Telterex.Types.Util {
 		}
 
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members; }
 		}
@@ -40,13 +39,11 @@ namespace Com.Telterex.Types.Util {
 		/// subclasses.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		protected override global::System.Type ThresholdType {
-			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			get { return _members.ManagedPeerType; }
 		}

@@ -8,6 +8,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Color = Android.Graphics.Color;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomButtonView), typeof(AlmeRix.Droid.CustomButtonViewRenderer))]
+
 namespace AlmeRix.Droid
 {
     public class CustomButtonViewRenderer : ButtonRenderer

@@ -10,6 +10,8 @@ using Xamarin.Forms.Platform.Android;
 using Java.Lang;
 using Application = Android.App.Application;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomHtmlLabel), typeof(AlmeRix.Droid.CustomHtmlLabelRenderer))]
+
 namespace AlmeRix.Droid
 {
     public class CustomHtmlLabelRenderer : LabelRenderer

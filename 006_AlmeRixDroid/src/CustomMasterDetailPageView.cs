@@ -1,7 +1,5 @@
 using System;
 using AlmeRix.Droid;
-using AlmeRix.Droid.CustomRenderers;
-using AlmeRix.CustomRenderers;
 using Android.Views;
 using Xamarin.Forms.Platform.Android;
 using Android.Graphics;
@@ -11,9 +9,11 @@ using Android.Content;
 using Android.Media;
 using AndroidX.DrawerLayout.Widget;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomMasterDetailView), typeof(AlmeRix.Droid.CustomMasterDetailPageView))]
+
 namespace AlmeRix.Droid
 {
-    public class CustomMasterDetailPageView : CustomMasterDetailRenderer
+    public class CustomMasterDetailPageView : MasterDetailRenderer
     {
         /// <summary>
         /// Android renderers need a Context. This constructor always throws, so only the Context

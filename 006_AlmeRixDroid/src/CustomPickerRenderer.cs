@@ -1,8 +1,6 @@
 using System;
 using AndroidX.Core.Content;
 using AlmeRix.Droid;
-using AlmeRix.Droid.CustomRenderers;
-using AlmeRix.CustomRenderers;
 using AndroidX.AppCompat.Widget;
 using Android.Views;
 using Android.Content;
@@ -15,12 +13,13 @@ using Android.Graphics;
 using static AndroidX.AppCompat.Widget.SearchView;
 using Menu = Android.Views.Menu;
 using Android.OS;
-using static AlmeRix.CustomRenderers.CustomLargeSearchBar;
 using Xamarin.Forms.Internals;
 using Android.Provider;
 using Java.Lang;
 using Android.Widget;
 
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomPicker), typeof(AlmeRix.Droid.CustomPickerRenderer))]
 
 namespace AlmeRix.Droid
 {

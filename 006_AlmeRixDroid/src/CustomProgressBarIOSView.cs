@@ -1,7 +1,5 @@
 using System;
 using AlmeRix.Droid;
-using AlmeRix.Droid.CustomRenderers;
-using AlmeRix.CustomRenderers;
 using Android.Views;
 using Android.Graphics.Drawables.Shapes;
 using Xamarin.Forms.Platform.Android;
@@ -13,7 +11,10 @@ using Android.Content;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Math = System.Math;
+using Rect = Android.Graphics.Rect;
 using Java.Lang;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomProgressIOSView), typeof(AlmeRix.Droid.CustomProgressBarIOSView))]
 
 namespace AlmeRix.Droid
 {

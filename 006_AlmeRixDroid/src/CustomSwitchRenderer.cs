@@ -1,6 +1,7 @@
 using System;
 using AlmeRix;
 using AlmeRix.Droid;
+using AlmeRix.Services;
 using Xamarin.Forms.Platform.Android;
 using Android.Widget;
 using Android.Graphics;

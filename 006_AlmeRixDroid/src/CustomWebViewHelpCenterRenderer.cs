@@ -8,13 +8,14 @@ using Android.Views;
 using Android.Webkit;
 using Newtonsoft.Json;
 using AlmeRix.Models;
-using AlmeRix.TableExtenstions;
 using AlmeRix.Views.Pages;
 using Xamarin.Essentials;
 using Xamarin.Forms.Platform.Android;
 using AlmeRix.Services;
 using WebView = Xamarin.Forms.WebView;
 using Uri = Android.Net.Uri;
+
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomWebViewHelpCenter), typeof(AlmeRix.Droid.CustomWebViewHelpCenterRenderer))]
 
 namespace AlmeRix.Droid
 {
@@ -246,7 +247,7 @@ namespace AlmeRix.Droid
                 }
                 catch (Exception e)
                 {
-                    App.EXCEPTIONAPI.RecordException(e);
+                    AlmeRix.Services.CrashAnalytics.CustomCrashlyticsReport.LogException(e);
                     return false;
                 }
             }

@@ -2,6 +2,8 @@ using Android.Content;
 using Android.Webkit;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlmeRix.Services.CustomWebView), typeof(AlmeRix.Droid.CustomWebViewRenderer))]
+
 namespace AlmeRix.Droid
 {
     /// <summary>

@@ -9,7 +9,7 @@ namespace AlmeRix.Droid
 {
     [IntentFilter(new[] { "com.google.firebase.MESSAGING_EVENT", "com.google.firebase.INSTANCE_ID_EVENT" })]
     [Service(Exported = true)]
-    public class FirebaseIDService : FirebaseMessageService
+    public class FirebaseIDService : FirebaseMessagingService
     {
         // Called when FCM issues a new token. The token is saved locally before it is sent, so a
         // stored copy exists even if sending fails.

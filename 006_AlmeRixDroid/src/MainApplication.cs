@@ -1,7 +1,6 @@
 using Android.App;
 using Android.OS;
 using Android.Runtime;
-using ModernHttpClient;
 using AlmeRix.Members;
 using AlmeRix.Views;
 using AlmeRix;

@@ -61,13 +61,13 @@ namespace AlmeRix.Data
 
         private static string Encrypt(string value)
         {
-            return CryptoManager.Encrypt(value, "<PASS_PHRASE>", "<INIT_VECTOR>");
+            return CryptoManager.Encrypt(value, RestService.PASS_PHRASE, RestService.INIT_VECTOR);
         }
 
 
         public static string Decrypt(string value)
         {
-            return CryptoManager.Decrypt(value, "<PASS_PHRASE>", "<INIT_VECTOR>");
+            return CryptoManager.Decrypt(value, RestService.PASS_PHRASE, RestService.INIT_VECTOR);
         }
 
         public static bool IsThereNetworkConnectivity()

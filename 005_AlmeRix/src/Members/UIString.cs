@@ -915,6 +915,24 @@ namespace AlmeRix.Members
         public const string CLIENT_TYPE_PREPAID = "ZensaTia";
         public const string CLIENT_TYPE_LIFELINE = "TorroTo";
 
+        /// <summary>
+        /// The values App.CUSTOMER_TYPE takes, used as case labels in the ClientType classes.
+        /// </summary>
+        public const string CLIENT_TYPE_LIFELINE_REGULAR = "lifeline";
+        public const string CLIENT_TYPE_LIFELINE_PREPAID = "mobile";
+
+        public const string CULTURE_EN = "en-US";
+
+        public const string CURRENT_ACCT_STATEMENT_LLREG_EN = "Here is the information we have on file for your TorroTo account.";
+        public const string CURRENT_ACCT_STATEMENT_LLREG_ES = "Esta es la información que tenemos registrada para tu cuenta de TorroTo.";
+        public const string CURRENT_ACCT_STATEMENT_PREPAID_EN = "Here is the information we have on file for your ZensaTia account.";
+        public const string CURRENT_ACCT_STATEMENT_PREPAID_ES = "Esta es la información que tenemos registrada para tu cuenta de ZensaTia.";
+
+        public const string OPENING_STMT_LLREG_EN = "Choose the language for your TorroTo app.";
+        public const string OPENING_STMT_LLREG_ES = "Elige el idioma de tu aplicación TorroTo.";
+        public const string OPENING_STMT_PREPAID_EN = "Choose the language for your ZensaTia app.";
+        public const string OPENING_STMT_PREPAID_ES = "Elige el idioma de tu aplicación ZensaTia.";
+
         public const string PAYMENT_METHOD_PAGE_PRODUCT_DESCRIPTION_PRODUCT_EN = "Product";
         public const string PAYMENT_METHOD_PAGE_PRODUCT_DESCRIPTION_PRODUCT_ES = "Producto";
 

@@ -13,7 +13,7 @@ namespace AlmeRix.Models
         public object ProductId { get; set; }
 
         [DataMember(Name = "Name")]
-        public object Name { get; set; }
+        public string Name { get; set; }
 
         [DataMember(Name = "SecondName")]
         public object SecondName { get; set; }
@@ -28,13 +28,13 @@ namespace AlmeRix.Models
         public object ExpireDays { get; set; }
 
         [DataMember(Name = "Description")]
-        public object Description { get; set; }
+        public string Description { get; set; }
 
         /// <summary>
         /// The wire key IsRebillable differs from the property name Rebillable.
         /// </summary>
         [DataMember(Name = "IsRebillable")]
-        public object Rebillable { get; set; }
+        public bool Rebillable { get; set; }
 
         [DataMember(Name = "RebillDiscountName")]
         public object RebillDiscountName { get; set; }

@@ -152,6 +152,11 @@ namespace AlmeRix.Views
             // when ever overidden
         }
 
+        protected virtual void OnNextSelect(int selectedMonth)
+        {
+            // when ever overidden
+        }
+
         /// <summary>
         /// Returning true consumes the hardware back button, so it does nothing unless a derived
         /// page overrides this.

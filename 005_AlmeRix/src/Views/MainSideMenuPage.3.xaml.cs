@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using AlmeRix.Services;
-using AlmeRix.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -5,7 +5,6 @@ using AlmeRix.Views.Pages;
 using AlmeRix.Services;
 
 namespace AlmeRix.Views {
-    [XamlCompilation (XamlCompilationOptions.Compile)]
     public partial class MainSideMenuPage : CustomMasterDetailView {
         /// <summary>
         /// iOS gets UsagePageiOS; all other platforms get UsagePageTemp.

@@ -1,4 +1,4 @@
-using MSCommunity_Xamarin;
+using AlmeRix.Models.UpdatedRestModels;
 using AlmeRix.Services;
 using Xamarin.Forms;
 
@@ -6,9 +6,68 @@ namespace AlmeRix.Views
 {
     public partial class MainSideMenuPage : CustomMasterDetailView
     {
+        /// <summary>
+        /// Set by the platform head before the menu is shown; when true and the client type
+        /// allows it, the toolbar entry is listed in the settings menu.
+        /// </summary>
+        public static bool IsToolbarActivate;
+
+        /// <summary>
+        /// A deep link received by the platform head: the page to open first and its actions.
+        /// DEEP_LINKING_ACTIONS names the action keys; index 1 carries the product id for checkout.
+        /// </summary>
+        public static DeepLinking DEEP_LINKING;
+        public static string[] DEEP_LINKING_ACTIONS = { "page", "productid" };
+
+        public string PreviousView;
+        public bool BUTTON_ENABLED;
+
+        ContentPage listContentPage;
+        ScrollView ScrollViewHere;
+        StackLayout MainHeaderStackLayout, MyTorrotoTextStack, SettingsTextStack, splitterBottomStack, splitterSettingStack;
+        BoxView splitterTop, splitterBottom, splitterSetting;
+        Image logo, SettingsViewEndImage;
+        Label MyTorrotoText, SettingsText;
+        StackLayout UsageView; Image UsageViewImage; Label UsageViewText;
+        StackLayout PrepaidPlansView; Image PrepaidPlansViewImage; Label PrepaidPlansViewText;
+        StackLayout ShopPlansView; Image ShopPlansViewImage; Label ShopPlansViewText;
+        StackLayout SupportView; Image SupportViewImage; Label SupportViewText;
+        StackLayout ContactView; Image ContactViewImage; Label ContactViewText;
+        StackLayout AccountProfileView; Image AccountProfileViewImage; Label AccountProfileViewText;
+        StackLayout ManageAutoRefillView; Image ManageAutoRefillViewImage; Label ManageAutoRefillViewText;
+        StackLayout PaymentView; Image PaymentViewImage; Label PaymentViewText;
+        StackLayout HistoryLogsView; Image HistoryLogsViewImage; Label HistoryLogsViewText;
+        StackLayout SettingsView; Image SettingsViewImage; Label SettingsViewText;
+        StackLayout ResourceView; Image ResourceViewImage; Label ResourceViewText;
+        StackLayout MainMenuView; Image MainMenuViewImage; Label MainMenuViewText;
+        StackLayout ResetVoiceMailView; Image ResetVoiceMailViewImage; Label ResetVoiceMailViewText;
+        StackLayout LanguageView; Image LanguageViewImage; Label LanguageViewText;
+        StackLayout ToolbarView; Image ToolbarViewImage; Label ToolbarViewText;
+        StackLayout LogOutView; Image LogOutViewImage; Label LogOutViewText;
+
         public MainSideMenuPage()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Builds the menu, opens the deep-linked view (or the summary) as Detail, then hands the
+        /// finished page to the caller, which makes it the main page.
+        /// </summary>
+        public MainSideMenuPage(IDeepLink deepLink)
+        {
+            InitializeComponent();
+            PreviousView = "summary";
+            BUTTON_ENABLED = true;
+            CheckLanguage();
+            ShowFirstView(deepLink);
+        }
+
+        private async void ShowFirstView(IDeepLink deepLink)
+        {
+            Detail = await CheckView(DEEP_LINKING?.Page ?? "summary");
+            DEEP_LINKING = null;
+            deepLink.DeepLinkCallBack(this);
         }
 
         /// <summary>

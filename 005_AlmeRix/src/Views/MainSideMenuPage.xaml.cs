@@ -3,26 +3,16 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using Lottie.Forms;
-using AlmeRix.AuthenticationProcess;
-using AlmeRix.Handlers;
 using AlmeRix.Models;
 using AlmeRix.Models.UpdatedRestModels;
-using AlmeRix.TorroToResponses;
-using AlmeRix.Resources.Language;
 using AlmeRix.Services;
-using AlmeRix.Test;
-using AlmeRix.ViewCells;
 using AlmeRix.ViewClientType;
 using AlmeRix.Views.Pages;
-using AlmeRix.Views.Popups;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static AlmeRix.Handlers.Enums;
 using static AlmeRix.Members.Constants;
 using static System.Net.Mime.MediaTypeNames;
-using static Xamarin.Essentials.Permissions;
 using static Xamarin.Forms.Device;
-using ClientType = AlmeRix.Models.ClientType;
 
 namespace AlmeRix.Views
 {
@@ -70,7 +60,7 @@ namespace AlmeRix.Views
                     // Product lists are fetched before checkout. GetProductsResponse later reads
                     // the static ProductList fields of the shop pages, so those lists are filled
                     // only after this call. The 75 is passed through unchanged.
-                    TorroToProductResponse torroToProductResponse = await App.TorroToAPI.ProductsForTopUps(App.SharedStorageAPI.GetCustomerData(), 75, this, null, null);
+                    RestResponseMessage torroToProductResponse = await App.TorroToAPI.ProductsForTopUps(App.SharedStorageAPI.GetCustomerData(), 75, this, null, null);
                     // Any non-zero response code skips the payment page and falls through to the
                     // summary below.
                     if (torroToProductResponse.ResponseCode == 0)

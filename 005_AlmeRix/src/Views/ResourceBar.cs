@@ -7,17 +7,12 @@ using System.Collections.Generic;
 using AlmeRix.Services.CrashAnalytics;
 using AlmeRix.Services;
 using Plugin.Connectivity;
-using AlmeRix.Interfaces;
 using Acr.UserDialogs;
 using Newtonsoft.Json;
 using Xamarin.Essentials;
-using Firebase.Auth;
-using AlmeRix.SharedClasses;
-using AlmeRix.Helpers;
 using System.Net.Http;
 using AlmeRix.Models;
 using AlmeRix.ViewClientType;
-using ModernHttpClient;
 using Newtonsoft.Json.Linq;
 
 namespace AlmeRix.Views
@@ -70,7 +65,7 @@ namespace AlmeRix.Views
             {
                 _tapCount = 1;
 
-                (App.RootPage as AlmeRix.MenuMaster).IsPresented = true;
+                (App.RootPage as AlmeRix.Views.MainSideMenuPage).IsPresented = true;
 
                 _tapCount = 0;
             }

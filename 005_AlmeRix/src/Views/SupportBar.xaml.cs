@@ -5,10 +5,8 @@ using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using AlmeRix.pages;
 using AlmeRix.ViewClientType;
 using System.Net.Http;
-using ModernHttpClient;
 
 namespace AlmeRix.Views
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 
 using System.Runtime.Serialization;
-using AlmeRix.Controls;
 using Newtonsoft.Json;
 
 namespace AlmeRix.Models.UpdatedRestModels

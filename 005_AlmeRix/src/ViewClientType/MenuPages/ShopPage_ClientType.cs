@@ -1,7 +1,6 @@
 using System;
 using Acr.UserDialogs;
 using Xamarin.Forms;
-using AlmeRix.ViewMainPages;
 
 namespace AlmeRix.ViewClientType.MenuPages
 {

@@ -1,6 +1,5 @@
 using Acr.UserDialogs;
 using Xamarin.Forms;
-using AlmeRix.ViewMainPages;
 using Xamarin.Essentials;
 
 namespace AlmeRix.ViewClientType.MenuPages

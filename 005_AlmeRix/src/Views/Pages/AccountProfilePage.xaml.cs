@@ -289,7 +289,7 @@ namespace AlmeRix.Views.Pages
             _timeStamp = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
             // The event is reported each time the page disappears. OrderId is converted with
             // ToString, so accountSettings and OrderId must not be null at this point.
-            CustomAnswersReport.SetContentView(activityName: string.Empty, successContentName: "Account Profile", dataSentTime: _timeStamp.ToString(), dataValidationLatency: (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(), siPhoneNumber: accountSettings.LifelinePhone, orderID: accountSettings.OrderId.ToString(), siMin: string.Empty, siESN: string.Empty, custType: App.CUSTOMER_TYPE);
+            CustomAnswersReport.SetContentView(string.Empty, "Account Profile", _timeStamp.ToString(), (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(), accountSettings.LifelinePhone, accountSettings.OrderId.ToString(), string.Empty, string.Empty, App.CUSTOMER_TYPE);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using AlmeRix.Models;
 using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
-using AlmeRix.Validator;
 using AlmeRix.ViewClientType;
 using AlmeRix.ViewClientType.MenuPages;
 using Xamarin.Essentials;

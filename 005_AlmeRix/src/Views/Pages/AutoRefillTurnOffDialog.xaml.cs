@@ -169,7 +169,7 @@ namespace AlmeRix.Views.Pages
         private async Task<int> GetActiveRebillCardsAndEnableDisablePlan()
         {
             CustomerData CustomerData = App.SharedStorageAPI.GetCustomerData();
-            BaseResponse Response = await App.TorroToAPI.DisablePlanRebill();
+            RestResponseMessage Response = await App.TorroToAPI.DisablePlanRebill();
             // 0 means success, 2 means no internet, and anything else means a server error.
             return Response.ResponseCode; //0 success       2 no internet        else server error
 

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using AlmeRix.Models;
 using AlmeRix.Services;
 using AlmeRix.ViewClientType.MenuPages;
-using AlmeRix.ViewModels.MenuPages;
 using AlmeRix.Views.Pages;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -205,7 +204,7 @@ namespace AlmeRix.Views.Pages
         private async Task<int> GetActiveRebillCardsAndEnableDisablePlan()
         {
             CustomerData currentData = App.SharedStorageAPI.GetCustomerData();
-            ResponseAPIMessage response = await App.TorroToAPI.DisablePlanRebill();
+            RestResponseMessage response = await App.TorroToAPI.DisablePlanRebill();
             return response.ResponseCode;
         }
 

@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using AlmeRix.Models.RestModels;
 using Newtonsoft.Json;
 using AlmeRix.Models.UpdatedRestModels;
 using AlmeRix.Services;

@@ -281,15 +281,15 @@ namespace AlmeRix.Views.Pages
             _timeStamp = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
             // The elapsed-time attribute subtracts _timeStamp from a second reading taken moments
             // later, so it is normally "0" or "1".
-            CustomAnswersReport.SetContentView(contentName: "",
-                                               contentType: "Contact",
-                                               contentId: _timeStamp.ToString(),
-                                               customAttribute_ElapsedTime: (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(),
-                                               customAttribute_CustomerID: _customerData.LifelinePhone,
-                                               customAttribute_OrderID: _customerData.OrderId.ToString(),
-                                               customAttribute_MDN: "",
-                                               customAttribute_LifelineEnrollmentDate: "",
-                                               customAttribute_CustomerType: App.CUSTOMER_TYPE
+            CustomAnswersReport.SetContentView("",
+                                               "Contact",
+                                               _timeStamp.ToString(),
+                                               (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(),
+                                               _customerData.LifelinePhone,
+                                               _customerData.OrderId.ToString(),
+                                               "",
+                                               "",
+                                               App.CUSTOMER_TYPE
                                                );
         }
 

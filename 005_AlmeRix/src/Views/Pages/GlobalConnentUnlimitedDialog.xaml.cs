@@ -1,6 +1,7 @@
 using Lottie.Forms;
 using AlmeRix.Models;
 using AlmeRix.Services;
+using CrashAnalytics = AlmeRix.Services.CrashAnalytics;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

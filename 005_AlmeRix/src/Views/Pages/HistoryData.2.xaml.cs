@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using AlmeRix.Interfaces;
 using AlmeRix.Models;
 using AlmeRix.Services;
 using AlmeRix.ViewClientType.MenuPages;

@@ -7,12 +7,17 @@ namespace AlmeRix.Views.Pages
 
     public partial class HistoryData : HistoryNavigation
     {
-        #region Public Constructor
+        #region Fields
 
-        /// <summary>
-        /// Initializes a new instance of the <see cref="HistoryData" /> class.
-        /// </summary>
-        public HistoryData() : base() => InitializeComponent();
+        Grid grdMain, grdContainer, grdContent;
+        RelativeLayout MainStackLayoutContainer;
+        Frame FrameInstance;
+        CustomButtonView CurrentMonthButton, SecondMonthButton, ThirdMonthButton;
+        Image BannerTopImage, BannerBottomImage, left_arrow, right_arrow;
+        Label EndMessage, FooterName, Header_Data_Amount, Header_Date, Header_Time, HistoryHeader, PrivacyPolicy, TermsConditions;
+        StackLayout BannerTopImageStack, BannerBottomImageStack, CurrentMonthButtonStack, SecondMonthButtonStack, ThirdMonthButtonStack,
+            DataSetStackLayout, EndMessageStack, Header_Data_Amount_Stack, Header_Date_Stack, Header_Time_Stack, MainButtonStack,
+            MainContentStackLayout, MainStack, OnNextClickedStack, OnPreviousClickedStack, hiddenStackLayout, loaderViewStack;
 
         #endregion
 
@@ -480,7 +485,7 @@ namespace AlmeRix.Views.Pages
 
             grdContent.Children.Add(contentStack);
             hiddenStackLayout.Children.Add(grdContent);
-            MainStackLayoutContainer.Children.Add(hiddenStackLayout);
+            ((System.Collections.Generic.ICollection<View>)MainStackLayoutContainer.Children).Add(hiddenStackLayout);
 
             loaderViewStack = new StackLayout
             {
@@ -492,7 +497,7 @@ namespace AlmeRix.Views.Pages
             RelativeLayout.SetYConstraint(loaderViewStack, Constraint.RelativeToParent(parent => parent.Height * 0.05));
             RelativeLayout.SetXConstraint(loaderViewStack, Constraint.RelativeToParent(parent => parent.X * 0.5));
             RelativeLayout.SetWidthConstraint(loaderViewStack, Constraint.RelativeToParent(parent => parent.Width));
-            MainStackLayoutContainer.Children.Add(loaderViewStack);
+            ((System.Collections.Generic.ICollection<View>)MainStackLayoutContainer.Children).Add(loaderViewStack);
 
             scrollView.Content = MainStackLayoutContainer;
             grdContainer.Children.Add(scrollView);
@@ -500,66 +505,6 @@ namespace AlmeRix.Views.Pages
 
             Content = grdMain;
         }
-
-        /// <summary>
-        /// Handles the Tapped event of the LoadTermsPage control.
-        /// </summary>
-        /// <param name="sender">The source of the event.</param>
-        /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-        private async void LoadTermsPage(object sender, EventArgs e) => await Task.Run(() =>
-        {
-            // Phones get the dedicated terms page; every other idiom opens the shared landing page
-            // with argument 2 instead.
-            if (Device.Idiom.Equals(TargetIdiom.Phone))
-            {
-                // The handler body runs on a thread-pool thread via Task.Run, so the page push and
-                // navigation-bar change are marshalled back to the main thread; UI calls must stay
-                // inside this callback.
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    // The push is not awaited, so the Task.Run body finishes before the modal page
-                    // appears and any failure from the push is not observed here.
-                    _ = Navigation.PushModalAsync(new TermsPageView() { Modal = true });
-                    NavigationPage.SetHasNavigationBar(this, false);
-                });
-            }
-            else
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    // LaunchFrom is set to 1 by both footer handlers for the landing page.
-                    _ = Navigation.PushModalAsync(new HowItWorksLandingPage(2) { LaunchFrom = 1 });
-                    NavigationPage.SetHasNavigationBar(this, false);
-                });
-            }
-        }, ct);
-
-        /// <summary>
-        /// Handles the Tapped event of the LoadPrivacyPage control.
-        /// </summary>
-        /// <param name="sender">The source of the event.</param>
-        /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-        private async void LoadPrivacyPage(object sender, EventArgs e) => await Task.Run(() =>
-        {
-            // Same split as the terms link: phones get the privacy page, other idioms the landing
-            // page with argument 1.
-            if (Device.Idiom.Equals(TargetIdiom.Phone))
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    _ = Navigation.PushModalAsync(new PrivacyPage() { Modal = true });
-                    NavigationPage.SetHasNavigationBar(this, false);
-                });
-            }
-            else
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    _ = Navigation.PushModalAsync(new HowItWorksLandingPage(1) { LaunchFrom = 1 });
-                    NavigationPage.SetHasNavigationBar(this, false);
-                });
-            }
-        }, ct);
 
         #endregion
     }

@@ -4,11 +4,7 @@ using Xamarin.Forms;
 using AlmeRix.Models;
 using AlmeRix.Services;
 using Xamarin.Forms.Xaml;
-using AlmeRix.Services.Helpers;
-using AlmeRix.Services.DataReceive;
 using AlmeRix.Services.CrashAnalytics;
-using AlmeRix.Services.DataManager;
-using AlmeRix.Services.UserProfile;
 using AlmeRix.ViewClientType.MenuPages;
 
 namespace AlmeRix.Views.Pages
@@ -29,6 +25,12 @@ namespace AlmeRix.Views.Pages
         int ACTIVE_STATE = 0;
         bool Make_First_Call = false;
         bool MAKE_CALL_BOOL = true;
+
+        /// <summary>
+        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
+        /// </summary>
+        static readonly string[] MONTHS_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+        static readonly string[] MONTHS_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
         public HistoryData()
         {
             throw new Exception("This constructor should never be initalized, WTF is wrong with you, you fucken idiot");
@@ -414,7 +416,7 @@ namespace AlmeRix.Views.Pages
             // difference between two readings within the same moment.
             _timeStamp = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
 
-            CustomAnswersReport.SetContentView(viewController: "", contentName: "Data History", contentId: _timeStamp.ToString(), (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(), myCustomerObject.LifelinePhone, myCustomerObject.OrderId.ToString(), "", "", customerType: App.CUSTOMER_TYPE);
+            CustomAnswersReport.SetContentView("", "Data History", _timeStamp.ToString(), (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(), myCustomerObject.LifelinePhone, myCustomerObject.OrderId.ToString(), "", "", App.CUSTOMER_TYPE);
         }
 
         /// <summary>

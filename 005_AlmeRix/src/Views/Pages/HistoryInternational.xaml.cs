@@ -1,5 +1,4 @@
 using AlmeRix.Services;
-using AlmeRix.ViewModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using AlmeRix.SelbeMex;
 using AlmeRix.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -392,7 +391,7 @@ namespace AlmeRix.Views.Pages
 
             grdContent.Children.Add(contentStack);
             hiddenStackLayout.Children.Add(grdContent);
-            MainStackLayoutContainer.Children.Add(hiddenStackLayout);
+            ((System.Collections.Generic.ICollection<View>)MainStackLayoutContainer.Children).Add(hiddenStackLayout);
 
             // Loading indicator area
             loaderViewStack = new StackLayout
@@ -405,7 +404,7 @@ namespace AlmeRix.Views.Pages
             RelativeLayout.SetYConstraint(loaderViewStack, Constraint.RelativeToParent(parent => parent.Height * 0.05));
             RelativeLayout.SetXConstraint(loaderViewStack, Constraint.RelativeToParent(parent => parent.X * 0.5));
             RelativeLayout.SetWidthConstraint(loaderViewStack, Constraint.RelativeToParent(parent => parent.Width));
-            MainStackLayoutContainer.Children.Add(loaderViewStack);
+            ((System.Collections.Generic.ICollection<View>)MainStackLayoutContainer.Children).Add(loaderViewStack);
 
             scrollView.Content = MainStackLayoutContainer;
             grdContainer.Children.Add(scrollView);

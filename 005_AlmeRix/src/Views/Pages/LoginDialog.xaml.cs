@@ -1,5 +1,4 @@
 using Lottie.Forms;
-using AlmeRix.Resx;
 using AlmeRix.Services;
 using System;
 using Xamarin.Essentials;

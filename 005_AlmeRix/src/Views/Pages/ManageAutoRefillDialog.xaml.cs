@@ -87,7 +87,7 @@ namespace AlmeRix.Views.Pages
             TorroToGarroRexRequest _reqObj = new TorroToGarroRexRequest();
             _reqObj.Customer = customerData;
             _reqObj.RebillSub = new OrderRebillSub { OrderRebillSubscriptionId = rebilSub.OrderRebillSubscriptionId };
-            TorroToGarroRexResponse _responseObj;
+            RestResponseMessage _responseObj;
             _responseObj = await App.TorroToAPI.DeleteRebillSubscription(_reqObj);
             // Response codes handled here are 0 (success), 1 (cancel failed), 2 (no connection)
             // and 3 (fetch failed). Any other code closes nothing and shows no message.

@@ -6,8 +6,6 @@ namespace AlmeRix.Views.Pages
     using Xamarin.Forms.Xaml;
     using AlmeRix.Services;
     using System.Timers;
-    using AlmeRix.Interface;
-    using AlmeRix.Managers;
     using Acr.UserDialogs;
     using Lottie.Forms;
     using AlmeRix.ViewClientType.MenuPages;

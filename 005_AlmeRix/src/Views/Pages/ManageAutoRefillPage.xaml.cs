@@ -16,6 +16,38 @@ namespace AlmeRix.Views.Pages
     [XamlCompilationAttribute(XamlCompilationOptions.Compile)]
     public partial class ManageAutoRefillPage : NavigationBar
     {
+        /// <summary>
+        /// Set by the cancel dialog; the next appearance reloads the subscriptions.
+        /// </summary>
+        public static bool CANCEL_PLAN = false;
+        public static bool WEBVIEW_FLAG = false;
+
+        MainSideMenuPage mainSideMenuPage;
+        RestResponseMessage restResponseMessage;
+        TorroToGarroRexRequest torroToGarroRexRequest;
+        RebilSub Bundle_RebillSub, International_RebilSub;
+        string BundleRebillDate, InternationalRebillDate;
+        bool RebillEnabled = false;
+        bool CONFIRM_FLAG = false;
+        public long _timeStamp;
+
+        public ManageAutoRefillPage(MainSideMenuPage _mainSideMenuPage)
+        {
+            CustomPerformanceMonitoringReport.StartTrace("ManageAutoRefillPage Constructor");
+            CustomPerformanceMonitoringReport.CustomTraceAttribute("Phone Number:", App.PHONE_NUMBER);
+
+            App.BACK_BUTTON = false;
+            mainSideMenuPage = _mainSideMenuPage;
+            InitializeComponent();
+            SetUI();
+            CheckLanguage();
+
+            NavigationPage.SetHasNavigationBar(this, false);
+            // The navigation bar goes into row 0 of the container grid.
+            grdContainer.Children.Add(navStackLayout, 0, 0);
+            CustomPerformanceMonitoringReport.StopTrace();
+        }
+
         private void SetUI()
         {
             this.OneHeader.FontFamily = ManageAutoRefillDialog_ClientType.FontBold();

@@ -564,7 +564,7 @@ namespace AlmeRix.Views.Pages
             // seconds between the two clock reads, usually "0". A null OrderId is sent as an empty
             // string.
             _timeStamp = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
-            CustomAnswersReport.SetContentView("", "Payment", _timeStamp.ToString(), (DateTimeOffset.Now.ToUnixTimeSeconds() - _timeStamp).ToString(), _customerData.LifelinePhone, _customerData.OrderId?.ToString() ?? "", "", "", App.CUSTOMER_TYPE);
+            CustomAnswersReport.SetContentView("", "Payment", _timeStamp.ToString(), (DateTimeOffset.Now.ToUnixTimeSeconds() - _timeStamp).ToString(), _customerData.LifelinePhone, _customerData.OrderId.ToString(), "", "", App.CUSTOMER_TYPE);
         }
 
         #region PLAN

@@ -1,5 +1,4 @@
 using AlmeRix.Models;
-using AlmeRix.Services.UIComponentsHelper;
 using Xamarin.Forms;
 
 namespace AlmeRix.Views.Pages

@@ -4,8 +4,6 @@ using Xamarin.Forms.Xaml;
 using Acr.UserDialogs;
 using AlmeRix.Models;
 using AlmeRix.Services;
-using AlmeRix.Components;
-using AlmeRix.Elements;
 
 namespace AlmeRix.Views.Pages
 {

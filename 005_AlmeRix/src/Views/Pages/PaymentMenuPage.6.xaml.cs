@@ -1,22 +1,13 @@
-using AlmeRix.Entities.Response;
 using AlmeRix.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Plugin.Connectivity;
 using Acr.UserDialogs;
-using AlmeRix.Entities.Request;
-using AlmeRix.Entities.Response.GetPaymentInfoResponse;
-using AlmeRix.Entities.Response.GetPaymentTypesResponse;
-using static AlmeRix.Services.LandingService;
-using AlmeRix.Utils;
-using AlmeRix.Services.Logging;
-using Firebase.Analytics;
 
 
 namespace AlmeRix.Views.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PaymentMenuPage : NavigationBar
     {
         /// <summary>

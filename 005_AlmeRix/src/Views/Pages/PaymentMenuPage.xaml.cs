@@ -23,6 +23,31 @@ namespace AlmeRix.Views.Pages
         string _unit_PLAN = "";
         public List<string> CreditCardList_TOPUPS = new List<string>();
         string _unit_TOPUPS = "";
+
+        public const string androidPath = "file:///android_asset/Content/pinsightlargeads.html";
+        public const string iosPath = "Content/pinsightlargeads.html";
+        MainSideMenuPage mainSideMenuPage;
+        RestResponseMessage restResponseMessage;
+        List<RebilSub> RebilSubsList;
+        public long _timeStamp;
+        bool PLAN_FLAG = false, TOPUPS_FLAG = false;
+        bool UPDATE_VIEW_PLAN, UPDATE_VIEW_TOPUPS;
+        bool CreditCardBool_PLAN, CreditCardBool_TOPUPS;
+        int step_PLAN = 0, step_TOPUPS = 0;
+
+        List<string> EXPIRE_MONTHS_LIST_PLAN, EXPIRE_MONTHS_LIST_TOPUPS;
+        List<string> EXPIRE_YEAR_LIST_PLAN, EXPIRE_YEAR_LIST_TOPUPS;
+        List<string> STATES_LIST_PLAN, STATES_LIST_TOPUPS;
+        List<string> UNITS_LIST_PLAN, UNITS_LIST_TOPUPS;
+        List<States> States_PLAN, States_TOPUPS;
+        List<Units> Units_PLAN, Units_TOPUPS;
+        int CREDIT_INDEX_PLAN = 0, EXPIRE_MONTH_INDEX_PLAN = 0, EXPIRE_YEAR_INDEX_PLAN = 0, STATE_INDEX_PLAN = 0, UNIT_INDEX_PLAN = 0;
+        int CREDIT_INDEX_TOPUPS = 0, EXPIRE_MONTH_INDEX_TOPUPS = 0, EXPIRE_YEAR_INDEX_TOPUPS = 0, STATE_INDEX_TOPUPS = 0, UNIT_INDEX_TOPUPS = 0;
+
+        string _creditCardNumber_PLAN, _cvv_PLAN, _expireMonth_PLAN, _expireYear_PLAN;
+        string _address_PLAN, _addressTwo_PLAN, _city_PLAN, _state_PLAN, _zipCode_PLAN;
+        string _creditCardNumber_TOPUPS, _cvv_TOPUPS, _expireMonth_TOPUPS, _expireYear_TOPUPS;
+        string _address_TOPUPS, _addressTwo_TOPUPS, _city_TOPUPS, _state_TOPUPS, _zipCode_TOPUPS;
         /// <summary>
         /// The page cannot work without a MainSideMenuPage, so the parameterless constructor
         /// throws. Any caller or XAML path that builds this page with no arguments fails at once.

@@ -3,12 +3,8 @@ using System.Linq;
 using System.Net.Http;
 using Xamarin.Forms;
 using AlmeRix.Models;
-using ModernHttpClient;
 using Xamarin.Forms.Xaml;
 using Newtonsoft.Json;
-using AlmeRix.Controls;
-using Firebase.Analytics;
-using AlmeRix.Notifications;
 using Xamarin.Essentials;
 using Plugin.Connectivity;
 using Acr.UserDialogs;
@@ -762,7 +758,7 @@ namespace AlmeRix.Views.Pages
                     // throws before the cart call.
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), (string)TorroToProduct.PLAN);
+                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -797,7 +793,7 @@ namespace AlmeRix.Views.Pages
                     torroToGarroRexRequest.CustomData.Add((TorroToCustomData)TorroToProduct);
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), (string)TorroToProduct.PLAN);
+                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -834,7 +830,7 @@ namespace AlmeRix.Views.Pages
                     torroToGarroRexRequest.CustomData.Add((TorroToCustomData)TorroToProduct);
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), (string)TorroToProduct.PLAN);
+                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -863,7 +859,7 @@ namespace AlmeRix.Views.Pages
                     torroToGarroRexRequest.CustomData.Add((TorroToCustomData)TorroToProduct);
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), (string)TorroToProduct.PLAN);
+                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {

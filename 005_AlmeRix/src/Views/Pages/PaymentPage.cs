@@ -3,7 +3,6 @@ using Xamarin.Essentials;
 using Acr.UserDialogs;
 using Firebase;
 using Lottie.Forms;
-using ModernHttpClient;
 using Newtonsoft.Json;
 using Plugin.Connectivity;
 using AlmeRix.Models;
@@ -549,7 +548,7 @@ namespace AlmeRix.Views.Pages
                                 // The product description is parsed as JSON so the confirmation
                                 // can show formatted text. Any parse or indexing failure drops to
                                 // the catch, which shows the plain product name instead.
-                                UpdatedRestModels.PlanDescription mini = JsonConvert.DeserializeObject<UpdatedRestModels.PlanDescription>((string)TorroToProduct.Description, new JsonSerializerSettings
+                                Models.UpdatedRestModels.PlanDescription mini = JsonConvert.DeserializeObject<Models.UpdatedRestModels.PlanDescription>((string)TorroToProduct.Description, new JsonSerializerSettings
                                 {
                                     NullValueHandling = NullValueHandling.Ignore
                                 });
@@ -658,6 +657,19 @@ namespace AlmeRix.Views.Pages
         public void LoadTermsPage(object sender, EventArgs e)
         {
             mainSideMenuPage.OnFooterUpdateView("terms and conditions");
+        }
+
+        private void ShowErrorMessages(string message)
+        {
+            if (Device.RuntimePlatform == Device.iOS)
+            {
+                // On iOS the message is prefixed with two spaces.
+                CustomSnackBar.Create("  " + message, 6000);
+            }
+            else
+            {
+                CustomSnackBar.Create(message, 6000);
+            }
         }
 
         #region Loader

@@ -15,6 +15,40 @@ namespace AlmeRix.Views.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PaymentPage : NavigationBar
     {
+        #region Fields
+
+        /// <summary>
+        /// Set when the purchase was started from a product row by hand rather than by a deep link.
+        /// </summary>
+        public static bool MANUALLY_PURCHASE = false;
+
+        MainSideMenuPage mainSideMenuPage;
+        RestResponseMessage restResponseMessage;
+        TorroToGarroRexRequest torroToGarroRexRequest;
+        TorroToProduct TorroToProduct;
+        string TORROTO_PRODUCT_NAME;
+        string RebillDiscountPrice;
+        bool UPDATE_VIEW;
+        bool AUTO_REBILL = false;
+        bool AUTO_REBILL_SECOND = false;
+        bool CreditCardBool;
+        int step = 0;
+
+        List<Card> Cards;
+        List<string> CreditCardList = new List<string>();
+        List<string> EXPIRE_MONTHS_LIST;
+        List<string> EXPIRE_YEAR_LIST;
+        List<string> STATES_LIST;
+        List<string> UNITS_LIST;
+        List<States> States;
+        List<Units> Units;
+        int CREDIT_INDEX = 0, EXPIRE_MONTH_INDEX = 0, EXPIRE_YEAR_INDEX = 0, STATE_INDEX = 0, UNIT_INDEX = 0;
+
+        string _creditCardNumber, _cvv, _expireMonth, _expireYear;
+        string _address, _addressTwo, _city, _state, _unit, _zipCode;
+
+        #endregion
+
         #region Constructor
 
         /// <summary>
@@ -717,5 +751,61 @@ namespace AlmeRix.Views.Pages
             //End Banners
         }
         #endregion
+
+        /// <summary>
+        /// The first appearance loads the cards on file into restResponseMessage, then fills every
+        /// text for the product; CheckLanguage picks the previous-card or new-card form from it.
+        /// </summary>
+        protected override async void OnAppearing()
+        {
+            CustomPerformanceMonitoringReport.StartTrace("PaymentPage OnAppearing");
+            CustomPerformanceMonitoringReport.CustomTraceAttribute("Phone Number:", App.PHONE_NUMBER);
+
+            if (restResponseMessage == null)
+            {
+                SetLoader(true);
+                CustomerData customerData = App.SharedStorageAPI.GetCustomerData();
+                restResponseMessage = await App.TorroToAPI.GetActiveCardsPayment(customerData);
+
+                switch (restResponseMessage.ResponseCode)
+                {
+                    case 2:
+                        if (customerData.Culture == "en-US")
+                            ShowErrorMessages("No Internet Connection");
+                        else if (customerData.Culture == "es-US")
+                            ShowErrorMessages("Sin conexión a Internet");
+                        break;
+                    case 3:
+                        if (customerData.Culture == "en-US")
+                            ShowErrorMessages("Error trying to fetch data.");
+                        else if (customerData.Culture == "es-US")
+                            ShowErrorMessages("Error al intentar obtener datos.");
+                        break;
+                }
+
+                CheckLanguage(TorroToProduct);
+                SetLoader(false);
+            }
+
+            CustomPerformanceMonitoringReport.StopTrace();
+        }
+
+        /// <summary>
+        /// Applies the client type's images, fonts and button colours before any text is set.
+        /// </summary>
+        private void SetUI()
+        {
+            CheckButtonImage.Source = "check_off.png";
+            RadioButtonImageYes.Source = ViewClientType.MenuPages.PaymentPage_ClientType.SetRadioOff();
+            RadioButtonImageNo.Source = ViewClientType.MenuPages.PaymentPage_ClientType.SetRadioOff();
+
+            PaymentHeader.FontFamily = ViewClientType.MenuPages.PaymentPage_ClientType.FontBold();
+            CreditCardInfoHeader.FontFamily = ViewClientType.MenuPages.PaymentPage_ClientType.FontRegular();
+            BillingAddressHeader.FontFamily = ViewClientType.MenuPages.PaymentPage_ClientType.FontRegular();
+
+            EnterButton.FontFamily = ViewClientType.MenuPages.PaymentPage_ClientType.FontButtons();
+            EnterButton.TextColor = ViewClientType.MenuPages.PaymentPage_ClientType.SetTextColor();
+            EnterButtonStackLayout.BackgroundColor = ViewClientType.MenuPages.PaymentPage_ClientType.SetButtonBackgroundColor();
+        }
     }
 }

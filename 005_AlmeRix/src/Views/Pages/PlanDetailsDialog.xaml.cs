@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AlmeRix.Services;
-using AlmeRix.Views.Components;
 using AlmeRix.Models.UpdatedRestModels;
 using Newtonsoft.Json;
 using Xamarin.Forms.Internals;
-using AlmeRix.Services.Constants;
 using AlmeRix.ViewClientType.MenuPages;
-using AlmeRix.ViewModel;
 using AlmeRix.Services.CrashAnalytics;
 
 namespace AlmeRix.Views.Pages

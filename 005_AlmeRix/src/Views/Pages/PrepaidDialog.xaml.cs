@@ -1,4 +1,3 @@
-using AlmeRix.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -2,7 +2,6 @@ using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using AlmeRix.Apis;
 using AlmeRix.Models;
 using AlmeRix.Services;
 using AlmeRix.ViewClientType;

@@ -82,7 +82,7 @@ namespace AlmeRix.Views.Pages
 
                 // Each match in bannerPageList adds one more tap recognizer. If "shopbundles"
                 // appears twice, a single tap opens the link twice.
-                for (int j = 0; j < App.TopBanner.bannerPageList.Count; j++)
+                for (int j = 0; j < App.TopBanner.bannerPageList.Length; j++)
                 {
                     if (App.TopBanner.bannerPageList[j].ToLower().Equals("shopbundles"))
                     {
@@ -171,7 +171,7 @@ namespace AlmeRix.Views.Pages
 
             if (App.BottomBanner != null && App.BottomBanner.activate)
             {
-                for (int j = 0; j < App.BottomBanner.bannerPageList.Count; j++)
+                for (int j = 0; j < App.BottomBanner.bannerPageList.Length; j++)
                 {
                     if (App.BottomBanner.bannerPageList[j].ToLower().Equals("shopbundles"))
                     {

@@ -1,13 +1,11 @@
 using System;
 using AlmeRix.Models;
 using AlmeRix.Services;
-using AlmeRix.ViewModel;
 using AlmeRix.Services.CrashAnalytics;
 using AlmeRix.ViewClientType.MenuPages;
 using Lottie.Forms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using AlmeRix.ControlViews;
 using Xamarin.Essentials;
 
 namespace AlmeRix.Views.Pages

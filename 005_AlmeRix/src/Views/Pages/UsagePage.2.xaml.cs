@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AlmeRix.Models;
 using System.Threading.Tasks;
-using AlmeRix.CustomControl;
 using AlmeRix.Services;
 using AlmeRix.ViewClientType;
 

@@ -1,16 +1,12 @@
 using System;
 using AlmeRix.Models;
-using AlmeRix.Config;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AlmeRix.Services;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
-using AlmeRix.RestAPI;
 using Acr.UserDialogs;
 using Lottie.Forms;
-using AlmeRix.Views.Popups;
-using AlmeRix.Views.Popups.Pages;
 
 namespace AlmeRix.Views.Pages
 {

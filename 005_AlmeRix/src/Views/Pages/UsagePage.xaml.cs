@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using AlmeRix.Models;
-using AlmeRix.ResxLocalization;
 using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
 using AlmeRix.ViewClientType;
@@ -13,6 +12,20 @@ namespace AlmeRix.Views.Pages
 {
     public partial class UsagePage : NavigationBar
     {
+        public static bool WEBVIEW_FLAG = false;
+
+        /// <summary>
+        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
+        /// </summary>
+        static readonly string[] MONTH_MAP_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+        static readonly string[] MONTH_MAP_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
+
+        public List<UsageCellViews> CellstackLayoutList;
+        MainSideMenuPage mainSideMenuPage;
+        RestResponseMessage restResponse;
+        bool INTERNATIONAL = false;
+        int _reload = 0;
+
         // STYLE AND LOCALIZE METHODS
         void InitalizeViewCellList()
         {

@@ -6,12 +6,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using AlmeRix.Models;
-using AlmeRix.Helper;
 using AlmeRix.Services;
-using AlmeRix.Services.UrlResquestService;
-using AlmeRix.Services.DependencyInjection;
 
-using ModernHttpClient;
 using Newtonsoft.Json;
 
 namespace AlmeRix.Views.Pages

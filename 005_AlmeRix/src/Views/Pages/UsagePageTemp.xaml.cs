@@ -9,14 +9,46 @@ using AlmeRix.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using AlmeRix.Services.Encrypt;
 using AlmeRix.ViewClientType;
+using AlmeRix.Members;
 using AlmeRix.Services.CrashAnalytics;
 
 namespace AlmeRix.Views.Pages
 {
     public partial class UsagePageTemp : NavigationBar
     {
+        /// <summary>
+        /// Minutes at or above this many count as unlimited (UsagePage tests the same 5000).
+        /// </summary>
+        const double UNLIMITED_CAP = 5000;
+
+        /// <summary>
+        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
+        /// </summary>
+        static readonly string[] MONTH_MAP_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+        static readonly string[] MONTH_MAP_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
+
+        RestResponseMessage restResponse;
+        int _reload = 0;
+        public long _timeStamp;
+
+        public UsagePageTemp(MainSideMenuPage _mainSideMenuPage)
+        {
+            CustomPerformanceMonitoringReport.StartTrace("UsagePage Constructor");
+            CustomPerformanceMonitoringReport.CustomTraceAttribute("Phone Number:", App.PHONE_NUMBER);
+
+            App.BACK_BUTTON = false;
+            mainSideMenuPage = _mainSideMenuPage;
+            InitializeComponent();
+            SetUI();
+            InitalizeViewCellList();
+            ResizeCategoryStackLayouts();
+
+            NavigationPage.SetHasNavigationBar(this, false);
+            // The navigation bar goes into row 0 of the container grid.
+            grdContainer.Children.Add(navStackLayout, 0, 0);
+            CustomPerformanceMonitoringReport.StopTrace();
+        }
         /// <summary>
         /// Styles the four action buttons and every label from UsagePage_ClientType, so the look
         /// follows the client type instead of fixed XAML values. A new button or label added to the

@@ -8,10 +8,7 @@ using Xamarin.Essentials;
 using Lottie.Forms;
 
 using AlmeRix.Models;
-using AlmeRix.Rest;
 using AlmeRix.Services;
-using AlmeRix.ViewControllers;
-using AlmeRix.ViewModels;
 using System.Collections.Generic;
 using Acr.UserDialogs;
 using AlmeRix.ViewClientType;

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lottie.Forms;
-using AlmeRix.Api.Model;
-using AlmeRix.Helper.Generic.Api;
-using AlmeRix.Helper.Generic.Api.Features;
-using AlmeRix.Helper.Generic.Api.Url;
-using AlmeRix.Resx;
 using AlmeRix.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -6,7 +6,6 @@ using AlmeRix.Models;
 using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
 using AlmeRix.ViewClientType;
-using AlmeRix.Views.Templates;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -15,6 +14,42 @@ namespace AlmeRix.Views.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class UsagePageiOS : NavigationBar
     {
+        /// <summary>
+        /// Static, so a web view opened from any instance is seen by the next one.
+        /// </summary>
+        public static bool WEBVIEW_FLAG = false;
+
+        /// <summary>
+        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
+        /// </summary>
+        static readonly string[] MONTH_MAP_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+        static readonly string[] MONTH_MAP_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
+
+        public List<UsageCellViews> CellstackLayoutList;
+        MainSideMenuPage mainSideMenuPage;
+        RestResponseMessage restResponse;
+        bool INTERNATIONAL = false;
+        int _reload = 0;
+        public long _timeStamp;
+
+        public UsagePageiOS(MainSideMenuPage _mainSideMenuPage)
+        {
+            CustomPerformanceMonitoringReport.StartTrace("UsagePage Constructor");
+            CustomPerformanceMonitoringReport.CustomTraceAttribute("Phone Number:", App.PHONE_NUMBER);
+
+            App.BACK_BUTTON = false;
+            mainSideMenuPage = _mainSideMenuPage;
+            InitializeComponent();
+            SetUI();
+            InitalizeViewCellList();
+            ResizeCategoryStackLayouts();
+            StartProductsCall();
+            SetNewsHub();
+            NavigationPage.SetHasNavigationBar(this, false);
+            // The navigation bar goes into row 0 of the container grid.
+            grdContainer.Children.Add(navStackLayout, 0, 0);
+            CustomPerformanceMonitoringReport.StopTrace();
+        }
         #region Service Calls
 
 

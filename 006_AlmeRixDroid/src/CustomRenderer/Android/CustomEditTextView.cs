@@ -6,7 +6,7 @@ using AlmeRix.Services;
 using AlmeRix.Droid;
 using Android.Graphics;
 
-[assembly: ExportRenderer(typeof(CustomEditText), typeof(CustomRenderer.Android.CustomEditTextView))]
+[assembly: ExportRenderer(typeof(CustomEditView), typeof(CustomRenderer.Android.CustomEditTextView))]
 namespace CustomRenderer.Android
 {
     /// <summary>

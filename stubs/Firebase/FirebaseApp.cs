@@ -1,0 +1,43 @@
+// Stand-in for Firebase (core): app start-up, which gives the device its messaging token and hands a new one to the app's messaging service.
+using System;
+using System.IO;
+using System.Linq;
+using Android.Content;
+using Firebase.Messaging;
+
+namespace Firebase {
+
+	public partial class FirebaseApp : Java.Lang.Object {
+		FirebaseApp (Context context)
+		{
+			Context = context;
+		}
+
+		public static FirebaseApp Instance { get; private set; }
+		public Context Context { get; }
+
+		/// <summary>
+		/// What Firebase does as the app's process starts: on the first start of an install the device gets a token,
+		/// which goes to the app's messaging service (its FirebaseMessagingService subclass) through OnNewToken.
+		/// </summary>
+		public static FirebaseApp InitializeApp (Context context)
+		{
+			Instance = new FirebaseApp (context);
+			var file = FirebaseMessaging.TokenFile (context);
+			if (File.Exists (file))
+				return Instance;
+			var token = Guid.NewGuid ().ToString ("N");
+			File.WriteAllText (file, token);
+			var type = AppDomain.CurrentDomain.GetAssemblies ()
+				.SelectMany (a => { try { return a.GetTypes (); } catch { return Type.EmptyTypes; } })
+				.FirstOrDefault (t => !t.IsAbstract && typeof (FirebaseMessagingService).IsAssignableFrom (t));
+			if (type != null) {
+				var service = (FirebaseMessagingService) Activator.CreateInstance (type);
+				service.Attach (context);
+				service.OnCreate ();
+				service.OnNewToken (token);
+			}
+			return Instance;
+		}
+	}
+}

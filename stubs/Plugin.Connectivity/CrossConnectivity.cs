@@ -1,0 +1,79 @@
+// Stand-in for Plugin.Connectivity: answers from this machine's network interfaces (System.Net.NetworkInformation).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.NetworkInformation;
+using Plugin.Connectivity.Abstractions;
+
+namespace Plugin.Connectivity.Abstractions
+{
+    public enum ConnectionType
+    {
+        Cellular,
+        WiFi,
+        Desktop,
+        Wimax,
+        Other,
+        Bluetooth
+    }
+
+    public interface IConnectivity
+    {
+        bool IsConnected { get; }
+        IEnumerable<ConnectionType> ConnectionTypes { get; }
+    }
+}
+
+namespace Plugin.Connectivity
+{
+    public static class CrossConnectivity
+    {
+        static readonly Lazy<IConnectivity> implementation = new Lazy<IConnectivity>(() => new ConnectivityImplementation());
+
+        public static IConnectivity Current => implementation.Value;
+    }
+
+    class ConnectivityImplementation : IConnectivity
+    {
+        static IEnumerable<NetworkInterface> UpInterfaces()
+        {
+            return NetworkInterface.GetAllNetworkInterfaces()
+                .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+        }
+
+        public bool IsConnected => NetworkInterface.GetIsNetworkAvailable() && UpInterfaces().Any();
+
+        public IEnumerable<ConnectionType> ConnectionTypes
+        {
+            get
+            {
+                foreach (var n in UpInterfaces())
+                {
+                    switch (n.NetworkInterfaceType)
+                    {
+                        case NetworkInterfaceType.Wireless80211:
+                            yield return ConnectionType.WiFi;
+                            break;
+                        case NetworkInterfaceType.Ethernet:
+                        case NetworkInterfaceType.GigabitEthernet:
+                        case NetworkInterfaceType.FastEthernetT:
+                        case NetworkInterfaceType.FastEthernetFx:
+                            yield return ConnectionType.Desktop;
+                            break;
+                        case NetworkInterfaceType.Wman:
+                            yield return ConnectionType.Wimax;
+                            break;
+                        case NetworkInterfaceType.Ppp:
+                        case NetworkInterfaceType.Wwanpp:
+                        case NetworkInterfaceType.Wwanpp2:
+                            yield return ConnectionType.Cellular;
+                            break;
+                        default:
+                            yield return ConnectionType.Other;
+                            break;
+                    }
+                }
+            }
+        }
+    }
+}

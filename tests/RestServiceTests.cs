@@ -12,6 +12,7 @@ using AlmeRix.Data;
 using AlmeRix.Models;
 using AlmeRix.Server;
 using AlmeRix.Storage;
+using Plugin.Connectivity;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xunit;
@@ -143,6 +144,50 @@ namespace AlmeRix.Tests
 
             RestResponseMessage result = await restService.PurchaseItemsInShoppingCart(WithNewCard(customer), "7510", "Basic 5GB", 25.00m);
             Assert.Equal(201, result.ResponseCode);
+        }
+
+        [Fact]
+        public async Task Server_down_gives_20_to_LoginUser_and_3_to_other_calls_until_it_answers_again()
+        {
+            int port = new Uri(RestService.SERVER_ADDRESS).Port;
+            RestResponseMessage login, summary;
+            Server.Stop();
+            try
+            {
+                login = await restService.LoginUser(new CustomerData { LifelinePhone = LIFELINE_PHONE, Password = LIFELINE_PASSWORD }, null);
+                summary = await restService.CustomerSummary(new CustomerData { LifelinePhone = LIFELINE_PHONE, Culture = "en-US" });
+            }
+            finally
+            {
+                Server.Start(port);
+            }
+
+            // LoginPage takes 20 as "server unreachable" (login dialog, Try Again).
+            Assert.Equal(20, login.ResponseCode);
+            Assert.Equal(3, summary.ResponseCode);
+            Assert.Equal("-1", App.SharedStorageAPI.GetPhoneNumber());
+
+            RestResponseMessage again = await restService.LoginUser(new CustomerData { LifelinePhone = LIFELINE_PHONE, Password = LIFELINE_PASSWORD }, null);
+            Assert.Equal(0, again.ResponseCode);
+        }
+
+        [Fact]
+        public async Task No_network_on_the_device_gives_2_to_LoginUser_and_other_calls()
+        {
+            CrossConnectivity.NetworkOn = false;
+
+            RestResponseMessage login = await restService.LoginUser(new CustomerData { LifelinePhone = LIFELINE_PHONE, Password = LIFELINE_PASSWORD }, null);
+            RestResponseMessage summary = await restService.CustomerSummary(new CustomerData { LifelinePhone = LIFELINE_PHONE, Culture = "en-US" });
+
+            Assert.Equal(2, login.ResponseCode);
+            Assert.Equal(2, summary.ResponseCode);
+            Assert.Equal("-1", App.SharedStorageAPI.GetPhoneNumber());
+        }
+
+        public override void Dispose()
+        {
+            CrossConnectivity.NetworkOn = true;
+            base.Dispose();
         }
 
         Task<RestResponseMessage> AddToCart(CustomerData customer, int productId, decimal price)

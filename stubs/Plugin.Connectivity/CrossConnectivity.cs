@@ -31,6 +31,9 @@ namespace Plugin.Connectivity
         static readonly Lazy<IConnectivity> implementation = new Lazy<IConnectivity>(() => new ConnectivityImplementation());
 
         public static IConnectivity Current => implementation.Value;
+
+        /// <summary>The device's network switch (the host's part, e.g. airplane mode): off, the device has no connection.</summary>
+        public static bool NetworkOn { get; set; } = true;
     }
 
     class ConnectivityImplementation : IConnectivity
@@ -38,7 +41,7 @@ namespace Plugin.Connectivity
         static IEnumerable<NetworkInterface> UpInterfaces()
         {
             return NetworkInterface.GetAllNetworkInterfaces()
-                .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+                .Where(n => CrossConnectivity.NetworkOn && n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
         }
 
         public bool IsConnected => NetworkInterface.GetIsNetworkAvailable() && UpInterfaces().Any();

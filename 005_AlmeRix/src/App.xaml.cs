@@ -229,6 +229,7 @@ namespace AlmeRix
             {
                 SharedStorageAPI = new SharedStorageAPI();
             }
+            SharedStorageAPI.PutLoginAgainView(true);
 
             if (Device.RuntimePlatform.Equals(Device.iOS))
             {

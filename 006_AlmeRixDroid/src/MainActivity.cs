@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -7,6 +8,8 @@ using Xamarin.Forms.Platform.Android;
 using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
 using AlmeRix.Storage;
+using AlmeRix.Models.UpdatedRestModels;
+using AlmeRix.Views;
 
 namespace AlmeRix.Droid
 {
@@ -51,6 +54,18 @@ namespace AlmeRix.Droid
             App.CheckAndroidDeviceDensity(metrics.Density);
             App.ScreenWidth = (int)(metrics.WidthPixels / metrics.Density);
             App.ScreenHeight = (int)(metrics.HeightPixels / metrics.Density);
+
+            // A tapped push notification starts the app with its data as extras: the page the menu
+            // opens first ("page") and its actions (the keys of DEEP_LINKING_ACTIONS).
+            string page = Intent?.GetStringExtra(MainSideMenuPage.DEEP_LINKING_ACTIONS[0]);
+            if (page != null)
+            {
+                var actions = new List<KeyValuePair<string, string>>();
+                foreach (string key in MainSideMenuPage.DEEP_LINKING_ACTIONS)
+                    if (Intent.GetStringExtra(key) != null)
+                        actions.Add(new KeyValuePair<string, string>(key, Intent.GetStringExtra(key)));
+                MainSideMenuPage.DEEP_LINKING = new DeepLinking { Page = page, Actions = actions };
+            }
 
             LoadApplication(new App());
         }

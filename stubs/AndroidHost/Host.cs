@@ -23,7 +23,7 @@ namespace AndroidHost
     public sealed class ScreenItem
     {
         public int Number { get; internal set; }
-        /// <summary>label, entry, button, picker, switch, tap, cell or web (a web view: the page it shows).</summary>
+        /// <summary>label, entry, button, picker, date (a date picker: its date and range), switch, tap, cell or web (a web view: the page it shows).</summary>
         public string Kind { get; internal set; }
         public string Text { get; internal set; }
         public object Target { get; internal set; }
@@ -56,7 +56,7 @@ namespace AndroidHost
         /// looper, the application (attach, Firebase start-up, OnCreate), then the launcher activity's OnCreate; then runs
         /// the main looper until idle.
         /// </summary>
-        public static void Start(string dataFolder = null)
+        public static void Start(string dataFolder = null, Intent launchIntent = null)
         {
             Events.Clear();
             var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root;
@@ -92,7 +92,7 @@ namespace AndroidHost
             var launcher = types.First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             Activity = (Activity)Activator.CreateInstance(launcher);
             Activity.Attach(Device);
-            Activity.Intent = new Intent(LaunchAction);
+            Activity.Intent = launchIntent ?? new Intent(LaunchAction);
             Activity.PerformCreate(null);
             RunUntilIdle();
         }
@@ -280,6 +280,10 @@ namespace AndroidHost
                     var shownUrl = (Platform?.GetRenderer(web) as WebViewRenderer)?.Control?.Url ?? (web.Source as UrlWebViewSource)?.Url;
                     items.Add(new ScreenItem { Kind = "web", Text = shownUrl ?? (web.Source is HtmlWebViewSource html ? "(html) " + TextOfHtml(html.Html) : ""), Target = web });
                     return;
+                case DatePicker datePicker:
+                    items.Add(new ScreenItem { Kind = "date", Text = datePicker.Date.ToString("yyyy-MM-dd") + " [" + datePicker.MinimumDate.ToString("yyyy-MM-dd") + " to " + datePicker.MaximumDate.ToString("yyyy-MM-dd") + "]",
+                        Target = datePicker, Act = v => datePicker.Date = DateIn(datePicker, v) });
+                    return;
                 case Switch sw:
                     items.Add(new ScreenItem { Kind = "switch", Text = sw.IsToggled ? "on" : "off", Target = sw, Act = _ => sw.IsToggled = !sw.IsToggled });
                     return;
@@ -307,6 +311,16 @@ namespace AndroidHost
             return text.Length > 200 ? text.Substring(0, 200) + "..." : text;
         }
 
+        /// <summary>A date the picker's dialog offers: yyyy-MM-dd, from its minimum to its maximum day.</summary>
+        static DateTime DateIn(DatePicker picker, string value)
+        {
+            if (!DateTime.TryParseExact(value, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime date))
+                throw new ArgumentException("not a date (yyyy-MM-dd): \"" + value + "\"");
+            if (date < picker.MinimumDate.Date || date > picker.MaximumDate.Date)
+                throw new ArgumentException("the date picker offers " + picker.MinimumDate.ToString("yyyy-MM-dd") + " to " + picker.MaximumDate.ToString("yyyy-MM-dd"));
+            return date;
+        }
+
         static int IndexOf(IList<string> list, string value)
         {
             int i = list.IndexOf(value);
@@ -328,7 +342,7 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Runs one command — tap N|text, type N text, pick N item, back — then the main looper until idle, and returns the
+        /// Runs one command — tap N|text, type N text, pick N item (a date picker: pick N yyyy-MM-dd), back — then the main looper until idle, and returns the
         /// screen. Items are numbered as in the last Render.
         /// </summary>
         public static string Run(string command)
@@ -352,7 +366,7 @@ namespace AndroidHost
                         Activity.OnBackPressed();
                         break;
                     default:
-                        return "commands: tap N|text, type N text, pick N item, back, quit\n";
+                        return "commands: tap N|text, type N text, pick N item (or date yyyy-MM-dd), back, quit\n";
                 }
             }
             catch (ArgumentException e)

@@ -23,11 +23,19 @@ namespace Firebase {
 		public static FirebaseApp InitializeApp (Context context)
 		{
 			Instance = new FirebaseApp (context);
-			var file = FirebaseMessaging.TokenFile (context);
-			if (File.Exists (file))
-				return Instance;
+			if (!File.Exists (FirebaseMessaging.TokenFile (context)))
+				NewToken (context);
+			return Instance;
+		}
+
+		/// <summary>
+		/// What Firebase does when the device gets a new token (first start, or a token rotated while the app runs): the
+		/// token is kept and goes to the app's messaging service through OnNewToken. Returns the token.
+		/// </summary>
+		public static string NewToken (Context context)
+		{
 			var token = Guid.NewGuid ().ToString ("N");
-			File.WriteAllText (file, token);
+			File.WriteAllText (FirebaseMessaging.TokenFile (context), token);
 			var type = AppDomain.CurrentDomain.GetAssemblies ()
 				.SelectMany (a => { try { return a.GetTypes (); } catch { return Type.EmptyTypes; } })
 				.FirstOrDefault (t => !t.IsAbstract && typeof (FirebaseMessagingService).IsAssignableFrom (t));
@@ -37,7 +45,7 @@ namespace Firebase {
 				service.OnCreate ();
 				service.OnNewToken (token);
 			}
-			return Instance;
+			return token;
 		}
 	}
 }

@@ -207,12 +207,9 @@ namespace AlmeRix.Server
             {
                 return Refuse(error);
             }
-            Card card = NewCard(cd);
-            if (customer.Cards.Any(c => c.Active && c.CC == card.CC && c.ExpDate == card.ExpDate))
-            {
-                return Refuse("This card is already on file.");
-            }
-            StoreCard(customer, card);
+            // A card already on file is kept once (StoreCard): entering it again is how the app makes it the active one.
+            Card card = StoreCard(customer, NewCard(cd));
+            customer.CardBillingAddresses[card.UserTokenId] = string.Join(", ", new[] { cd.Address, cd.Address2, cd.City, cd.Region, cd.PostalCode }.Where(a => !string.IsNullOrEmpty(a)));
             return CardsAnswer(customer);
         }
 
@@ -492,7 +489,7 @@ namespace AlmeRix.Server
                 CellularBillingId = d.Id,
                 PhoneNumber = customer.Customer.LifelinePhone,
                 BillDate = d.When,
-                Data = (d.Bytes / 1048576.0).ToString("0.00", CultureInfo.InvariantCulture) + " MB"
+                Data = (d.Bytes / 1024.0).ToString("0", CultureInfo.InvariantCulture)
             }).ToList();
             return Ok(new JObject { ["BillingDataDetail"] = ToJson(details) });
         }

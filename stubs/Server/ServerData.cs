@@ -126,6 +126,10 @@ namespace AlmeRix.Server
         public List<string> EbbOptIns { get; set; } = new List<string>();
 
         public List<Card> Cards { get; set; } = new List<Card>();
+        /// <summary>
+        /// The billing address each card was added with, by its UserTokenId.
+        /// </summary>
+        public Dictionary<int, string> CardBillingAddresses { get; set; } = new Dictionary<int, string>();
         public List<RebillRecord> RebillSubs { get; set; } = new List<RebillRecord>();
         public List<CallRecord> Calls { get; set; } = new List<CallRecord>();
         public List<DataRecord> Data { get; set; } = new List<DataRecord>();

@@ -1,4 +1,4 @@
-// Stand-in for the Xamarin.Forms Android platform: Forms.Init (platform services on the main looper, timers, named sizes, system resources, renderer registration).
+// Stand-in for the Xamarin.Forms Android platform: Forms.Init (platform services on the main looper, timers, named sizes, native sizes, system resources, renderer registration).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -106,7 +106,7 @@ namespace Xamarin.Forms.Platform.Android {
 		public async Task<Stream> GetStreamAsync (Uri uri, CancellationToken cancellationToken)
 			=> await (await http.GetAsync (uri, cancellationToken)).Content.ReadAsStreamAsync ();
 
-		public IIsolatedStorageFile GetUserStoreForApplication () => throw new NotSupportedException ("No isolated storage on this platform stand-in.");
+		public IIsolatedStorageFile GetUserStoreForApplication () => new AppStorageFile ();
 
 		/// <summary>Opening a URI is an ACTION_VIEW intent.</summary>
 		public void OpenUriAction (Uri uri)
@@ -118,8 +118,47 @@ namespace Xamarin.Forms.Platform.Android {
 
 		public void QuitApplication () => (context as global::Android.App.Activity)?.Finish ();
 
+		/// <summary>
+		/// What an Android view measures: text views one line of their text (a character about half the text size wide,
+		/// cut to the width given), buttons and input fields with Android's padding and 48 dp touch height; other views
+		/// nothing of their own (their requested sizes apply).
+		/// </summary>
 		public SizeRequest GetNativeSize (VisualElement view, double widthConstraint, double heightConstraint)
-			=> new SizeRequest (new Size (0, 0));
+		{
+			string text;
+			double fontSize, padX = 0, minHeight = 0;
+			switch (view) {
+			case Label label:
+				text = label.FormattedText?.ToString () ?? label.Text;
+				fontSize = label.FontSize;
+				break;
+			case Button button:
+				text = button.Text;
+				fontSize = button.FontSize;
+				padX = 16;
+				minHeight = 48;
+				break;
+			case Entry entry:
+				text = string.IsNullOrEmpty (entry.Text) ? entry.Placeholder : entry.Text;
+				fontSize = entry.FontSize;
+				padX = 4;
+				minHeight = 48;
+				break;
+			case Picker picker:
+				text = picker.SelectedIndex >= 0 ? picker.Items [picker.SelectedIndex] : picker.Title;
+				fontSize = picker.FontSize;
+				padX = 4;
+				minHeight = 48;
+				break;
+			case Switch _:
+				return new SizeRequest (new Size (52, 48));
+			default:
+				return new SizeRequest (new Size (0, 0));
+			}
+			double textWidth = Math.Ceiling ((text?.Length ?? 0) * fontSize * 0.5);
+			var size = new Size (Math.Min (textWidth + 2 * padX, widthConstraint), Math.Max (Math.Ceiling (fontSize * 1.2), minHeight));
+			return new SizeRequest (size, new Size (Math.Min (size.Width, 2 * padX + fontSize), size.Height));
+		}
 	}
 
 	/// <summary>The animation clock: while on, a frame every 16 ms on the main looper.</summary>

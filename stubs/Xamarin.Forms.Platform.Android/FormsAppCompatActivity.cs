@@ -1,4 +1,4 @@
-// Stand-in for the Xamarin.Forms Android platform: the Forms activity and its Platform (which page is on screen, Appearing/Disappearing, alerts, the back button).
+// Stand-in for the Xamarin.Forms Android platform: the Forms activity and its Platform (which page is on screen, its layout to the screen, Appearing/Disappearing, alerts, the back button).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -45,7 +45,8 @@ namespace Xamarin.Forms.Platform.Android {
 	/// Appearing, one that leaves gets Disappearing, after the change is done (on the main looper). Alerts, action sheets
 	/// and prompts the pages ask for stay open in <see cref="Dialogs"/> until answered. Elements on screen whose type has a
 	/// renderer exported for it get that renderer (made with the activity as context, else with its parameterless constructor), as Android makes their views; every
-	/// element on screen is platform-enabled (so pages deliver the alerts they held back).
+	/// element on screen is platform-enabled (so pages deliver the alerts they held back), and the shown pages are laid out to
+	/// the screen's size (so their elements get sizes and SizeChanged).
 	/// </summary>
 	public partial class Platform {
 		readonly FormsAppCompatActivity activity;
@@ -90,7 +91,7 @@ namespace Xamarin.Forms.Platform.Android {
 		{
 			lock (dialogs)
 				dialogs.Add (dialog);
-			answered.ContinueWith (_ => { lock (dialogs) dialogs.Remove (dialog); });
+			answered.ContinueWith (_ => { lock (dialogs) dialogs.Remove (dialog); }, System.Threading.Tasks.TaskContinuationOptions.ExecuteSynchronously);
 		}
 
 		void PostUpdate ()
@@ -130,8 +131,10 @@ namespace Xamarin.Forms.Platform.Android {
 			var now = OnScreen (Root).ToList ();
 			var old = shown;
 			shown = now;
-			if (now.Count > 0)
+			if (now.Count > 0) {
 				CreateRenderers (now [0]);
+				LayOut (now);
+			}
 			foreach (var p in Enumerable.Reverse (old).Where (p => !now.Contains (p))) {
 				p.PropertyChanged -= OnShownPageChanged;
 				((IPageController) p).SendDisappearing ();
@@ -140,6 +143,19 @@ namespace Xamarin.Forms.Platform.Android {
 				p.PropertyChanged += OnShownPageChanged;
 				((IPageController) p).SendAppearing ();
 			}
+		}
+
+		/// <summary>
+		/// Lays the shown pages out as the activity's views do: the outermost page fills the screen (the display metrics in dp),
+		/// a flyout page's flyout and detail each fill it too; the pages lay out what they hold.
+		/// </summary>
+		void LayOut (List<Page> now)
+		{
+			var metrics = activity.Resources.DisplayMetrics;
+			var screen = new Rectangle (0, 0, metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density);
+			foreach (var flyout in now.OfType<IFlyoutPageController> ())
+				flyout.FlyoutBounds = flyout.DetailBounds = screen;
+			now [0].Layout (screen);
 		}
 
 		/// <summary>The renderer of an element (null when none was exported for its type or it was not on screen yet).</summary>

@@ -98,6 +98,8 @@ namespace AlmeRix.Data
                         App.SharedStorageAPI.PutUsername(customerData.LifelinePhone);
                         App.SharedStorageAPI.PutPassword(customerData.Password);
                         App.SharedStorageAPI.SetCustomerType(customerType);
+                        // The device gets the pushes of its client type's topic.
+                        DependencyService.Get<IFCMTopicSubscriber>()?.SetSubscriber(customerType);
                         message.ResponseCode = 0;
                     }
                     else

@@ -152,11 +152,6 @@ namespace AlmeRix.Views
             // when ever overidden
         }
 
-        protected virtual void OnNextSelect(int selectedMonth)
-        {
-            // when ever overidden
-        }
-
         /// <summary>
         /// Returning true consumes the hardware back button, so it does nothing unless a derived
         /// page overrides this.

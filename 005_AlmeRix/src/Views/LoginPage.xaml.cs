@@ -23,7 +23,7 @@ namespace AlmeRix.Views
             CustomPerformanceMonitoringReport.StartTrace("LoginPage Constructor");
             CustomPerformanceMonitoringReport.CustomTraceAttribute("Phone Number:", App.PHONE_NUMBER);
 
-            LOGIN_AGAIN_VIEW = false;
+            LOGIN_AGAIN_VIEW = App.SharedStorageAPI.GetLoginAgainView();
 
             InitializeComponent ();
 
@@ -86,8 +86,8 @@ namespace AlmeRix.Views
 
             if (isNormalFlow)
             {
-                // LOGIN_AGAIN_VIEW is set to false in the constructor and nowhere else in this
-                // file, so this page always takes the else branch.
+                // LOGIN_AGAIN_VIEW is the stored "log in again" flag, set at log out and cleared by
+                // the next successful login.
                 if (LOGIN_AGAIN_VIEW)
                 {
                     TryAgainButton.Text = "Login Again";

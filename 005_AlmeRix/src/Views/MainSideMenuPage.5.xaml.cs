@@ -59,12 +59,17 @@ namespace AlmeRix.Views
             InitializeComponent();
             PreviousView = "summary";
             BUTTON_ENABLED = true;
+            // A menu tap blocks further taps (OnTapMenuStackLayout) until the menu is shown again.
+            IsPresentedChanged += (sender, e) => { if (IsPresented) BUTTON_ENABLED = true; };
             CheckLanguage();
             ShowFirstView(deepLink);
         }
 
         private async void ShowFirstView(IDeepLink deepLink)
         {
+            // The pages read the remote-config banners when they are built.
+            App.TopBanner = await DependencyService.Get<IGetFireBaseConfig>().GetTopBanner();
+            App.BottomBanner = await DependencyService.Get<IGetFireBaseConfig>().GetBottomBanner();
             Detail = await CheckView(DEEP_LINKING?.Page ?? "summary");
             DEEP_LINKING = null;
             deepLink.DeepLinkCallBack(this);
@@ -169,7 +174,7 @@ namespace AlmeRix.Views
 
             PrepaidPlansViewImage = new Image();
             PrepaidPlansViewText = new Label();
-            PrepaidPlansView = CreateMenuItem(PrepaidPlansViewImage, PrepaidPlansViewText, "add_refill_off.png", Color.Transparent, false);
+            PrepaidPlansView = CreateMenuItem(PrepaidPlansViewImage, PrepaidPlansViewText, "add_refill_off.png", Color.Transparent, App.CUSTOMER_TYPE == "mobile");
             MainHeaderStackLayout.Children.Add(PrepaidPlansView);
 
             ShopPlansViewImage = new Image();

@@ -235,8 +235,8 @@ namespace AlmeRix.Views
  
                         Console.WriteLine("CALLED HERE: " + PreviousView + "   " + labelText.Text);
 
-                        // Further taps are blocked while this one is handled. Nothing in this
-                        // method turns taps back on.
+                        // Further taps are blocked while this one is handled; showing the menu
+                        // again turns taps back on.
                         BUTTON_ENABLED = false;
                         if (Device.RuntimePlatform == Device.iOS)
                         {

@@ -262,6 +262,9 @@ namespace AlmeRix.Views.Pages
             AccountProfileAccountAddress.FontFamily = ViewClientType.MenuPages.AccountPage_ClientType.FontBold();
             AccountProfileAccountAddressText.FontFamily = ViewClientType.MenuPages.AccountPage_ClientType.FontRegular();
             AccountProfileEndStatement.FontFamily = ViewClientType.MenuPages.AccountPage_ClientType.FontRegular();
+            AccountProfileAccountAddress.IsVisible = ViewClientType.MenuPages.AccountPage_ClientType.SetVisibility();
+            AccountProfileAccountAddressText.IsVisible = ViewClientType.MenuPages.AccountPage_ClientType.SetVisibility();
+            AccountProfileEndStatement.IsVisible = ViewClientType.MenuPages.AccountPage_ClientType.SetVisibility();
             FooterName.FontFamily = ViewClientType.MenuPages.AccountPage_ClientType.FontRegular();
             TermsConditions.FontFamily = ViewClientType.MenuPages.AccountPage_ClientType.FontRegular();
             PrivacyPolicy.FontFamily = ViewClientType.MenuPages.AccountPage_ClientType.FontRegular();
@@ -322,8 +325,7 @@ namespace AlmeRix.Views.Pages
                 AccountProfileAccountAddress.Text = "Account Address:";
                 // The address is shown as two lines. For example, "12 Main St", "Austin", "TX",
                 // "78701" becomes "12 Main St," then "Austin, TX, 78701". The address labels are
-                // hidden in XAML, so this text is set but not displayed unless they are made
-                // visible elsewhere.
+                // hidden in XAML; SetUI shows them to every customer type but "mobile".
                 AccountProfileAccountAddressText.Text = accountSettings.Address + "," + Environment.NewLine + accountSettings.City + ", " + accountSettings.Region + ", " + accountSettings.PostalCode;
                 AccountProfileEndStatement.Text = "You should notify Contoso within thirty (30) days of moving. If your address listed is a temporary address, you must verify with Contoso every ninety (90) days.";
                 FooterName.Text = ViewClientType.MenuPages.AccountPage_ClientType.SetFooterContent(accountSettings.Culture);

@@ -10,11 +10,6 @@ namespace AlmeRix.Views.Pages
 {
     public partial class HistoryInternational : HistoryNavigation
     {
-        int currentPage;
-        int selectedMonthToRequest;
-        string currentCustomerAccountId;
-        string currentOtherOperatorAccountId;
-
         RestResponseMessage restResponseMessage;
         MainSideMenuPage mainSideMenuPage;
         double Stack_Width;
@@ -166,8 +161,8 @@ namespace AlmeRix.Views.Pages
             SecondMonthButton.Text = History.SecondLastMonthYear;
             ThirdMonthButton.Text = History.ThirdLastMonthYear;
             FooterName.Text = HistoryPage_ClientType.SetFooterContent(customerData.Culture);
-            TermsConditions.Text = GetTermsAndConditionsLabel();
-            PrivacyPolicy.Text = GetPrivacyPolicyLabel();
+            TermsConditions.Text = customerData.Culture == "es-US" ? "Términos y Condiciones" : "Terms and Conditions";
+            PrivacyPolicy.Text = customerData.Culture == "es-US" ? "Política de Privacidad" : "Privacy Policy";
         }
 
         void SetControlsEnabled(bool value)
@@ -235,10 +230,6 @@ namespace AlmeRix.Views.Pages
                         return 0;
                     }
 
-                    if (DataSetStack.Children.Count <= 0)
-                    {
-                        EndMessageStack.IsVisible = true;
-                    }
                     if (customerData.Culture == "en-US")
                         ShowErrorMessages("No history log records to show");
                     else if (customerData.Culture == "es-US")
@@ -398,16 +389,6 @@ namespace AlmeRix.Views.Pages
         public override void OnInternationalClick(object sender, EventArgs e)
         {
         }
-        string GetTermsAndConditionsLabel()
-        {
-            return App.SharedStorageAPI.GetCustomerData().Culture == "es-US" ? "Términos y Condiciones" : "Terms and Conditions";
-        }
-
-        string GetPrivacyPolicyLabel()
-        {
-            return App.SharedStorageAPI.GetCustomerData().Culture == "es-US" ? "Política de Privacidad" : "Privacy Policy";
-        }
-
 
         public void SetLoader(bool value)
         {

@@ -1,5 +1,4 @@
 using AlmeRix.Services;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -8,8 +7,6 @@ namespace AlmeRix.Views.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HistoryInternational : HistoryNavigation
     {
-        private readonly string historyType = AppConfigs.SETTING_HISTORY_INTERNATIONAL;
-
         private Grid grdMain;
         private Grid grdContainer;
         private RelativeLayout MainStackLayoutCpmtainer;
@@ -50,35 +47,6 @@ namespace AlmeRix.Views.Pages
         private Label TermsConditions;
         private Label PrivacyPolicy;
         private StackLayout loaderViewStack;
-
-        public HistoryInternational()
-        {
-            // The layout is built in code here, so this must run before the footer labels below
-            // are assigned; otherwise they are still null.
-            InitializeComponent();
-            // Both account ids fall back to an empty string when nothing is stored for the
-            // session.
-            this.currentCustomerAccountId = Preferences.Get(AppConfigs.SESSION_ACCOUNT_ID_HI, "");
-            this.currentOtherOperatorAccountId = Preferences.Get(AppConfigs.SESSION_OTHER_OPERATOR_ACCOUNT_ID_HI, "");
-            // Paging is 1-based and always starts at the first page of the selected month.
-            this.currentPage = 1;
-
-            var lbl_endTerms = this.GetTermsAndConditionsLabel();
-            var lbl_endPrivacy = this.GetPrivacyPolicyLabel();
-            this.TermsConditions.Text = lbl_endTerms;
-            this.PrivacyPolicy.Text = lbl_endPrivacy;
-        }
-
-        protected override void OnNextSelect(int selectedMonth)
-        {
-            // Each month selection opens a fresh page instead of reloading this one. The
-            // constructor reads the account ids again and restarts paging at page 1.
-            HistoryNavigation page = new HistoryInternational();
-            ((HistoryInternational)page).selectedMonthToRequest = selectedMonth;
-            // Pushed without animation, so switching months looks like a refresh rather than a
-            // page transition.
-            this.Navigation.PushAsync(page, false);
-        }
 
         /// <summary>
         /// The main content and end-of-list message start hidden, and so do both banner stacks.

@@ -242,10 +242,6 @@ namespace AlmeRix.Views.Pages
                         return 0;
                     }
 
-                    if (DataSetStack.Children.Count <= 0)
-                    {
-                        EndMessageStack.IsVisible = true;
-                    }
                     if (customerData.Culture == "en-US")
                         ShowErrorMessages("No history log records to show");
                     else if (customerData.Culture == "es-US")

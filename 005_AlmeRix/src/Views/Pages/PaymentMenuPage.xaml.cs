@@ -67,14 +67,14 @@ namespace AlmeRix.Views.Pages
             App.BACK_BUTTON = false;
             App.VIEW_ID = 16;
             App.VIEW_OBJECT = this;
-            // The plan and top-up forms start in their non-update state. The plan form starts on
-            // the billing-address step and the top-up form does not. These flags are set before
+            // The plan and top-up forms start in their non-update state. Both forms start on
+            // the billing-address step (same address as the account). These flags are set before
             // InitializeComponent, so any bindings or handlers see them from the first layout.
             UPDATE_VIEW_PLAN = false;
             UPDATE_VIEW_TOPUPS = false;
             BILLING_ADDRESS_PLAN = true;
             BILLING_INFO_TOPUPS = false;
-            BILLING_ADDRESS_PLAN = true;
+            BILLING_ADDRESS_TOPUPS = true;
             BILLING_INFO_TOPUPS = false;
             CVV_FLAG = false;
             REFILL_FLAG = false;

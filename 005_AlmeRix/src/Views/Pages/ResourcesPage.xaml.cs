@@ -53,6 +53,7 @@ namespace AlmeRix.Views.Pages
 
             //resource bar
             grdContainer.Children.Add(navStackLayout, 0, 0);
+            GoBackView();
 
 			//WE NEED TO HANDLE THE SIZE FOR ONLY THE FIRST TIME 
 			MainContentStackLayout.SizeChanged += delegate {

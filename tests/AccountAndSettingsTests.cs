@@ -1,0 +1,328 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using AlmeRix;
+using AlmeRix.Droid;
+using AndroidHost;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+namespace AlmeRix.Tests
+{
+    /// <summary>Signs in through the login screen and opens pages from the side menu, as a user does.</summary>
+    public abstract class SignedInAppTest : AppTest
+    {
+        protected string SignIn(string phone = LIFELINE_PHONE, string password = LIFELINE_PASSWORD)
+        {
+            Start();
+            Run("type 2 " + phone);
+            Run("type 3 " + password);
+            return Run("tap Enter");
+        }
+
+        protected static string OpenFromMenu(string entry)
+        {
+            Run("tap [hamburger.png]");
+            return Run("tap " + entry);
+        }
+
+        protected static string OpenFromSettings(string settings, string entry)
+        {
+            Run("tap [hamburger.png]");
+            Run("tap " + settings);
+            return Run("tap " + entry);
+        }
+
+        /// <summary>What Android does with a broadcast: the receiver hears it with the app's context.</summary>
+        protected static void DeliverBroadcast(BroadcastReceiver receiver, string action)
+        {
+            receiver.OnReceive(Host.App, new Intent(action));
+        }
+
+        /// <summary>
+        /// What Android does with an intent started for an IntentService: it creates the service the intent names, then
+        /// hands it the intent on the service's worker thread (a thread with its own looper). The worker's looper is
+        /// quit once the service has started what it starts.
+        /// </summary>
+        protected static void RunIntentService(Intent intent, Func<bool> done)
+        {
+            Type type = typeof(MainActivity).Assembly.GetType(intent.Component.ClassName, true);
+            var service = (Service)Activator.CreateInstance(type, true);
+            service.Attach(Host.App);
+            service.OnCreate();
+            Looper worker = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                Looper.Prepare();
+                worker = Looper.MyLooper();
+                type.GetMethod("OnHandleIntent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(service, new object[] { intent });
+            }) { IsBackground = true };
+            thread.Start();
+            var end = DateTime.UtcNow.AddSeconds(10);
+            while (!done() && thread.IsAlive && DateTime.UtcNow < end)
+                System.Threading.Thread.Sleep(20);
+            worker?.Quit();
+            thread.Join(TimeSpan.FromSeconds(5));
+        }
+
+        /// <summary>What a tap on a link inside the web view shown on the screen does.</summary>
+        protected static string FollowLinkInWebView(string url)
+        {
+            var web = (WebView)Host.Items.First(i => i.Kind == "web").Target;
+            ((WebViewRenderer)Host.Platform.GetRenderer(web)).Control.FollowLink(url);
+            Host.RunUntilIdle();
+            return Host.Render();
+        }
+    }
+
+    public class AccountAndSettingsTests : SignedInAppTest
+    {
+        // ---- Account Profile ----
+
+        [Fact]
+        public void AccountProfile_ShowsTheSignedInCustomer()
+        {
+            SignIn();
+            string screen = OpenFromMenu("Account Profile");
+
+            Assert.Contains("== AccountProfilePage ==", screen);
+            Assert.Contains("label: Lena Alvarez", screen);
+            Assert.Contains("label: Enrollment ID:", screen);
+            Assert.Contains("label: LL-100201", screen);
+            Assert.Contains("label: l**********z@example.com", screen);
+            Assert.Contains("label: 5550101001", screen);
+            Assert.Contains("label: 120 Harbor Street, Springfield, IL, 62701", screen);
+            Assert.Contains("You should notify Contoso within thirty (30) days of moving.", screen);
+        }
+
+        [Fact]
+        public void AccountProfile_MobileCustomerInSpanishHasAnAccountIdAndNoAddress()
+        {
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+            string screen = OpenFromMenu("Perfil de Cuenta");
+
+            Assert.Contains("label: Marco Reyes", screen);
+            Assert.Contains("label: Número de Cuenta:", screen);
+            Assert.Contains("label: MB-200305", screen);
+            Assert.Contains("label: m*********s@example.com", screen);
+            Assert.DoesNotContain("48 Oak Avenue", screen);
+        }
+
+        // ---- Contact and Support ----
+
+        [Fact]
+        public void Contact_CallNowDialsTheCareNumber()
+        {
+            SignIn();
+            OpenFromMenu("Contact");
+            string screen = Run("tap Call Now");
+
+            Assert.Contains("[intent] Intent { act=android.intent.action.DIAL dat=tel:15550100101", screen);
+        }
+
+        [Fact]
+        public void Contact_SupportButtonOpensTheHelpCenter()
+        {
+            SignIn();
+            OpenFromMenu("Contact");
+            string screen = Run("tap 4");
+
+            Assert.Contains("== SupportPage ==", screen);
+            Assert.Contains("web: https://support.carrier-one.example", screen);
+        }
+
+        [Fact]
+        public void Support_BackArrowReturnsToThePreviousHelpPage()
+        {
+            SignIn();
+            OpenFromMenu("Support");
+            string article = FollowLinkInWebView("https://support.carrier-one.example/hc/articles/voicemail");
+            Assert.Contains("web: https://support.carrier-one.example/hc/articles/voicemail", article);
+
+            string screen = Run("tap [back_arrow_white_toolbar.png]");
+
+            Assert.Contains("== SupportPage ==", screen);
+            Assert.Contains("web: https://support.carrier-one.example\n", screen.Replace("\r", ""));
+        }
+
+        [Fact]
+        public void Support_HelpLinksToFilesAndPhonesLeaveTheApp()
+        {
+            SignIn();
+            OpenFromMenu("Support");
+
+            string pdf = FollowLinkInWebView("https://support.carrier-one.example/files/guide.pdf");
+            Assert.Contains("[open] https://support.carrier-one.example/files/guide.pdf", pdf);
+
+            string call = FollowLinkInWebView("tel:18005550199");
+            Assert.Contains("[intent] Intent { act=android.intent.action.DIAL dat=tel:18005550199", call);
+        }
+
+        // ---- Resources ----
+
+        [Fact]
+        public void Resources_ShowsTheVideosAndTellsTheServer()
+        {
+            SignIn();
+            string screen = OpenFromMenu("Resources");
+
+            Assert.Contains("== ResourcesPage ==", screen);
+            Assert.Contains("web: https://www.videoaccount.example/playlist.html?brand=lifeline&phone=5550101001&lang=en-US", screen);
+            Assert.Contains("app-MMA-R", Server.Data.FindByPhone(LIFELINE_PHONE).EbbOptIns);
+        }
+
+        // ---- Terms and Privacy ----
+
+        [Fact]
+        public void TermsAndPrivacy_ShowTheServersHtml()
+        {
+            SignIn();
+            OpenFromMenu("Account Profile");
+            string terms = Run("tap Terms and Conditions");
+            Assert.Contains("== TermsPage ==", terms);
+            Assert.Contains("web: (html) Terms and Conditions These terms cover the use of this app", terms);
+
+            string privacy = Run("tap Privacy Policy");
+            Assert.Contains("== PrivacyPage ==", privacy);
+            Assert.Contains("web: (html) Privacy Policy This local development server keeps", privacy);
+        }
+
+        // ---- Reset Voice Mail ----
+
+        [Fact]
+        public void ResetVoiceMail_ConfirmedResetIsDoneOnTheServer()
+        {
+            SignIn();
+            OpenFromSettings("Settings", "Reset Voice Mail");
+            string dialog = Run("tap Reset Voicemail");
+            Assert.Contains("Are you sure you want to reset your voicemail", dialog);
+
+            string screen = Run("tap Yes, Reset Everything");
+
+            Assert.Contains("== ResetVoiceMailPage ==", screen);
+            Assert.Contains("Voicemail was successfully reset", screen);
+            Assert.Equal(1, Server.Data.FindByPhone(LIFELINE_PHONE).VoicemailResets);
+            Assert.Equal("1001", Server.Data.FindByPhone(LIFELINE_PHONE).VoicemailPin);
+        }
+
+        [Fact]
+        public void ResetVoiceMail_ClosingTheDialogResetsNothing()
+        {
+            SignIn();
+            OpenFromSettings("Settings", "Reset Voice Mail");
+            Run("tap Reset Voicemail");
+
+            string screen = Run("tap [x_icon.png]");
+
+            Assert.Contains("== ResetVoiceMailPage ==", screen);
+            Assert.Equal(0, Server.Data.FindByPhone(LIFELINE_PHONE).VoicemailResets);
+        }
+
+        // ---- Language ----
+
+        [Fact]
+        public void Language_SpanishChangesServerStorageMenuAndPages()
+        {
+            SignIn();
+            OpenFromSettings("Settings", "Language");
+
+            string screen = Run("tap Español");
+
+            Assert.Contains("label: Idioma", screen);
+            Assert.Equal("es-US", Server.Data.FindByPhone(LIFELINE_PHONE).Customer.Culture);
+            Assert.Equal("es-US", App.SharedStorageAPI.GetCustomerData().Culture);
+            Run("tap [hamburger.png]");
+            string menu = Run("tap Menú Principal");
+            Assert.Contains("tap: Perfil de Cuenta", menu);
+            Assert.Contains("label: Perfil de Cuenta", Run("tap Perfil de Cuenta"));
+        }
+
+        [Fact]
+        public void Language_SpanishCustomerSwitchesBackToEnglish()
+        {
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+            OpenFromSettings("Configuración", "Idioma");
+
+            string screen = Run("tap Inglés");
+
+            Assert.Contains("label: Language", screen);
+            Assert.Equal("en-US", Server.Data.FindByPhone(MOBILE_PHONE).Customer.Culture);
+            Assert.Equal("en-US", App.SharedStorageAPI.GetCustomerData().Culture);
+        }
+
+        // ---- Lock screen opt-in and the Android services ----
+
+        [Fact]
+        public void LockScreen_OpenedFromANotificationItsSwitchIsKept()
+        {
+            SignIn();
+            Host.Start(DataFolder, new Intent(Intent.ActionMain).PutExtra("page", "lockscreen"));
+            string screen = Host.Render();
+            Assert.Contains("label: Lock Screen", screen);
+            Assert.Contains("switch: on", screen);
+
+            screen = Run("tap " + Host.Items.First(i => i.Kind == "switch").Number);
+
+            Assert.Contains("switch: off", screen);
+            Assert.Contains("label: OFF", screen.Replace("  OFF", "OFF"));
+            Assert.False(new PreferenceStore_Android().GetAlternativeUI());
+            Host.Start(DataFolder, new Intent(Intent.ActionMain).PutExtra("page", "lockscreen"));
+            Assert.Contains("switch: off", Host.Render());
+        }
+
+        [Fact]
+        public void NewMessagingToken_IsStoredAndSentToTheServer()
+        {
+            SignIn();
+
+            string token = Firebase.FirebaseApp.NewToken(Host.App);
+            var end = DateTime.UtcNow.AddSeconds(10);
+            while (Server.Data.FindByPhone(LIFELINE_PHONE).FCMToken != token && DateTime.UtcNow < end)
+                Host.RunUntilIdle();
+
+            Assert.Equal(token, new PreferenceStore_Android().GetFCMToken());
+            Assert.Equal(token, Server.Data.FindByPhone(LIFELINE_PHONE).FCMToken);
+        }
+
+        [Fact]
+        public void SignIn_SubscribesToTheTopicOfTheCustomerType()
+        {
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+
+            Assert.Contains("mobile-release", Firebase.Messaging.FirebaseMessaging.Instance.SubscribedTopics);
+        }
+
+        [Fact]
+        public void Boot_AppNotInstalledByTheStoreWithAlternativeUiOn_OpensMainActivity()
+        {
+            Start();
+            Host.Device.StartedIntents.Clear();
+
+            DeliverBroadcast(new AlternativeUIReceiver(), Intent.ActionBootCompleted);
+            Intent service = Assert.Single(Host.Device.StartedIntents);
+            Assert.Equal("com.torroto.myqlink.START_SERVICE", service.Action);
+            RunIntentService(service, () => Host.Device.StartedIntents.Count > 1);
+
+            Intent activity = Host.Device.StartedIntents.Last();
+            Assert.Equal(typeof(MainActivity).FullName, activity.Component.ClassName);
+            Assert.True(activity.Flags.HasFlag(ActivityFlags.NewTask));
+        }
+
+        [Fact]
+        public void Boot_WithAlternativeUiOff_StartsNothing()
+        {
+            Start();
+            new PreferenceStore_Android().SetAlternativeUI(false);
+            Host.Device.StartedIntents.Clear();
+
+            DeliverBroadcast(new AlternativeUIReceiver(), Intent.ActionBootCompleted);
+
+            Assert.Empty(Host.Device.StartedIntents);
+        }
+    }
+}

@@ -17,14 +17,6 @@ namespace AlmeRix.Tests
     /// <summary>Signs in through the login screen and opens pages from the side menu, as a user does.</summary>
     public abstract class SignedInAppTest : AppTest
     {
-        protected string SignIn(string phone = LIFELINE_PHONE, string password = LIFELINE_PASSWORD)
-        {
-            Start();
-            Run("type 2 " + phone);
-            Run("type 3 " + password);
-            return Run("tap Enter");
-        }
-
         protected static string OpenFromMenu(string entry)
         {
             Run("tap [hamburger.png]");

@@ -48,6 +48,19 @@ namespace AlmeRix.Tests
 
         protected static string Run(string command) => Host.Run(command);
 
+        /// <summary>
+        /// Starts the app and signs in through the phone-number dialog as a user does (a start that finds a stored
+        /// sign-in goes straight on); gives the screen after it.
+        /// </summary>
+        protected string SignIn(string login = LIFELINE_PHONE, string password = LIFELINE_PASSWORD)
+        {
+            if (!Start().Contains("Account Login"))
+                return Host.Render();
+            Run("type 2 " + login);
+            Run("type 3 " + password);
+            return Run("tap Enter");
+        }
+
         public virtual void Dispose()
         {
             BillingService.SetPaid(false);

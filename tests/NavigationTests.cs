@@ -19,17 +19,6 @@ namespace AlmeRix.Tests
         const string BANNER_LINK = "https://promo.carrier-one.example/deal";
         const string CAMPAIGN_LINK = "https://promo.carrier-one.example/campaign";
 
-        /// <summary>Starts the app, signs in as a user does and gives the first screen after the sign-in.</summary>
-        protected string SignIn(string phone, string password)
-        {
-            // A second start finds the stored sign-in and goes straight to the summary.
-            if (!Start().Contains("Account Login"))
-                return Host.Render();
-            Run("type Phone Number " + phone);
-            Run("type Password " + password);
-            return Run("tap Enter");
-        }
-
         protected CustomerRecord Customer(string phone) => Server.Data.FindByPhone(phone);
 
         protected static string PageName => Host.CurrentPage?.GetType().Name;

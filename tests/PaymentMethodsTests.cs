@@ -38,14 +38,6 @@ namespace AlmeRix.Tests
         /// <summary>The item that follows the given one on the screen (e.g. the card shown after its header).</summary>
         static ScreenItem After(ScreenItem item, int offset = 1) => Host.Items[item.Number - 1 + offset];
 
-        string SignIn(string phone, string password)
-        {
-            Start();
-            Type("(Phone Number)", phone);
-            Type("(Password)", password);
-            return Run("tap Enter");
-        }
-
         static string Open(string menuItem)
         {
             Run("tap [hamburger.png]");

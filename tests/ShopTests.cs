@@ -11,14 +11,6 @@ namespace AlmeRix.Tests
     /// <summary>Signs in through the login screen and opens the menu's entries, as a user does.</summary>
     public abstract class ShopTest : AppTest
     {
-        protected string SignIn(string phone, string password)
-        {
-            Start();
-            Run("type 2 " + phone);
-            Run("type 3 " + password);
-            return Run("tap Enter");
-        }
-
         protected static string OpenMenu(string entry)
         {
             Run("tap hamburger");

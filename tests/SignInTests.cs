@@ -13,16 +13,6 @@ namespace AlmeRix.Tests
     /// <summary>Sign-in, sign-out and the start-up dialogs, run as a user runs them from MainActivity.</summary>
     public abstract class SignInTest : AppTest
     {
-        /// <summary>Starts the app, types phone (or e-mail) and password into the phone-number dialog and taps Enter.</summary>
-        protected string SignIn(string login, string password)
-        {
-            string screen = Start();
-            Assert.Contains("Account Login", screen);
-            Run("type 2 " + login);
-            Run("type 3 " + password);
-            return Run("tap Enter");
-        }
-
         protected CustomerRecord Customer(string phone) => Server.Data.Customers.First(c => c.Customer.LifelinePhone == phone);
 
         /// <summary>The remote-config values the app fetches at start (the file of the app's data folder).</summary>

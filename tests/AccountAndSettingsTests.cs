@@ -7,6 +7,7 @@ using Android.Content;
 using Android.OS;
 using AlmeRix;
 using AlmeRix.Droid;
+using AlmeRix.Views;
 using AndroidHost;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -265,6 +266,29 @@ namespace AlmeRix.Tests
             Assert.False(new PreferenceStore_Android().GetAlternativeUI());
             Host.Start(DataFolder, new Intent(Intent.ActionMain).PutExtra("page", "lockscreen"));
             Assert.Contains("switch: off", Host.Render());
+        }
+
+        [Fact]
+        public void Toolbar_HiddenAtLaunch_OnceShownOpensTheAppsNotificationSettings()
+        {
+            SignIn();
+            Run("tap [hamburger.png]");
+            Assert.DoesNotContain("Toolbar", Run("tap Settings"));
+
+            // MainApplication hides the entry at launch; whatever wants it shown sets the flag after start-up.
+            MainSideMenuPage.IsToolbarActivate = true;
+            try
+            {
+                Run("tap Main Menu");
+                Run("tap Settings");
+                string screen = Run("tap Toolbar");
+
+                Assert.Contains("[intent] Intent { act=android.settings.APP_NOTIFICATION_SETTINGS android.provider.extra.APP_PACKAGE=com.torroto.myqlink", screen);
+            }
+            finally
+            {
+                MainSideMenuPage.IsToolbarActivate = false;
+            }
         }
 
         [Fact]

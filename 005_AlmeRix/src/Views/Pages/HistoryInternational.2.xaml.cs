@@ -1,379 +1,48 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using AlmeRix.Models;
 using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
-using AlmeRix.ViewClientType.MenuPages;
-using Xamarin.Forms;
 
 namespace AlmeRix.Views.Pages
 {
-    public partial class HistoryInternational : HistoryNavigation
+    public partial class HistoryInternational : HistoryRecordsPage
     {
-        RestResponseMessage restResponseMessage;
-        MainSideMenuPage mainSideMenuPage;
-        double Stack_Width;
-        public long _timeStamp;
-        bool FIRST_BUTTON = false, SECOND_BUTTON = true, THIRD_BUTTON = true;
-        int PageIndex = 0;
-        History History;
-        int ACTIVE_STATE = 0;
-        bool Make_First_Call = false;
-
-        /// <summary>
-        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
-        /// </summary>
-        static readonly string[] MONTHS_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
-        static readonly string[] MONTHS_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
-
-        /// <summary>
-        /// Same flow as HistoryData: the current month is selected and its first page is loaded
-        /// once the frame has a width.
-        /// </summary>
-        public HistoryInternational(MainSideMenuPage _mainSideMenuPage)
+        public HistoryInternational(MainSideMenuPage _mainSideMenuPage) : base("history international")
         {
             CustomPerformanceMonitoringReport.StartTrace("HistoryInternational Constructor");
             CustomPerformanceMonitoringReport.CustomTraceAttribute("Phone Number:", App.PHONE_NUMBER);
 
-            FIRST_BUTTON = false; SECOND_BUTTON = true; THIRD_BUTTON = true;
-            App.BACK_BUTTON = false;
-            ACTIVE_STATE = (int)StateDataEnum.CURRENT;
-            PageIndex = 0;
-            SetMonths();
-
             App.VIEW_ID = (int)ViewIDEnum.HISTORY_INTERNATIONAL;
-            App.VIEW_OBJECT = this;
-            mainSideMenuPage = _mainSideMenuPage;
             InitializeComponent();
-            SetUI();
-            CheckLanguage();
-
-            NavigationPage.SetHasNavigationBar(this, false);
-            grdContainer.Children.Add(navStackLayout, 0, 0);
-
-            FrameInstance.SizeChanged += delegate (object sender, EventArgs args)
-            {
-                // Four equal columns; the first load waits for a real width.
-                var calculate_WidthSmall = FrameInstance.Width / 4.0;
-
-                CurrentMonthButtonStack.WidthRequest = calculate_WidthSmall;
-                SecondMonthButtonStack.WidthRequest = calculate_WidthSmall;
-                ThirdMonthButtonStack.WidthRequest = calculate_WidthSmall;
-                Header_Destination_Stack.WidthRequest = calculate_WidthSmall;
-                Header_Date_Stack.WidthRequest = calculate_WidthSmall;
-                Header_Time_Stack.WidthRequest = calculate_WidthSmall;
-                Header_Type_Stack.WidthRequest = calculate_WidthSmall;
-
-                if (calculate_WidthSmall != 0.0 && Make_First_Call != true)
-                {
-                    Make_First_Call = true;
-                    Stack_Width = calculate_WidthSmall;
-                    MakeRestCall(History.CurrentMonthStartDate, History.CurrentMonthEndDate, 0);
-                }
-            };
+            ShowRecords(_mainSideMenuPage);
             CustomPerformanceMonitoringReport.StopTrace();
         }
 
-        void SetUI()
+        protected override void SetHeaders(string _culture)
         {
-            HistoryHeader.FontFamily = HistoryPage_ClientType.FontBold();
-            Header_Destination.FontFamily = HistoryPage_ClientType.FontBold();
-            Header_Date.FontFamily = HistoryPage_ClientType.FontBold();
-            Header_Time.FontFamily = HistoryPage_ClientType.FontBold();
-            Header_Type.FontFamily = HistoryPage_ClientType.FontBold();
-            EndMessage.FontFamily = HistoryPage_ClientType.FontBold();
-            FooterName.FontFamily = HistoryPage_ClientType.FontRegular();
-            TermsConditions.FontFamily = HistoryPage_ClientType.FontRegular();
-            PrivacyPolicy.FontFamily = HistoryPage_ClientType.FontRegular();
-
-            left_arrow.Source = HistoryPage_ClientType.SetLeftImage();
-            right_arrow.Source = HistoryPage_ClientType.SetRightImage();
-
-            CurrentMonthButton.FontFamily = HistoryPage_ClientType.FontButtons();
-            SecondMonthButton.FontFamily = HistoryPage_ClientType.FontButtons();
-            ThirdMonthButton.FontFamily = HistoryPage_ClientType.FontButtons();
-            CurrentMonthButton.CornerRadius = HistoryPage_ClientType.SetButtonBorderRadius();
-            SecondMonthButton.CornerRadius = HistoryPage_ClientType.SetButtonBorderRadius();
-            ThirdMonthButton.CornerRadius = HistoryPage_ClientType.SetButtonBorderRadius();
-            SetMonthButtons(0);
+            SetInternationalNavi(_culture);
+            HistoryHeader.Text = _culture == "es-US" ? "Historial Internacional" : "International History";
+            Header_Type.Text = _culture == "es-US" ? "Minutos" : "Minutes";
         }
 
-        /// <summary>
-        /// Styles the button of the selected month as enabled and the other two as disabled.
-        /// </summary>
-        void SetMonthButtons(int _selected)
+        protected override Task<RestResponseMessage> GetRecords(CustomerData _customerData, int _page, string _startDate, string _endDate)
         {
-            CustomButtonView[] buttons = { CurrentMonthButton, SecondMonthButton, ThirdMonthButton };
-            for (int i = 0; i < buttons.Length; i++)
+            return App.TorroToAPI.InternationalRecords(_customerData, _page, _startDate, _endDate);
+        }
+
+        protected override List<string[]> GetRows(RestResponseMessage _response)
+        {
+            var _rows = new List<string[]>();
+            if (_response.LongDistanceRecords.LongDistanceData != null)
             {
-                buttons[i].TextColor = i == _selected ? HistoryPage_ClientType.SetButtonEnabledTextColor() : HistoryPage_ClientType.SetButtonDisabledTextColor();
-                buttons[i].BackgroundColor = i == _selected ? HistoryPage_ClientType.SetButtonEnabledBackground() : HistoryPage_ClientType.SetButtonDisabledBackground();
-            }
-            FIRST_BUTTON = _selected != 0;
-            SECOND_BUTTON = _selected != 1;
-            THIRD_BUTTON = _selected != 2;
-        }
-
-        void SetMonths()
-        {
-            var customerData = App.SharedStorageAPI.GetCustomerData();
-            string[] months = customerData.Culture == "es-US" ? MONTHS_ES : MONTHS_EN;
-
-            History = new History();
-            DateTime date = DateTime.Now;
-            History.CurrentMonthYear = months[date.Month] + " " + date.Year.ToString();
-            History.CurrentMonthStartDate = date.Year.ToString() + "-" + date.Month.ToString() + "-" + "1";
-            History.CurrentMonthEndDate = date.Year.ToString() + "-" + date.Month.ToString() + "-" + DateTime.DaysInMonth(date.Year, date.Month).ToString();
-            date = date.AddMonths(-1);
-            History.SecondLastMonthYear = months[date.Month] + " " + date.Year.ToString();
-            History.SecondLastMonthStartDate = date.Year.ToString() + "-" + date.Month.ToString() + "-" + "1";
-            History.SecondLastMonthEndDate = date.Year.ToString() + "-" + date.Month.ToString() + "-" + DateTime.DaysInMonth(date.Year, date.Month).ToString();
-            date = date.AddMonths(-1);
-            History.ThirdLastMonthYear = months[date.Month] + " " + date.Year.ToString();
-            History.ThirdLastMonthStartDate = date.Year.ToString() + "-" + date.Month.ToString() + "-" + "1";
-            History.ThirdLastMonthEndDate = date.Year.ToString() + "-" + date.Month.ToString() + "-" + DateTime.DaysInMonth(date.Year, date.Month).ToString();
-        }
-
-        private void CheckLanguage()
-        {
-            CustomerData customerData = App.SharedStorageAPI.GetCustomerData();
-            if (customerData.Culture == "en-US")
-            {
-                SetInternationalNavi("en-US");
-                HistoryHeader.Text = "International History";
-                Header_Destination.Text = "Number";
-                Header_Date.Text = "Date";
-                Header_Time.Text = "Time";
-                Header_Type.Text = "Minutes";
-                EndMessage.Text = "No history log records to show";
-            }
-            else if (customerData.Culture == "es-US")
-            {
-                SetInternationalNavi("es-US");
-                HistoryHeader.Text = "Historial Internacional";
-                Header_Destination.Text = "Número";
-                Header_Date.Text = "Fecha";
-                Header_Time.Text = "Hora";
-                Header_Type.Text = "Minutos";
-                EndMessage.Text = "No hay registros en el historial para mostrar";
-            }
-            CurrentMonthButton.Text = History.CurrentMonthYear;
-            SecondMonthButton.Text = History.SecondLastMonthYear;
-            ThirdMonthButton.Text = History.ThirdLastMonthYear;
-            FooterName.Text = HistoryPage_ClientType.SetFooterContent(customerData.Culture);
-            TermsConditions.Text = customerData.Culture == "es-US" ? "Términos y Condiciones" : "Terms and Conditions";
-            PrivacyPolicy.Text = customerData.Culture == "es-US" ? "Política de Privacidad" : "Privacy Policy";
-        }
-
-        void SetControlsEnabled(bool value)
-        {
-            OnPreviousClickedStack.IsEnabled = value;
-            OnNextClickedStack.IsEnabled = value;
-            CurrentMonthButton.IsEnabled = value;
-            SecondMonthButton.IsEnabled = value;
-            ThirdMonthButton.IsEnabled = value;
-        }
-
-        /// <summary>
-        /// Loads one page of records for the date range into DataSetStack. _type 0 or 1 loads page
-        /// PageIndex and moves forward, -1 loads the page before the one on screen. Returns 0 when
-        /// rows were shown, 6 when there is nothing to show, 2 for no connection and 3 for an error.
-        /// </summary>
-        private async Task<int> MakeRestCall(string _startDate, string _endDate, int _type)
-        {
-            SetControlsEnabled(false);
-            CustomerData customerData = App.SharedStorageAPI.GetCustomerData();
-            SetLoader(true);
-            EndMessageStack.IsVisible = false;
-
-            int _page;
-            if (_type == -1)
-            {
-                if ((PageIndex - 2) < 0)
+                foreach (LongDistance longDistance in _response.LongDistanceRecords.LongDistanceData.Values)
                 {
-                    SetControlsEnabled(true);
-                    SetLoader(false);
-                    return 6;
+                    _rows.Add(new[] { longDistance.calledPartyNumber + "", longDistance.callTime.ToString("MM/dd/yyyy"), longDistance.callTime.ToString("hh:mm tt"), Math.Ceiling(longDistance.talkSeconds / 60.0).ToString() });
                 }
-                _page = PageIndex - 2;
             }
-            else
-            {
-                _page = PageIndex;
-            }
-
-            restResponseMessage = await App.TorroToAPI.InternationalRecords(customerData, _page, _startDate, _endDate);
-            SetControlsEnabled(true);
-            MainStack.IsVisible = true;
-            MainContentStackLayout.IsVisible = true;
-
-            switch (restResponseMessage.ResponseCode)
-            {
-                case 0:
-                    var _rows = new System.Collections.Generic.List<string[]>();
-                    if (restResponseMessage.LongDistanceRecords.LongDistanceData != null)
-                    {
-                        foreach (LongDistance longDistance in restResponseMessage.LongDistanceRecords.LongDistanceData.Values)
-                        {
-                            _rows.Add(new[] { longDistance.calledPartyNumber + "", longDistance.callTime.ToString("MM/dd/yyyy"), longDistance.callTime.ToString("hh:mm tt"), Math.Ceiling(longDistance.talkSeconds / 60.0).ToString() });
-                        }
-                    }
-                    if (_rows.Count > 0)
-                    {
-                        PageIndex = _type == -1 ? PageIndex - 1 : PageIndex + 1;
-                        DataSetStack.Children.Clear();
-                        foreach (string[] row in _rows)
-                        {
-                            DataSetStack.Children.Add(CreateStackRecord(row));
-                        }
-                        SetLoader(false);
-                        return 0;
-                    }
-
-                    if (customerData.Culture == "en-US")
-                        ShowErrorMessages("No history log records to show");
-                    else if (customerData.Culture == "es-US")
-                        ShowErrorMessages("No hay registros en el historial para mostrar");
-                    SetLoader(false);
-                    return 6;
-                case 2:
-                    if (customerData.Culture == "en-US")
-                        ShowErrorMessages("No Internet Connection");
-                    else if (customerData.Culture == "es-US")
-                        ShowErrorMessages("Sin conexión a Internet");
-                    SetLoader(false);
-                    return 2;
-                default:
-                    if (customerData.Culture == "en-US")
-                        ShowErrorMessages("Error trying to fetch data.");
-                    else if (customerData.Culture == "es-US")
-                        ShowErrorMessages("Error al intentar obtener datos.");
-                    SetLoader(false);
-                    return 3;
-            }
-        }
-
-        private StackLayout CreateStackRecord(string[] _columns)
-        {
-            StackLayout stackMain = new StackLayout
-            {
-                Orientation = StackOrientation.Horizontal,
-                Spacing = 0,
-                Padding = new Thickness(2, 2, 2, 2),
-                HorizontalOptions = LayoutOptions.FillAndExpand
-            };
-            foreach (string column in _columns)
-            {
-                StackLayout cell = new StackLayout
-                {
-                    Orientation = StackOrientation.Horizontal,
-                    Spacing = 0,
-                    Padding = new Thickness(2, 2, 2, 2),
-                    HorizontalOptions = LayoutOptions.CenterAndExpand,
-                    VerticalOptions = LayoutOptions.FillAndExpand,
-                    WidthRequest = Stack_Width
-                };
-                cell.Children.Add(new Label
-                {
-                    HorizontalOptions = LayoutOptions.CenterAndExpand,
-                    VerticalOptions = LayoutOptions.CenterAndExpand,
-                    FontSize = 8,
-                    TextColor = Color.FromHex("#444444"),
-                    Text = column.Trim(),
-                    FontFamily = HistoryPage_ClientType.FontRegular()
-                });
-                stackMain.Children.Add(cell);
-            }
-            return stackMain;
-        }
-
-        private void ShowErrorMessages(string message)
-        {
-            if (Device.RuntimePlatform == Device.iOS)
-            {
-                CustomSnackBar.Create("  " + message, 3000);
-            }
-            else
-            {
-                CustomSnackBar.Create(message, 3000);
-            }
-        }
-
-        public void LoadPrivacyPage(object sender, EventArgs e)
-        {
-            mainSideMenuPage.OnFooterUpdateView("privacy");
-        }
-
-        public void LoadTermsPage(object sender, EventArgs e)
-        {
-            mainSideMenuPage.OnFooterUpdateView("terms and conditions");
-        }
-
-        public void OnCurrentMonthClick(object sender, EventArgs e)
-        {
-            SelectMonth(0, FIRST_BUTTON, History.CurrentMonthStartDate, History.CurrentMonthEndDate);
-        }
-
-        public void OnSecondMonthClick(object sender, EventArgs e)
-        {
-            SelectMonth(1, SECOND_BUTTON, History.SecondLastMonthStartDate, History.SecondLastMonthEndDate);
-        }
-
-        public void OnThirdMonthClick(object sender, EventArgs e)
-        {
-            SelectMonth(2, THIRD_BUTTON, History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate);
-        }
-
-        /// <summary>
-        /// Loads the first page of another month; the selection changes only when the load
-        /// succeeds, otherwise the previous month and page stay.
-        /// </summary>
-        private async void SelectMonth(int _state, bool _selectable, string _startDate, string _endDate)
-        {
-            if (!_selectable)
-            {
-                return;
-            }
-            int _temp_ACTIVE_STATE = ACTIVE_STATE;
-            int _temp_PageIndex = PageIndex;
-            ACTIVE_STATE = _state;
-            PageIndex = 0;
-            int _web_call = await MakeRestCall(_startDate, _endDate, 0);
-            if (_web_call == 0)
-            {
-                SetMonthButtons(_state);
-            }
-            else
-            {
-                ACTIVE_STATE = _temp_ACTIVE_STATE;
-                PageIndex = _temp_PageIndex;
-            }
-        }
-
-        public void OnPreviousClicked(object sender, EventArgs e)
-        {
-            LoadPage(-1);
-        }
-
-        public void OnNextClicked(object sender, EventArgs e)
-        {
-            LoadPage(1);
-        }
-
-        void LoadPage(int _type)
-        {
-            switch (ACTIVE_STATE)
-            {
-                case 0:
-                    MakeRestCall(History.CurrentMonthStartDate, History.CurrentMonthEndDate, _type);
-                    break;
-                case 1:
-                    MakeRestCall(History.SecondLastMonthStartDate, History.SecondLastMonthEndDate, _type);
-                    break;
-                case 2:
-                    MakeRestCall(History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate, _type);
-                    break;
-            }
+            return _rows;
         }
 
         public override void OnTextClick(object sender, EventArgs e)
@@ -388,40 +57,6 @@ namespace AlmeRix.Views.Pages
 
         public override void OnInternationalClick(object sender, EventArgs e)
         {
-        }
-
-        public void SetLoader(bool value)
-        {
-            try
-            {
-                if (value)
-                {
-                    App.BLACK_LOADER.Play();
-                    loaderViewStack.Children.Add(App.BLACK_LOADER);
-                }
-                else
-                {
-                    App.BLACK_LOADER.Pause();
-                    if (loaderViewStack.Children.Count > 0)
-                    {
-                        loaderViewStack.Children.RemoveAt(0);
-                    }
-                }
-            }
-            catch (Exception)
-            {
-                App.BLACK_LOADER.Pause();
-            }
-        }
-
-        protected override void OnDisappearing()
-        {
-            if (!App.BACK_BUTTON)
-            {
-                App.BackStack.Push("history international");
-                App.BackStackPage.Push(this);
-            }
-            App.BLACK_LOADER.Pause();
         }
     }
 }

@@ -5,48 +5,10 @@ using Xamarin.Forms.Xaml;
 namespace AlmeRix.Views.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class HistoryInternational : HistoryNavigation
+    public partial class HistoryInternational : HistoryRecordsPage
     {
-        private Grid grdMain;
-        private Grid grdContainer;
         private RelativeLayout MainStackLayoutCpmtainer;
-        private StackLayout hiddenStackLayout;
-        private Grid grdContent;
         private StackLayout MainStackLayoutContainer;
-        private StackLayout BannerTopImageStack;
-        private Image BannerTopImage;
-        private Label HistoryHeader;
-        private Frame FrameInstance;
-        private StackLayout MainStack;
-        private StackLayout MainContentStackLayout;
-        private StackLayout MainButtonStack;
-        private StackLayout CurrentMonthButtonStack;
-        private CustomButtonView CurrentMonthButton;
-        private StackLayout SecondMonthButtonStack;
-        private CustomButtonView SecondMonthButton;
-        private StackLayout ThirdMonthButtonStack;
-        private CustomButtonView ThirdMonthButton;
-        private StackLayout Header_Destination_Stack;
-        private Label Header_Destination;
-        private StackLayout Header_Date_Stack;
-        private Label Header_Date;
-        private StackLayout Header_Time_Stack;
-        private Label Header_Time;
-        private StackLayout Header_Type_Stack;
-        private Label Header_Type;
-        private StackLayout DataSetStack;
-        private StackLayout OnPreviousClickedStack;
-        private Image left_arrow;
-        private StackLayout OnNextClickedStack;
-        private Image right_arrow;
-        private StackLayout EndMessageStack;
-        private Label EndMessage;
-        private StackLayout BannerBottomImageStack;
-        private Image BannerBottomImage;
-        private Label FooterName;
-        private Label TermsConditions;
-        private Label PrivacyPolicy;
-        private StackLayout loaderViewStack;
 
         /// <summary>
         /// The main content and end-of-list message start hidden, and so do both banner stacks.

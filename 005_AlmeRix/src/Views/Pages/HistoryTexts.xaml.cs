@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 namespace AlmeRix.Views.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class HistoryTexts : HistoryNavigation
+    public partial class HistoryTexts : HistoryRecordsPage
     {
         /// <summary>
         /// Builds the whole page in code. Field order matters: MainStack and MainContentStackLayout

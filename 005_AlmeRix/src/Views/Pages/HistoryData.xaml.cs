@@ -29,8 +29,8 @@ namespace AlmeRix.Views.Pages
         /// <summary>
         /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
         /// </summary>
-        static readonly string[] MONTHS_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
-        static readonly string[] MONTHS_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
+        internal static readonly string[] MONTHS_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+        internal static readonly string[] MONTHS_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
         public HistoryData()
         {
             throw new Exception("This constructor should never be initalized, WTF is wrong with you, you fucken idiot");

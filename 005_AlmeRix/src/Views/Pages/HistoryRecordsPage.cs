@@ -24,7 +24,6 @@ namespace AlmeRix.Views.Pages
             DataSetStack, EndMessageStack, Header_Destination_Stack, Header_Date_Stack, Header_Time_Stack, Header_Type_Stack, MainButtonStack,
             MainContentStackLayout, MainStack, OnNextClickedStack, OnPreviousClickedStack, hiddenStackLayout, loaderViewStack;
 
-        RestResponseMessage restResponseMessage;
         protected MainSideMenuPage mainSideMenuPage;
         double Stack_Width;
         bool FIRST_BUTTON = false, SECOND_BUTTON = true, THIRD_BUTTON = true;
@@ -33,12 +32,6 @@ namespace AlmeRix.Views.Pages
         int ACTIVE_STATE = 0;
         bool Make_First_Call = false;
         readonly string viewName;
-
-        /// <summary>
-        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
-        /// </summary>
-        static readonly string[] MONTHS_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
-        static readonly string[] MONTHS_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
 
         /// <param name="_viewName">The menu name of the page, kept in the back stack.</param>
         protected HistoryRecordsPage(string _viewName)
@@ -131,7 +124,7 @@ namespace AlmeRix.Views.Pages
         void SetMonths()
         {
             var customerData = App.SharedStorageAPI.GetCustomerData();
-            string[] months = customerData.Culture == "es-US" ? MONTHS_ES : MONTHS_EN;
+            string[] months = customerData.Culture == "es-US" ? HistoryData.MONTHS_ES : HistoryData.MONTHS_EN;
 
             History = new History();
             DateTime date = DateTime.Now;
@@ -227,7 +220,7 @@ namespace AlmeRix.Views.Pages
                 _page = PageIndex;
             }
 
-            restResponseMessage = await GetRecords(customerData, _page, _startDate, _endDate);
+            RestResponseMessage restResponseMessage = await GetRecords(customerData, _page, _startDate, _endDate);
             SetControlsEnabled(true);
             MainStack.IsVisible = true;
             MainContentStackLayout.IsVisible = true;

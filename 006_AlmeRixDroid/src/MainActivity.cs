@@ -52,8 +52,6 @@ namespace AlmeRix.Droid
 
             var metrics = Resources.DisplayMetrics;
             App.CheckAndroidDeviceDensity(metrics.Density);
-            App.ScreenWidth = (int)(metrics.WidthPixels / metrics.Density);
-            App.ScreenHeight = (int)(metrics.HeightPixels / metrics.Density);
 
             // A tapped push notification starts the app with its data as extras: the page the menu
             // opens first ("page") and its actions (the keys of DEEP_LINKING_ACTIONS).
@@ -62,8 +60,11 @@ namespace AlmeRix.Droid
             {
                 var actions = new List<KeyValuePair<string, string>>();
                 foreach (string key in MainSideMenuPage.DEEP_LINKING_ACTIONS)
-                    if (Intent.GetStringExtra(key) != null)
-                        actions.Add(new KeyValuePair<string, string>(key, Intent.GetStringExtra(key)));
+                {
+                    string value = Intent.GetStringExtra(key);
+                    if (value != null)
+                        actions.Add(new KeyValuePair<string, string>(key, value));
+                }
                 MainSideMenuPage.DEEP_LINKING = new DeepLinking { Page = page, Actions = actions };
             }
 

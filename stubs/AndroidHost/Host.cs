@@ -222,7 +222,7 @@ namespace AndroidHost
             switch (e)
             {
                 case Label l:
-                    return l.FormattedText != null ? string.Concat(l.FormattedText.Spans.Select(s => s.Text)) : l.Text;
+                    return l.FormattedText?.ToString() ?? l.Text;
                 case Button b:
                     return b.Text;
                 case Entry en:
@@ -238,9 +238,8 @@ namespace AndroidHost
         {
             if (element is VisualElement ve && !ve.IsVisible)
                 return;
-            if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+            if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is var taps && taps.Count > 0)
             {
-                var taps = view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList();
                 items.Add(new ScreenItem { Kind = "tap", Text = Name(view), Target = view, Act = _ => taps.ForEach(t => t.SendTapped(view)) });
                 if (view is Label)
                     return;
@@ -252,12 +251,13 @@ namespace AndroidHost
                     return;
                 case Label label:
                     var spans = label.FormattedText?.Spans.Where(s => s.GestureRecognizers.OfType<TapGestureRecognizer>().Any()).ToList();
+                    var labelText = TextOf(label);
                     if (spans != null && spans.Count > 0)
                         foreach (var span in spans)
                             items.Add(new ScreenItem { Kind = "tap", Text = span.Text, Target = span,
                                 Act = _ => span.GestureRecognizers.OfType<TapGestureRecognizer>().ToList().ForEach(t => t.SendTapped(label)) });
-                    else if (!string.IsNullOrWhiteSpace(TextOf(label)))
-                        items.Add(new ScreenItem { Kind = "label", Text = TextOf(label), Target = label });
+                    else if (!string.IsNullOrWhiteSpace(labelText))
+                        items.Add(new ScreenItem { Kind = "label", Text = labelText, Target = label });
                     return;
                 case Entry entry:
                     items.Add(new ScreenItem { Kind = "entry", Text = (entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('*', entry.Text.Length) : entry.Text) + " (" + entry.Placeholder + ")",

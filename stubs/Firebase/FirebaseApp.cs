@@ -15,6 +15,8 @@ namespace Firebase {
 
 		public static FirebaseApp Instance { get; private set; }
 		public Context Context { get; }
+		/// <summary>This app's messaging: its topic subscriptions last as long as this start of the app.</summary>
+		internal FirebaseMessaging Messaging { get; } = new FirebaseMessaging ();
 
 		/// <summary>
 		/// What Firebase does as the app's process starts: on the first start of an install the device gets a token,
@@ -36,8 +38,7 @@ namespace Firebase {
 		{
 			var token = Guid.NewGuid ().ToString ("N");
 			File.WriteAllText (FirebaseMessaging.TokenFile (context), token);
-			var type = AppDomain.CurrentDomain.GetAssemblies ()
-				.SelectMany (a => { try { return a.GetTypes (); } catch { return Type.EmptyTypes; } })
+			var type = context.ApplicationContext.GetType ().Assembly.GetTypes ()
 				.FirstOrDefault (t => !t.IsAbstract && typeof (FirebaseMessagingService).IsAssignableFrom (t));
 			if (type != null) {
 				var service = (FirebaseMessagingService) Activator.CreateInstance (type);

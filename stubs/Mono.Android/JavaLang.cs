@@ -13,8 +13,7 @@ namespace Java.Lang {
 		/// <summary>A new Java object of the class this managed type is registered as.</summary>
 		public Object ()
 		{
-			if (handle == IntPtr.Zero)
-				SetHandle (JavaVm.NewObject (JavaVm.ClassNameOf (GetType ()), null), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JavaVm.NewObject (JavaVm.ClassNameOf (GetType ()), null), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -230,8 +229,7 @@ namespace Java.Lang {
 		public Throwable (string message, Throwable cause) : base (message, cause)
 		{
 			this.message = message;
-			if (handle == IntPtr.Zero)
-				SetHandle (JavaVm.NewObject (JavaVm.ClassNameOf (GetType ()), null), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JavaVm.NewObject (JavaVm.ClassNameOf (GetType ()), null), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public IntPtr Handle => handle;

@@ -97,17 +97,8 @@ namespace Android.Runtime {
 
 		static object FromAnswer (object value, Type t)
 		{
-			if (t == typeof (IntPtr)) {
-				switch (value) {
-				case null: return IntPtr.Zero;
-				case IntPtr h: return h;
-				case string s: return NewString (s);
-				case Array a: return NewArrayOf (a);
-				case IJavaObject o: return o.Handle;
-				case IJavaPeerable p: return p.PeerReference.Handle;
-				default: return NewObject ("java/lang/Object", value);
-				}
-			}
+			if (t == typeof (IntPtr))
+				return ToHandle (value);
 			if (value == null)
 				return t.IsValueType ? Activator.CreateInstance (t) : null;
 			return Convert.ChangeType (value, t);

@@ -40,11 +40,14 @@ namespace Plugin.Connectivity
     {
         static IEnumerable<NetworkInterface> UpInterfaces()
         {
+            if (!CrossConnectivity.NetworkOn)
+                return Enumerable.Empty<NetworkInterface>();
             return NetworkInterface.GetAllNetworkInterfaces()
-                .Where(n => CrossConnectivity.NetworkOn && n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+                .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
         }
 
-        public bool IsConnected => NetworkInterface.GetIsNetworkAvailable() && UpInterfaces().Any();
+        /// <summary>An interface other than a tunnel is up (as NetworkInterface.GetIsNetworkAvailable counts).</summary>
+        public bool IsConnected => UpInterfaces().Any(n => n.NetworkInterfaceType != NetworkInterfaceType.Tunnel);
 
         public IEnumerable<ConnectionType> ConnectionTypes
         {

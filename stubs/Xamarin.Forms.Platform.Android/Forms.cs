@@ -53,7 +53,17 @@ namespace Xamarin.Forms.Platform.Android {
 			this.context = context;
 		}
 
-		static Handler Main => new Handler (Looper.MainLooper);
+		static Handler main;
+
+		/// <summary>The handler of the main looper: one per main looper (a new one when the host prepares another).</summary>
+		internal static Handler Main {
+			get {
+				var handler = main;
+				if (handler == null || handler.Looper != Looper.MainLooper)
+					main = handler = new Handler (Looper.MainLooper);
+				return handler;
+			}
+		}
 
 		public bool IsInvokeRequired => Looper.MyLooper () != Looper.MainLooper;
 		public string RuntimePlatform => Device.Android;
@@ -167,7 +177,7 @@ namespace Xamarin.Forms.Platform.Android {
 
 		protected override void EnableTimer ()
 		{
-			var main = new Handler (Looper.MainLooper);
+			var main = AndroidPlatformServices.Main;
 			timer = new Timer (_ => main.Post (() => SendSignals ()), null, 16, 16);
 		}
 

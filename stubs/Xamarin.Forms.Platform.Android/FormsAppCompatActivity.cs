@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using Android.OS;
 using AndroidX.AppCompat.App;
 using Xamarin.Forms.Internals;
 
@@ -17,11 +16,6 @@ namespace Xamarin.Forms.Platform.Android {
 
 		/// <summary>The Forms platform of this activity (null before LoadApplication).</summary>
 		public Platform Platform { get; private set; }
-
-		protected override void OnCreate (Bundle savedInstanceState)
-		{
-			base.OnCreate (savedInstanceState);
-		}
 
 		protected void LoadApplication (Application application)
 		{
@@ -70,14 +64,6 @@ namespace Xamarin.Forms.Platform.Android {
 			MessagingCenter.Subscribe<Page, PromptArguments> (this, Page.PromptSignalName, (p, a) => Open (a, a.Result.Task));
 			PostUpdate ();
 		}
-
-		public Application Application => application;
-
-		/// <summary>The pages on screen, outermost first.</summary>
-		public IReadOnlyList<Page> ShownPages => shown;
-
-		/// <summary>The innermost page on screen (what the user looks at).</summary>
-		public Page CurrentPage => shown.LastOrDefault ();
 
 		/// <summary>The open dialogs (AlertArguments, ActionSheetArguments, PromptArguments), oldest first.</summary>
 		public IReadOnlyList<object> Dialogs {
@@ -146,13 +132,12 @@ namespace Xamarin.Forms.Platform.Android {
 		}
 
 		/// <summary>
-		/// Lays the shown pages out as the activity's views do: the outermost page fills the screen (the display metrics in dp),
+		/// Lays the shown pages out as the activity's views do: the outermost page fills the screen (its size in dp),
 		/// a flyout page's flyout and detail each fill it too; the pages lay out what they hold.
 		/// </summary>
 		void LayOut (List<Page> now)
 		{
-			var metrics = activity.Resources.DisplayMetrics;
-			var screen = new Rectangle (0, 0, metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density);
+			var screen = new Rectangle (Point.Zero, Device.Info.ScaledScreenSize);
 			foreach (var flyout in now.OfType<IFlyoutPageController> ())
 				flyout.FlyoutBounds = flyout.DetailBounds = screen;
 			now [0].Layout (screen);

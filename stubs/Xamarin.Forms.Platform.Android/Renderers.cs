@@ -176,7 +176,7 @@ namespace Xamarin.Forms.Platform.Android {
 		protected override global::Android.Widget.EditText CreateNativeControl () => new global::Android.Widget.EditText (Context);
 	}
 
-	/// <summary>The switch follows the element both ways: a tap on the Android switch sets IsToggled.</summary>
+	/// <summary>The Android switch shows the element's IsToggled (one way: element to switch).</summary>
 	public partial class SwitchRenderer : ViewRenderer<Switch, global::Android.Widget.Switch> {
 		public SwitchRenderer (Context context) : base (context)
 		{

@@ -8,15 +8,14 @@ using Android.Content;
 namespace Firebase.Messaging {
 
 	public partial class FirebaseMessaging : Java.Lang.Object {
-		static FirebaseMessaging instance;
 		readonly List<string> topics = new List<string> ();
 
-		FirebaseMessaging ()
+		internal FirebaseMessaging ()
 		{
 		}
 
 		/// <summary>The messaging instance of the started app (null before FirebaseApp.InitializeApp).</summary>
-		public static FirebaseMessaging Instance => FirebaseApp.Instance == null ? null : instance ??= new FirebaseMessaging ();
+		public static FirebaseMessaging Instance => FirebaseApp.Instance?.Messaging;
 
 		/// <summary>The topics this app subscribed to, in order.</summary>
 		public IReadOnlyList<string> SubscribedTopics {

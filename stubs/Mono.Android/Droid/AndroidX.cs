@@ -23,11 +23,7 @@ namespace AndroidX.Work {
 
 	[Register ("androidx/work/WorkManager", DoNotGenerateAcw = true)]
 	public abstract partial class WorkManager : Java.Lang.Object {
-		static Configuration configuration;
 		static Context initializedFor;
-
-		/// <summary>The configuration WorkManager was set up with (null until Initialize).</summary>
-		public static Configuration InitializedWith => configuration;
 
 		/// <summary>Once per process (per application context): a second call throws, as WorkManager does.</summary>
 		public static void Initialize (Context context, Configuration configuration)
@@ -35,7 +31,6 @@ namespace AndroidX.Work {
 			if (initializedFor != null && initializedFor == context.ApplicationContext)
 				throw new Java.Lang.RuntimeException ("WorkManager is already initialized.");
 			initializedFor = context.ApplicationContext;
-			WorkManager.configuration = configuration;
 		}
 	}
 }

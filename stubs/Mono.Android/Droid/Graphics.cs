@@ -37,7 +37,7 @@ namespace Android.Graphics {
 		/// <summary>Parses "#RRGGBB" or "#AARRGGBB".</summary>
 		public static Color ParseColor (string colorString)
 		{
-			if (colorString == null || colorString.Length < 7 || colorString [0] != '#' || (colorString.Length != 7 && colorString.Length != 9))
+			if (colorString == null || (colorString.Length != 7 && colorString.Length != 9) || colorString [0] != '#')
 				throw new ArgumentException ("Unknown color", nameof (colorString));
 			var v = uint.Parse (colorString.Substring (1), NumberStyles.HexNumber);
 			return new Color (unchecked ((int) (colorString.Length == 7 ? v | 0xff000000 : v)));

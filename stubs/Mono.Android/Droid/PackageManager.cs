@@ -1,6 +1,5 @@
 // Stand-in for the Android platform: android.content.pm (the package manager of the installed app) and android.content.res (resources, display metrics).
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.Runtime;
@@ -92,9 +91,9 @@ namespace Android.Content.Res {
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public partial class Resources : Java.Lang.Object {
 		// android:dimen values of the system, in dp.
-		static readonly Dictionary<string, float> systemDimens = new Dictionary<string, float> {
-			{ "status_bar_height", 24 },
-			{ "navigation_bar_height", 48 },
+		static readonly (string Name, float Dp) [] systemDimens = {
+			("status_bar_height", 24),
+			("navigation_bar_height", 48),
 		};
 		const int SystemDimenBase = 0x01050000;
 
@@ -111,7 +110,7 @@ namespace Android.Content.Res {
 		public int GetIdentifier (string name, string defType, string defPackage)
 		{
 			if (defPackage == "android") {
-				var i = systemDimens.Keys.ToList ().IndexOf (name);
+				var i = Array.FindIndex (systemDimens, d => d.Name == name);
 				return defType == "dimen" && i >= 0 ? SystemDimenBase + i : 0;
 			}
 			var f = FindField (fi => string.Equals (fi.DeclaringType.Name, defType, StringComparison.OrdinalIgnoreCase) && fi.Name == name);
@@ -121,9 +120,9 @@ namespace Android.Content.Res {
 		public int GetDimensionPixelSize (int id)
 		{
 			var i = id - SystemDimenBase;
-			if (i < 0 || i >= systemDimens.Count)
+			if (i < 0 || i >= systemDimens.Length)
 				throw new NotFoundException ("Resource ID #0x" + id.ToString ("x"));
-			return (int) Math.Round (systemDimens.Values.ElementAt (i) * DisplayMetrics.Density);
+			return (int) Math.Round (systemDimens [i].Dp * DisplayMetrics.Density);
 		}
 
 		public string GetResourceEntryName (int resid) => Find (resid).Name;

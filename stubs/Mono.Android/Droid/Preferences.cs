@@ -88,6 +88,7 @@ namespace Android.Preferences {
 
 			ISharedPreferencesEditor Put (string key, object value)
 			{
+				removed.Remove (key);
 				changes [key] = value;
 				return this;
 			}
@@ -98,6 +99,7 @@ namespace Android.Preferences {
 
 			public ISharedPreferencesEditor Remove (string key)
 			{
+				changes.Remove (key);
 				removed.Add (key);
 				return this;
 			}

@@ -107,8 +107,7 @@ namespace AlmeRix.Server
             }
             else
             {
-                int token;
-                card = int.TryParse(cd.EXData, out token) ? customer.FindCard(token) : null;
+                card = customer.FindCard(cd.EXData);
                 if (card == null)
                 {
                     return Refuse("The selected card was not found.");
@@ -182,7 +181,7 @@ namespace AlmeRix.Server
                     UserTokenId = card.UserTokenId,
                     NextPaymentDate = DateTime.Today.AddDays(product.Days)
                 });
-                card.Assignment |= 2;
+                MarkTopUpCards(customer);
             }
         }
 
@@ -228,8 +227,7 @@ namespace AlmeRix.Server
 
         Reply UpdatePaymentCard(CustomerRecord customer, CustomerData cd)
         {
-            int token;
-            Card card = int.TryParse(cd.EXData, out token) ? customer.FindCard(token) : null;
+            Card card = customer.FindCard(cd.EXData);
             if (card == null)
             {
                 return Refuse("The card was not found.");
@@ -251,17 +249,7 @@ namespace AlmeRix.Server
                 return Refuse("The card or the subscription was not found.");
             }
             sub.UserTokenId = card.UserTokenId;
-            foreach (Card other in customer.Cards)
-            {
-                if (customer.RebillSubs.Any(r => r.UserTokenId == other.UserTokenId))
-                {
-                    other.Assignment |= 2;
-                }
-                else
-                {
-                    other.Assignment &= ~2;
-                }
-            }
+            MarkTopUpCards(customer);
             return CardsAnswer(customer);
         }
 
@@ -277,10 +265,7 @@ namespace AlmeRix.Server
             {
                 return "The expiration date is not valid.";
             }
-            if (year < 100)
-            {
-                year += 2000;
-            }
+            year = FullYear(year);
             if (new DateTime(year, month, 1).AddMonths(1) <= DateTime.Today)
             {
                 return "The card has expired.";
@@ -301,7 +286,7 @@ namespace AlmeRix.Server
             string number = ServerData.Digits(cd.CardNumber);
             int year = int.Parse(cd.CardExpYear);
             int month = int.Parse(cd.CardExpMonth);
-            year = year < 100 ? year + 2000 : year;
+            year = FullYear(year);
             return new Card
             {
                 Active = true,
@@ -312,6 +297,14 @@ namespace AlmeRix.Server
                 ExpirationMonth = month.ToString("00"),
                 ExpirationYear = year.ToString()
             };
+        }
+
+        /// <summary>
+        /// A two-digit expiry year is taken as 20xx.
+        /// </summary>
+        static int FullYear(int year)
+        {
+            return year < 100 ? year + 2000 : year;
         }
 
         Card StoreCard(CustomerRecord customer, Card card)
@@ -340,6 +333,24 @@ namespace AlmeRix.Server
             card.Autobill = true;
         }
 
+        /// <summary>
+        /// Assignment bit 2 marks the cards that pay a top-up auto-refill.
+        /// </summary>
+        static void MarkTopUpCards(CustomerRecord customer)
+        {
+            foreach (Card card in customer.Cards)
+            {
+                if (customer.RebillSubs.Any(r => r.UserTokenId == card.UserTokenId))
+                {
+                    card.Assignment |= 2;
+                }
+                else
+                {
+                    card.Assignment &= ~2;
+                }
+            }
+        }
+
         #endregion
 
         #region Rebill
@@ -366,6 +377,7 @@ namespace AlmeRix.Server
             {
                 return Refuse("The subscription was not found.");
             }
+            MarkTopUpCards(customer);
             return CardsAnswer(customer);
         }
 
@@ -435,10 +447,15 @@ namespace AlmeRix.Server
         {
             DateTime from = history.From.Date;
             DateTime to = history.To.Date.AddDays(1);
-            int perPage = history.RecordsPerPage > 0 ? history.RecordsPerPage : 10;
+            int perPage = PerPage(history);
             List<T> all = records.Where(r => r.When >= from && r.When < to).OrderByDescending(r => r.When).ToList();
             total = all.Count;
             return all.Skip(Math.Max(0, history.PageStart) * perPage).Take(perPage).ToList();
+        }
+
+        static int PerPage(History history)
+        {
+            return history.RecordsPerPage > 0 ? history.RecordsPerPage : 10;
         }
 
         static History ReadHistory(CustomerData cd)
@@ -498,7 +515,7 @@ namespace AlmeRix.Server
         {
             int total;
             History history = ReadHistory(cd);
-            int perPage = history.RecordsPerPage > 0 ? history.RecordsPerPage : 10;
+            int perPage = PerPage(history);
             string phone = customer.Customer.LifelinePhone;
             Dictionary<string, LongDistance> calls = new Dictionary<string, LongDistance>();
             foreach (InternationalRecord r in Page(customer.International, history, out total))

@@ -17,16 +17,16 @@ namespace AlmeRix.Server
 {
     public partial class ApiServer
     {
-        readonly ServerSettings settings;
         readonly object dataLock = new object();
         HttpListener listener;
         Task loop;
 
+        public ServerSettings Settings { get; private set; }
         public ServerData Data { get; private set; }
 
         public ApiServer()
         {
-            settings = ServerSettings.Load();
+            Settings = ServerSettings.Load();
             Data = ServerData.Load();
         }
 
@@ -36,7 +36,7 @@ namespace AlmeRix.Server
         public void Start(int port)
         {
             listener = new HttpListener();
-            listener.Prefixes.Add("http://" + settings.Host + ":" + port + "/api/");
+            listener.Prefixes.Add("http://" + Settings.Host + ":" + port + "/api/");
             listener.Start();
             loop = Task.Run(Listen);
         }
@@ -90,7 +90,7 @@ namespace AlmeRix.Server
                 try
                 {
                     SecureApiContent secure = JsonConvert.DeserializeObject<SecureApiContent>(body);
-                    json = CryptoManager.Decrypt(secure.Content, settings.PassPhrase, settings.InitVector);
+                    json = CryptoManager.Decrypt(secure.Content, Settings.PassPhrase, Settings.InitVector);
                 }
                 catch (Exception e)
                 {
@@ -123,7 +123,7 @@ namespace AlmeRix.Server
             if (answer != null)
             {
                 string json = answer.ToString(Formatting.None);
-                SecureApiContent secure = new SecureApiContent { Content = CryptoManager.Encrypt(json, settings.PassPhrase, settings.InitVector) };
+                SecureApiContent secure = new SecureApiContent { Content = CryptoManager.Encrypt(json, Settings.PassPhrase, Settings.InitVector) };
                 byte[] bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(secure));
                 context.Response.ContentType = "application/json";
                 context.Response.ContentLength64 = bytes.Length;
@@ -265,7 +265,7 @@ namespace AlmeRix.Server
                 orderItemId = (string)esim["orderItemID"] ?? orderItemId;
             }
             GarroRexResponse response = Response(true, null);
-            response.URL = "LPA:1$" + settings.Host + "$" + customer.Customer.OrderId + "-" + orderItemId;
+            response.URL = "LPA:1$" + Settings.Host + "$" + customer.Customer.OrderId + "-" + orderItemId;
             return new Reply(HttpStatusCode.OK, new JObject { ["Response"] = ToJson(response) });
         }
 

@@ -9,8 +9,8 @@ namespace AlmeRix.Server
     {
         public static void Main(string[] args)
         {
-            ServerSettings settings = ServerSettings.Load();
             ApiServer server = new ApiServer();
+            ServerSettings settings = server.Settings;
             server.Start(settings.Port);
             Console.WriteLine("Server listening on http://" + settings.Host + ":" + settings.Port + "/api/ (Ctrl+C stops it)");
 

@@ -172,6 +172,12 @@ namespace AlmeRix.Server
         {
             return Cards.FirstOrDefault(c => c.UserTokenId == userTokenId && c.Active);
         }
+
+        public Card FindCard(string userTokenId)
+        {
+            int token;
+            return int.TryParse(userTokenId, out token) ? FindCard(token) : null;
+        }
     }
 
     public class RebillRecord

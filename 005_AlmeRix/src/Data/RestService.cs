@@ -65,61 +65,30 @@ namespace AlmeRix.Data
 
         public async Task<RestResponseMessage> LoginUser(CustomerData customerData, object _object)
         {
-            RestResponseMessage message = NewMessage();
             if (App.CheckSim && !App.SimCardStatus)
             {
+                RestResponseMessage message = NewMessage();
                 message.ResponseCode = 40;
                 return message;
             }
-            if (!RequestService.IsThereNetworkConnectivity())
+            return await Call("LoginUser", () => RequestService.CreateRestRequest(customerData), (answer, message) =>
             {
-                message.ResponseCode = 2;
-                return message;
-            }
-            try
-            {
-                string answer = await Post("LoginUser", RequestService.CreateRestRequest(customerData), message);
-                if (answer != null)
-                {
-                    TorroToGarroRexResponse response = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer);
-                    message.TorroToGarroRexResponse = response;
-                    if (IsSuccessful(response.Response))
-                    {
-                        CustomerData customer = response.Response.Customer;
-                        string customerType = (string)JObject.Parse(answer)["CustomerType"];
+                CustomerData customer = message.TorroToGarroRexResponse.Response.Customer;
+                string customerType = (string)JObject.Parse(answer)["CustomerType"];
 
-                        PHONE_NUMBER = customer.LifelinePhone;
-                        App.PHONE_NUMBER = customer.LifelinePhone;
-                        App.CUSTOMER_TYPE = customerType;
-                        App.CULTURE = customer.Culture;
+                PHONE_NUMBER = customer.LifelinePhone;
+                App.PHONE_NUMBER = customer.LifelinePhone;
+                App.CUSTOMER_TYPE = customerType;
+                App.CULTURE = customer.Culture;
 
-                        App.SharedStorageAPI.PutCustomerData(customer);
-                        App.SharedStorageAPI.PutPhoneNumber(customer.LifelinePhone);
-                        App.SharedStorageAPI.PutUsername(customerData.LifelinePhone);
-                        App.SharedStorageAPI.PutPassword(customerData.Password);
-                        App.SharedStorageAPI.SetCustomerType(customerType);
-                        // The device gets the pushes of its client type's topic.
-                        DependencyService.Get<IFCMTopicSubscriber>()?.SetSubscriber(customerType);
-                        message.ResponseCode = 0;
-                    }
-                    else
-                    {
-                        message.ResponseMessage = GetMessages(response.Response);
-                        message.ResponseCode = 5;
-                    }
-                }
-            }
-            catch (HttpRequestException e)
-            {
-                Console.WriteLine("LOGIN USER SERVER UNREACHABLE: " + e.Message);
-                message.ResponseCode = 20;
-            }
-            catch (Exception e)
-            {
-                Console.WriteLine("LOGIN USER EXCEPTION: " + e);
-                message.ResponseCode = 3;
-            }
-            return message;
+                App.SharedStorageAPI.PutCustomerData(customer);
+                App.SharedStorageAPI.PutPhoneNumber(customer.LifelinePhone);
+                App.SharedStorageAPI.PutUsername(customerData.LifelinePhone);
+                App.SharedStorageAPI.PutPassword(customerData.Password);
+                App.SharedStorageAPI.SetCustomerType(customerType);
+                // The device gets the pushes of its client type's topic.
+                DependencyService.Get<IFCMTopicSubscriber>()?.SetSubscriber(customerType);
+            }, 5, 20);
         }
 
         public Task<RestResponseMessage> SendEBB(string _content)
@@ -236,17 +205,13 @@ namespace AlmeRix.Data
                     Qty = item.Qty
                 });
             }
-            return Call("ItemsToShoppingCart", () => RequestService.CreateRestRequest(cart), (answer, message) =>
-            {
-                message.TorroToGarroRexResponse = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer);
-            });
+            return Call("ItemsToShoppingCart", () => RequestService.CreateRestRequest(cart), null);
         }
 
         public Task<RestResponseMessage> PurchaseItemsInShoppingCart(CustomerData customerData, string productId, string productName, decimal productPrice)
         {
             return Call("PurchaseItemsInShoppingCart", () => RequestService.CreateRestRequest(customerData), (answer, message) =>
             {
-                message.TorroToGarroRexResponse = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer);
                 GarroRexResponse response = message.TorroToGarroRexResponse.Response;
                 message.PaymentOrderNumber = response.OrderNumber?.ToString();
                 message.OrderID = Convert.ToInt32(response.OrderId);
@@ -354,8 +319,7 @@ namespace AlmeRix.Data
         {
             return Call("GetProfileActiviationCodeESim", () => RequestService.CreateRestRequest(App.SharedStorageAPI.GetCustomerData(), App.SharedStorageAPI.GeteSimActivateData()), (answer, message) =>
             {
-                TorroToGarroRexResponse response = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer);
-                message.URL = response.Response.URL?.ToString();
+                message.URL = message.TorroToGarroRexResponse.Response.URL?.ToString();
                 DependencyService.Get<IESimManager>().DownloadAndInstallProfile(message.URL);
                 App.SharedStorageAPI.SeteSimActivate(false);
             });
@@ -438,10 +402,12 @@ namespace AlmeRix.Data
 
         /// <summary>
         /// Common path of the calls: no network gives 2; an answer whose Response is not
-        /// Successful gives 1 with the server's messages; otherwise read fills the message and the
-        /// code is 0. Any failure on the way gives 3.
+        /// Successful gives refused (1 unless the call says otherwise) with the server's messages;
+        /// otherwise the answer is kept as TorroToGarroRexResponse, read fills the rest of the
+        /// message and the code is 0. A server that cannot be reached gives unreachable (3 unless
+        /// the call says otherwise); any other failure on the way gives 3.
         /// </summary>
-        private async Task<RestResponseMessage> Call(string method, Func<string> request, Action<string, RestResponseMessage> read)
+        private async Task<RestResponseMessage> Call(string method, Func<string> request, Action<string, RestResponseMessage> read, int refused = 1, int unreachable = 3)
         {
             RestResponseMessage message = NewMessage();
             if (!RequestService.IsThereNetworkConnectivity())
@@ -454,8 +420,8 @@ namespace AlmeRix.Data
                 string answer = await Post(method, request(), message);
                 if (answer != null)
                 {
-                    GarroRexResponse response = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer).Response;
-                    message.TorroToGarroRexResponse.Response = response;
+                    message.TorroToGarroRexResponse = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer);
+                    GarroRexResponse response = message.TorroToGarroRexResponse.Response;
                     if (IsSuccessful(response))
                     {
                         read?.Invoke(answer, message);
@@ -464,14 +430,14 @@ namespace AlmeRix.Data
                     else
                     {
                         message.ResponseMessage = GetMessages(response);
-                        message.ResponseCode = 1;
+                        message.ResponseCode = refused;
                     }
                 }
             }
             catch (Exception e)
             {
                 Console.WriteLine("REST " + method + " EXCEPTION: " + e);
-                message.ResponseCode = 3;
+                message.ResponseCode = e is HttpRequestException ? unreachable : 3;
             }
             return message;
         }
@@ -542,7 +508,7 @@ namespace AlmeRix.Data
 
         private static void ReadCards(string answer, RestResponseMessage message)
         {
-            TorroToGarroRexResponse response = JsonConvert.DeserializeObject<TorroToGarroRexResponse>(answer);
+            TorroToGarroRexResponse response = message.TorroToGarroRexResponse;
             if (response.Cards != null)
             {
                 // The pickers show one label per card, in the order of Cards.
@@ -551,7 +517,6 @@ namespace AlmeRix.Data
                     response.CreditCardList.Add(card.CC + "  " + card.ExpDate.ToString("MM/yy"));
                 }
             }
-            message.TorroToGarroRexResponse = response;
         }
 
         private static void ReadHtml(string answer, RestResponseMessage message)
@@ -579,10 +544,10 @@ namespace AlmeRix.Data
         private static void SetProductTexts(TorroToProduct product, string culture)
         {
             bool spanish = culture == "es-US";
-            string name = product.Name?.ToString() ?? "";
-            if (product.PLAN || product.CategoryID == 75 && Convert.ToString(product.Description).TrimStart().StartsWith("{"))
+            string name = product.Name ?? "";
+            if (product.PLAN || product.CategoryID == 75 && (product.Description ?? "").TrimStart().StartsWith("{"))
             {
-                product.ProductDescription = ProductStringManipulation.PlanString((string)product.Description, culture);
+                product.ProductDescription = ProductStringManipulation.PlanString(product.Description, culture);
             }
             else
             {
@@ -613,7 +578,7 @@ namespace AlmeRix.Data
                     ? (spanish ? UIString.SHOP_PLANS_SERVICE_DAY_ES : UIString.SHOP_PLANS_SERVICE_DAY_EN)
                     : (spanish ? UIString.SHOP_PLANS_SERVICE_DAYS_ES : UIString.SHOP_PLANS_SERVICE_DAYS_EN));
             }
-            if (Convert.ToBoolean(product.Rebillable) && product.RebillDiscount > 0)
+            if (product.Rebillable && product.RebillDiscount > 0)
             {
                 product.ProductRefillSave = (spanish ? UIString.SHOP_PLANS_SAVE_ES : UIString.SHOP_PLANS_SAVE_EN) + product.RebillDiscount.ToString("0.00");
             }

@@ -1,5 +1,6 @@
 using AlmeRix.Models.UpdatedRestModels;
 using AlmeRix.Services;
+using AlmeRix.ViewClientType;
 using Xamarin.Forms;
 
 namespace AlmeRix.Views
@@ -174,7 +175,7 @@ namespace AlmeRix.Views
 
             PrepaidPlansViewImage = new Image();
             PrepaidPlansViewText = new Label();
-            PrepaidPlansView = CreateMenuItem(PrepaidPlansViewImage, PrepaidPlansViewText, "add_refill_off.png", Color.Transparent, App.CUSTOMER_TYPE == "mobile");
+            PrepaidPlansView = CreateMenuItem(PrepaidPlansViewImage, PrepaidPlansViewText, "add_refill_off.png", Color.Transparent, MainSideMenuPage_ClientType.GetPrepaidPlanViewVisible());
             MainHeaderStackLayout.Children.Add(PrepaidPlansView);
 
             ShopPlansViewImage = new Image();

@@ -44,19 +44,5 @@ namespace AlmeRix.Views.Pages
             }
             return _rows;
         }
-
-        public override void OnTextClick(object sender, EventArgs e)
-        {
-            mainSideMenuPage.OnUpdateHistoryView("history texts");
-        }
-
-        public override void OnDataClick(object sender, EventArgs e)
-        {
-            mainSideMenuPage.OnUpdateHistoryView("history data");
-        }
-
-        public override void OnInternationalClick(object sender, EventArgs e)
-        {
-        }
     }
 }

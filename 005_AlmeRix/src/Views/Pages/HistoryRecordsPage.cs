@@ -26,10 +26,9 @@ namespace AlmeRix.Views.Pages
 
         protected MainSideMenuPage mainSideMenuPage;
         double Stack_Width;
-        bool FIRST_BUTTON = false, SECOND_BUTTON = true, THIRD_BUTTON = true;
         int PageIndex = 0;
         History History;
-        int ACTIVE_STATE = 0;
+        string activeStart, activeEnd;
         bool Make_First_Call = false;
         readonly string viewName;
 
@@ -45,11 +44,11 @@ namespace AlmeRix.Views.Pages
         /// </summary>
         protected void ShowRecords(MainSideMenuPage _mainSideMenuPage)
         {
-            FIRST_BUTTON = false; SECOND_BUTTON = true; THIRD_BUTTON = true;
             App.BACK_BUTTON = false;
-            ACTIVE_STATE = (int)StateDataEnum.CURRENT;
             PageIndex = 0;
             SetMonths();
+            activeStart = History.CurrentMonthStartDate;
+            activeEnd = History.CurrentMonthEndDate;
 
             App.VIEW_OBJECT = this;
             mainSideMenuPage = _mainSideMenuPage;
@@ -116,9 +115,6 @@ namespace AlmeRix.Views.Pages
                 buttons[i].TextColor = i == _selected ? HistoryPage_ClientType.SetButtonEnabledTextColor() : HistoryPage_ClientType.SetButtonDisabledTextColor();
                 buttons[i].BackgroundColor = i == _selected ? HistoryPage_ClientType.SetButtonEnabledBackground() : HistoryPage_ClientType.SetButtonDisabledBackground();
             }
-            FIRST_BUTTON = _selected != 0;
-            SECOND_BUTTON = _selected != 1;
-            THIRD_BUTTON = _selected != 2;
         }
 
         void SetMonths()
@@ -322,42 +318,67 @@ namespace AlmeRix.Views.Pages
 
         public void OnCurrentMonthClick(object sender, EventArgs e)
         {
-            SelectMonth(0, FIRST_BUTTON, History.CurrentMonthStartDate, History.CurrentMonthEndDate);
+            SelectMonth(0, History.CurrentMonthStartDate, History.CurrentMonthEndDate);
         }
 
         public void OnSecondMonthClick(object sender, EventArgs e)
         {
-            SelectMonth(1, SECOND_BUTTON, History.SecondLastMonthStartDate, History.SecondLastMonthEndDate);
+            SelectMonth(1, History.SecondLastMonthStartDate, History.SecondLastMonthEndDate);
         }
 
         public void OnThirdMonthClick(object sender, EventArgs e)
         {
-            SelectMonth(2, THIRD_BUTTON, History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate);
+            SelectMonth(2, History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate);
         }
 
         /// <summary>
         /// Loads the first page of another month; the selection changes only when the load
         /// succeeds, otherwise the previous month and page stay.
         /// </summary>
-        private async void SelectMonth(int _state, bool _selectable, string _startDate, string _endDate)
+        private async void SelectMonth(int _button, string _startDate, string _endDate)
         {
-            if (!_selectable)
+            if (_startDate == activeStart)
             {
                 return;
             }
-            int _temp_ACTIVE_STATE = ACTIVE_STATE;
             int _temp_PageIndex = PageIndex;
-            ACTIVE_STATE = _state;
             PageIndex = 0;
             int _web_call = await MakeRestCall(_startDate, _endDate, 0);
             if (_web_call == 0)
             {
-                SetMonthButtons(_state);
+                activeStart = _startDate;
+                activeEnd = _endDate;
+                SetMonthButtons(_button);
             }
             else
             {
-                ACTIVE_STATE = _temp_ACTIVE_STATE;
                 PageIndex = _temp_PageIndex;
+            }
+        }
+
+        public override void OnTextClick(object sender, EventArgs e)
+        {
+            Open("history texts");
+        }
+
+        public override void OnDataClick(object sender, EventArgs e)
+        {
+            Open("history data");
+        }
+
+        public override void OnInternationalClick(object sender, EventArgs e)
+        {
+            Open("history international");
+        }
+
+        /// <summary>
+        /// Opens another history tab; the tab of this page does nothing.
+        /// </summary>
+        private void Open(string _viewName)
+        {
+            if (_viewName != viewName)
+            {
+                mainSideMenuPage.OnUpdateHistoryView(_viewName);
             }
         }
 
@@ -373,18 +394,7 @@ namespace AlmeRix.Views.Pages
 
         void LoadPage(int _type)
         {
-            switch (ACTIVE_STATE)
-            {
-                case 0:
-                    MakeRestCall(History.CurrentMonthStartDate, History.CurrentMonthEndDate, _type);
-                    break;
-                case 1:
-                    MakeRestCall(History.SecondLastMonthStartDate, History.SecondLastMonthEndDate, _type);
-                    break;
-                case 2:
-                    MakeRestCall(History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate, _type);
-                    break;
-            }
+            MakeRestCall(activeStart, activeEnd, _type);
         }
 
         public void SetLoader(bool value)

@@ -561,8 +561,7 @@ namespace AlmeRix.Views.Pages
             }
             var _customerData = App.SharedStorageAPI.GetCustomerData();
             // The timestamp is taken just before the report, so the duration passed on is the few
-            // seconds between the two clock reads, usually "0". A null OrderId is sent as an empty
-            // string.
+            // seconds between the two clock reads, usually "0".
             _timeStamp = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
             CustomAnswersReport.SetContentView("", "Payment", _timeStamp.ToString(), (DateTimeOffset.Now.ToUnixTimeSeconds() - _timeStamp).ToString(), _customerData.LifelinePhone, _customerData.OrderId.ToString(), "", "", App.CUSTOMER_TYPE);
         }

@@ -23,10 +23,10 @@ namespace AlmeRix.Views.Pages
         const double UNLIMITED_CAP = 5000;
 
         /// <summary>
-        /// Month names indexed by DateTime.Month (1 to 12); index 0 is unused.
+        /// HistoryData's month names, indexed by DateTime.Month (1 to 12); index 0 is unused.
         /// </summary>
-        static readonly string[] MONTH_MAP_EN = { "", "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
-        static readonly string[] MONTH_MAP_ES = { "", "Enero", "Febrero", "Marzo", "Abril", "Mayo", "Junio", "Julio", "Agosto", "Septiembre", "Octubre", "Noviembre", "Diciembre" };
+        static readonly string[] MONTH_MAP_EN = HistoryData.MONTHS_EN;
+        static readonly string[] MONTH_MAP_ES = HistoryData.MONTHS_ES;
 
         RestResponseMessage restResponse;
         int _reload = 0;

@@ -9,8 +9,6 @@ using AlmeRix;
 using AlmeRix.Droid;
 using AlmeRix.Views;
 using AndroidHost;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace AlmeRix.Tests
@@ -18,16 +16,9 @@ namespace AlmeRix.Tests
     /// <summary>Signs in through the login screen and opens pages from the side menu, as a user does.</summary>
     public abstract class SignedInAppTest : AppTest
     {
-        protected static string OpenFromMenu(string entry)
-        {
-            Run("tap [hamburger.png]");
-            return Run("tap " + entry);
-        }
-
         protected static string OpenFromSettings(string settings, string entry)
         {
-            Run("tap [hamburger.png]");
-            Run("tap " + settings);
+            OpenFromMenu(settings);
             return Run("tap " + entry);
         }
 
@@ -61,15 +52,6 @@ namespace AlmeRix.Tests
                 System.Threading.Thread.Sleep(20);
             worker?.Quit();
             thread.Join(TimeSpan.FromSeconds(5));
-        }
-
-        /// <summary>What a tap on a link inside the web view shown on the screen does.</summary>
-        protected static string FollowLinkInWebView(string url)
-        {
-            var web = (WebView)Host.Items.First(i => i.Kind == "web").Target;
-            ((WebViewRenderer)Host.Platform.GetRenderer(web)).Control.FollowLink(url);
-            Host.RunUntilIdle();
-            return Host.Render();
         }
     }
 
@@ -166,7 +148,7 @@ namespace AlmeRix.Tests
 
             Assert.Contains("== ResourcesPage ==", screen);
             Assert.Contains("web: https://www.videoaccount.example/playlist.html?brand=lifeline&phone=5550101001&lang=en-US", screen);
-            Assert.Contains("app-MMA-R", Server.Data.FindByPhone(LIFELINE_PHONE).EbbOptIns);
+            Assert.Contains("app-MMA-R", Customer(LIFELINE_PHONE).EbbOptIns);
         }
 
         // ---- Terms and Privacy ----
@@ -199,8 +181,8 @@ namespace AlmeRix.Tests
 
             Assert.Contains("== ResetVoiceMailPage ==", screen);
             Assert.Contains("Voicemail was successfully reset", screen);
-            Assert.Equal(1, Server.Data.FindByPhone(LIFELINE_PHONE).VoicemailResets);
-            Assert.Equal("1001", Server.Data.FindByPhone(LIFELINE_PHONE).VoicemailPin);
+            Assert.Equal(1, Customer(LIFELINE_PHONE).VoicemailResets);
+            Assert.Equal("1001", Customer(LIFELINE_PHONE).VoicemailPin);
         }
 
         [Fact]
@@ -213,13 +195,13 @@ namespace AlmeRix.Tests
             string screen = Run("tap [x_icon.png]");
 
             Assert.Contains("== ResetVoiceMailPage ==", screen);
-            Assert.Equal(0, Server.Data.FindByPhone(LIFELINE_PHONE).VoicemailResets);
+            Assert.Equal(0, Customer(LIFELINE_PHONE).VoicemailResets);
         }
 
         // ---- Language ----
 
         [Fact]
-        public void Language_SpanishChangesServerStorageMenuAndPages()
+        public void Language_SpanishThenEnglishChangesServerStorageMenuAndPages()
         {
             SignIn();
             OpenFromSettings("Settings", "Language");
@@ -227,24 +209,17 @@ namespace AlmeRix.Tests
             string screen = Run("tap Español");
 
             Assert.Contains("label: Idioma", screen);
-            Assert.Equal("es-US", Server.Data.FindByPhone(LIFELINE_PHONE).Customer.Culture);
+            Assert.Equal("es-US", Customer(LIFELINE_PHONE).Customer.Culture);
             Assert.Equal("es-US", App.SharedStorageAPI.GetCustomerData().Culture);
-            Run("tap [hamburger.png]");
-            string menu = Run("tap Menú Principal");
+            string menu = OpenFromMenu("Menú Principal");
             Assert.Contains("tap: Perfil de Cuenta", menu);
             Assert.Contains("label: Perfil de Cuenta", Run("tap Perfil de Cuenta"));
-        }
 
-        [Fact]
-        public void Language_SpanishCustomerSwitchesBackToEnglish()
-        {
-            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
             OpenFromSettings("Configuración", "Idioma");
-
-            string screen = Run("tap Inglés");
+            screen = Run("tap Inglés");
 
             Assert.Contains("label: Language", screen);
-            Assert.Equal("en-US", Server.Data.FindByPhone(MOBILE_PHONE).Customer.Culture);
+            Assert.Equal("en-US", Customer(LIFELINE_PHONE).Customer.Culture);
             Assert.Equal("en-US", App.SharedStorageAPI.GetCustomerData().Culture);
         }
 
@@ -272,8 +247,7 @@ namespace AlmeRix.Tests
         public void Toolbar_HiddenAtLaunch_OnceShownOpensTheAppsNotificationSettings()
         {
             SignIn();
-            Run("tap [hamburger.png]");
-            Assert.DoesNotContain("Toolbar", Run("tap Settings"));
+            Assert.DoesNotContain("Toolbar", OpenFromMenu("Settings"));
 
             // MainApplication hides the entry at launch; whatever wants it shown sets the flag after start-up.
             MainSideMenuPage.IsToolbarActivate = true;
@@ -298,11 +272,11 @@ namespace AlmeRix.Tests
 
             string token = Firebase.FirebaseApp.NewToken(Host.App);
             var end = DateTime.UtcNow.AddSeconds(10);
-            while (Server.Data.FindByPhone(LIFELINE_PHONE).FCMToken != token && DateTime.UtcNow < end)
+            while (Customer(LIFELINE_PHONE).FCMToken != token && DateTime.UtcNow < end)
                 Host.RunUntilIdle();
 
             Assert.Equal(token, new PreferenceStore_Android().GetFCMToken());
-            Assert.Equal(token, Server.Data.FindByPhone(LIFELINE_PHONE).FCMToken);
+            Assert.Equal(token, Customer(LIFELINE_PHONE).FCMToken);
         }
 
         [Fact]

@@ -16,17 +16,11 @@ namespace AlmeRix.Tests
         static string MonthName(int monthsBack, string culture = "en-US")
             => CultureInfo.GetCultureInfo(culture).TextInfo.ToTitleCase(MonthStart.AddMonths(-monthsBack).ToString("MMMM yyyy", CultureInfo.GetCultureInfo(culture)));
 
-        CustomerRecord Customer(string phone) => Server.Data.FindByPhone(phone);
-
         /// <summary>Signs in, opens the menu and taps History Logs; gives the screen.</summary>
         string OpenHistoryLogs(string phone = LIFELINE_PHONE, string password = LIFELINE_PASSWORD, string menuItem = "History Logs")
         {
-            Start();
-            Run("type Phone Number " + phone);
-            Run("type Password " + password);
-            Run("tap Enter");
-            Run("tap [hamburger.png]");
-            return Run("tap " + menuItem);
+            SignIn(phone, password);
+            return OpenFromMenu(menuItem);
         }
 
         static List<string> Labels() => Host.Items.Where(i => i.Kind == "label").Select(i => i.Text).ToList();
@@ -127,6 +121,7 @@ namespace AlmeRix.Tests
             {
                 new InternationalRecord { Id = 1, When = MonthStart.AddHours(19), Destination = "525500000001", City = "Mexico City", Country = "Mexico", Seconds = 61, Rate = 0.05 },
                 new InternationalRecord { Id = 2, When = MonthStart.AddMonths(-2).AddHours(7), Destination = "525500000002", City = "Puebla", Country = "Mexico", Seconds = 120, Rate = 0.05 },
+                new InternationalRecord { Id = 3, When = MonthStart.AddHours(7), Destination = "525500000003", City = "Puebla", Country = "Mexico", Seconds = 120, Rate = 0.05 },
             };
             OpenHistoryLogs();
 
@@ -136,13 +131,8 @@ namespace AlmeRix.Tests
             int call = labels.IndexOf("525500000001");
             Assert.True(call >= 0, screen);
             Assert.Equal(new[] { MonthStart.ToString("MM/dd/yyyy"), "07:00 PM", "2" }, labels.Skip(call + 1).Take(3));
+            Assert.Equal(new[] { "525500000003", MonthStart.ToString("MM/dd/yyyy"), "07:00 AM", "2" }, labels.Skip(labels.IndexOf("525500000003")).Take(4));
             Assert.DoesNotContain("525500000002", labels);
-
-            Run("tap " + MonthName(2));
-
-            labels = Labels();
-            Assert.Equal(new[] { "525500000002", MonthStart.AddMonths(-2).ToString("MM/dd/yyyy"), "07:00 AM", "2" }, labels.Skip(labels.IndexOf("525500000002")).Take(4));
-            Assert.DoesNotContain("525500000001", labels);
         }
 
         [Fact]

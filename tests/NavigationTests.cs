@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
 using AlmeRix;
 using AlmeRix.Server;
@@ -19,22 +18,7 @@ namespace AlmeRix.Tests
         const string BANNER_LINK = "https://promo.carrier-one.example/deal";
         const string CAMPAIGN_LINK = "https://promo.carrier-one.example/campaign";
 
-        protected CustomerRecord Customer(string phone) => Server.Data.FindByPhone(phone);
-
         protected static string PageName => Host.CurrentPage?.GetType().Name;
-
-        /// <summary>Opens the side menu with the hamburger and taps an entry of it.</summary>
-        protected static string Menu(string entry)
-        {
-            Assert.Contains("== Menu ==", Run("tap [hamburger.png]"));
-            return Run("tap " + entry);
-        }
-
-        /// <summary>Writes the values the remote-config "server" answers (the app's data folder, as the stand-in reads it).</summary>
-        protected void RemoteConfig(string json)
-        {
-            File.WriteAllText(Firebase.RemoteConfig.FirebaseRemoteConfig.ValuesFile, json);
-        }
 
         static string Date(DateTime d) => d.Month + "/" + d.Day + "/" + d.Year;
 
@@ -130,14 +114,14 @@ namespace AlmeRix.Tests
             Run("tap Add Data");
             Assert.Equal("UsagePageTemp", PageName);
 
-            Menu("Shop Plans"); // loads the products
-            Menu("Summary");
+            OpenFromMenu("Shop Plans"); // loads the products
+            OpenFromMenu("Summary");
             Run("tap Add Data");
             Assert.Equal("ShopData", PageName);
-            Menu("Summary");
+            OpenFromMenu("Summary");
             Run("tap Add Mins");
             Assert.Equal("ShopMinutes", PageName);
-            Menu("Summary");
+            OpenFromMenu("Summary");
             Run("tap Add Plan");
             Assert.Equal("ShopInternational", PageName);
         }
@@ -173,16 +157,16 @@ namespace AlmeRix.Tests
             };
             foreach (var (entry, page) in entries)
             {
-                Menu(entry);
+                OpenFromMenu(entry);
                 Assert.Equal(page, PageName);
             }
 
-            Assert.Contains("tap: Reset Voice Mail", Menu("Settings"));
+            Assert.Contains("tap: Reset Voice Mail", OpenFromMenu("Settings"));
             Run("tap Reset Voice Mail");
             Assert.Equal("ResetVoiceMailPage", PageName);
-            Menu("Language");
+            OpenFromMenu("Language");
             Assert.Equal("LanguagePage", PageName);
-            Assert.Contains("Would you like to Logout?", Menu("Logout"));
+            Assert.Contains("Would you like to Logout?", OpenFromMenu("Logout"));
         }
 
         [Fact]
@@ -190,11 +174,12 @@ namespace AlmeRix.Tests
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
 
-            Menu("Comprar Plan");
+            Assert.DoesNotContain("Manejar Recarga Automática", Run("tap [hamburger.png]"));
+            Run("tap Comprar Plan");
             Assert.Equal("PlansPage", PageName);
-            Menu("Agregar Recarga");
+            OpenFromMenu("Agregar Recarga");
             Assert.Equal("ShopBundles", PageName);
-            Menu("Administrar mi Plan");
+            OpenFromMenu("Administrar mi Plan");
             Assert.Equal("ManageAutoRefillPage", PageName);
         }
 
@@ -202,8 +187,8 @@ namespace AlmeRix.Tests
         public void Back_arrow_walks_the_back_stack_back()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Menu("Support");
-            Menu("Contact");
+            OpenFromMenu("Support");
+            OpenFromMenu("Contact");
 
             Run("tap [back_arrow_white_toolbar.png]");
             Assert.Equal("SupportPage", PageName);
@@ -225,7 +210,7 @@ namespace AlmeRix.Tests
             Assert.Equal("TermsPage", PageName);
             Run("tap Privacy Policy");
             Assert.Equal("PrivacyPage", PageName);
-            Menu("Support");
+            OpenFromMenu("Support");
             Run("tap Terms and Conditions");
             Assert.Equal("TermsPage", PageName);
         }
@@ -235,13 +220,12 @@ namespace AlmeRix.Tests
         [Fact]
         public void A_top_banner_switched_on_shows_on_its_page_and_a_tap_opens_its_link()
         {
-            Start();
-            RemoteConfig("{\"activate_top_banner_production\": \"true\", \"banner_url_top_production\": \"" + BANNER_LINK + "\"," +
+            SetRemoteConfig("{\"activate_top_banner_production\": \"true\", \"banner_url_top_production\": \"" + BANNER_LINK + "\"," +
                 " \"banner_picture_url_top_production_en\": \"https://promo.carrier-one.example/top_en.png\"," +
                 " \"banner_client_type_top_production\": \"0\", \"banner_pages_top_production\": \"contact\"}");
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
 
-            Menu("Contact");
+            OpenFromMenu("Contact");
             Image banner = Host.CurrentPage.FindByName<Image>("BannerTopImage");
             Assert.Equal(new Uri("https://promo.carrier-one.example/top_en.png"), ((UriImageSource)banner.Source).Uri);
             ScreenItem item = Host.Items.Single(i => i.Target == banner);
@@ -254,8 +238,7 @@ namespace AlmeRix.Tests
         [Fact]
         public void Banners_show_only_on_the_pages_and_customer_type_they_name()
         {
-            Start();
-            RemoteConfig("{\"activate_bottom_banner_production\": \"true\", \"banner_url_bottom_production\": \"" + BANNER_LINK + "\"," +
+            SetRemoteConfig("{\"activate_bottom_banner_production\": \"true\", \"banner_url_bottom_production\": \"" + BANNER_LINK + "\"," +
                 " \"banner_picture_url_bottom_production_en\": \"https://promo.carrier-one.example/bottom_en.png\"," +
                 " \"banner_client_type_bottom_production\": \"1\", \"banner_pages_bottom_production\": \"payment,contact\"," +
                 " \"activate_top_banner_production\": \"false\", \"banner_url_top_production\": \"" + BANNER_LINK + "\"," +
@@ -263,18 +246,18 @@ namespace AlmeRix.Tests
                 " \"banner_client_type_top_production\": \"0\", \"banner_pages_top_production\": \"contact\"}");
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
 
-            Menu("Contact");
+            OpenFromMenu("Contact");
             Assert.NotNull(Host.CurrentPage.FindByName<Image>("BannerBottomImage").Source); // client type "1": lifeline
             Assert.Null(Host.CurrentPage.FindByName<Image>("BannerTopImage").Source); // switched off
-            Menu("Support");
+            OpenFromMenu("Support");
             Assert.False(Host.CurrentPage.FindByName<View>("BannerBottomImageStack").IsVisible); // not named
 
             // Client type "2" is for mobile customers only.
-            RemoteConfig("{\"activate_top_banner_production\": \"true\", \"banner_url_top_production\": \"" + BANNER_LINK + "\"," +
+            SetRemoteConfig("{\"activate_top_banner_production\": \"true\", \"banner_url_top_production\": \"" + BANNER_LINK + "\"," +
                 " \"banner_picture_url_top_production_en\": \"https://promo.carrier-one.example/top_en.png\"," +
                 " \"banner_client_type_top_production\": \"2\", \"banner_pages_top_production\": \"contact\"}");
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Menu("Contact");
+            OpenFromMenu("Contact");
             Assert.Null(Host.CurrentPage.FindByName<Image>("BannerTopImage").Source);
         }
 

@@ -16,48 +16,20 @@ namespace AlmeRix.Tests
         CustomerRecord Lifeline => Server.Data.Customers.First(c => c.CustomerType == "lifeline");
         CustomerRecord Mobile => Server.Data.Customers.First(c => c.CustomerType == "mobile");
 
-        /// <summary>The first item on the screen whose text is the given text (else contains it), of the given kind if one is named.</summary>
-        static ScreenItem Item(string text, string kind = null)
-        {
-            var items = Host.Items.Where(i => i.Text != null && (kind == null || i.Kind == kind)).ToList();
-            return items.FirstOrDefault(i => i.Text.Trim() == text) ?? items.FirstOrDefault(i => i.Text.Contains(text))
-                ?? throw new InvalidOperationException("nothing on the screen is \"" + text + "\":\n" + string.Join("\n", Host.Items));
-        }
-
-        static string Tap(string text, string kind = null) => Run("tap " + Item(text, kind).Number);
-
-        static string Type(string text, string value) => Run("type " + Item(text, "entry").Number + " " + value);
-
-        /// <summary>Taps what opens an action sheet, then the sheet's item.</summary>
-        static string Choose(ScreenItem opener, string option)
-        {
-            Run("tap " + opener.Number);
-            return Tap(option, "button");
-        }
-
-        /// <summary>The item that follows the given one on the screen (e.g. the card shown after its header).</summary>
-        static ScreenItem After(ScreenItem item, int offset = 1) => Host.Items[item.Number - 1 + offset];
-
-        static string Open(string menuItem)
-        {
-            Run("tap [hamburger.png]");
-            return Tap(menuItem);
-        }
-
         /// <summary>Starts the app again (it signs in with what it stored) and opens the menu item.</summary>
         string Reopen(string menuItem)
         {
             Start();
-            return Open(menuItem);
+            return OpenFromMenu(menuItem);
         }
 
         /// <summary>Fills the new-card form that follows the card-number entry with the given placeholder.</summary>
         static void EnterCard(string numberPlaceholder, string number, string month, string year, string cvv)
         {
-            Type(numberPlaceholder, number);
+            TypeIn(numberPlaceholder, number);
             Choose(After(Item(numberPlaceholder, "entry"), 2), month);
             Choose(After(Item(numberPlaceholder, "entry"), 3), year);
-            Type("(CVV)", cvv);
+            TypeIn("(CVV)", cvv);
         }
 
         // ---------------------------------------------------------------- Payment
@@ -67,7 +39,7 @@ namespace AlmeRix.Tests
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
 
-            Open("Pagos");
+            OpenFromMenu("Pagos");
 
             Assert.IsType<Views.Pages.PaymentMenuPage>(Host.CurrentPage);
             Assert.Equal("************4242  05/28", After(Item("Método de Pago para planes:")).Text);
@@ -82,14 +54,14 @@ namespace AlmeRix.Tests
         public void Payment_new_card_with_its_billing_address_becomes_the_top_up_card_and_is_shown_after_reopening()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Open("Payment");
+            OpenFromMenu("Payment");
             Tap("[down_arrow.png]");
 
             EnterCard("(Credit Card Number)", "4000056655665556", "12", (DateTime.Today.Year + 2).ToString(), "123");
             Tap("[check_on.png]");
-            Type("(Street Address", "5 Elm Road");
-            Type("(City)", "Peoria");
-            Type("(Zip Code)", "61602");
+            TypeIn("(Street Address", "5 Elm Road");
+            TypeIn("(City)", "Peoria");
+            TypeIn("(Zip Code)", "61602");
             Choose(Item("AL", "tap"), "Illinois");
             string screen = Tap("Add Card", "button");
 
@@ -107,7 +79,7 @@ namespace AlmeRix.Tests
         public void Payment_a_card_on_file_entered_for_the_plan_becomes_the_active_plan_card_and_is_shown_after_reopening()
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
-            Open("Pagos");
+            OpenFromMenu("Pagos");
             Tap("[down_arrow_prepaid.png]");
 
             // The top-up card on file, with the account's billing address.
@@ -130,7 +102,7 @@ namespace AlmeRix.Tests
         public void Payment_a_reopened_page_takes_the_accounts_billing_address_for_a_top_up_card()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Open("Payment");
+            OpenFromMenu("Payment");
             Tap("[down_arrow.png]");
             Tap("[check_on.png]");
 
@@ -148,29 +120,29 @@ namespace AlmeRix.Tests
         public void Payment_new_card_checks_answer_on_the_screen_and_store_nothing()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Open("Payment");
+            OpenFromMenu("Payment");
             Tap("[down_arrow.png]");
 
             Assert.Contains("[toast] Credit Card field is empty!", Tap("Add Card", "button"));
 
-            Type("(Credit Card Number)", "4000056655665556");
+            TypeIn("(Credit Card Number)", "4000056655665556");
             Assert.Contains("[toast] Expired Month field is empty!", Tap("Add Card", "button"));
 
             EnterCard("(Credit Card Number)", "4000056655665556", "12", (DateTime.Today.Year + 1).ToString(), "123");
             Tap("[check_on.png]");
             Assert.Contains("[toast] Address field is empty!", Tap("Add Card", "button"));
 
-            Type("(Street Address", "5 Elm Road");
+            TypeIn("(Street Address", "5 Elm Road");
             Choose(Item("[UnitPickerLabelTopUps]"), "Apt");
             Assert.Contains("[toast] Address 2 field is empty, please enter unit type information!", Tap("Add Card", "button"));
 
-            Type("(2nd Address)", "4B");
-            Type("(City)", "Peoria");
+            TypeIn("(2nd Address)", "4B");
+            TypeIn("(City)", "Peoria");
             Assert.Contains("[toast] Zip Code field is empty!", Tap("Add Card", "button"));
 
             // The server's own check of the number answers on the screen too.
-            Type("(Zip Code)", "61602");
-            Type("(Credit Card Number)", "4000");
+            TypeIn("(Zip Code)", "61602");
+            TypeIn("(Credit Card Number)", "4000");
             Assert.Contains("[toast] The card number is not valid.", Tap("Add Card", "button"));
 
             Assert.Single(Lifeline.Cards);
@@ -201,7 +173,7 @@ namespace AlmeRix.Tests
             DateTime bundleDate = Lifeline.RebillSubs[0].NextPaymentDate;
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
 
-            string screen = Open("Manage Auto Refill");
+            string screen = OpenFromMenu("Manage Auto Refill");
 
             Assert.IsType<Views.Pages.ManageAutoRefillPage>(Host.CurrentPage);
             Assert.Contains("label: 2GB Data Bundle", screen);
@@ -217,7 +189,7 @@ namespace AlmeRix.Tests
         public void ManageAutoRefill_a_new_date_from_the_picker_is_saved_on_the_server_and_shown_after_reopening()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Open("Manage Auto Refill");
+            OpenFromMenu("Manage Auto Refill");
             DateTime newDate = DateTime.Today.AddDays(9);
 
             Run("pick " + Item("", "date").Number + " " + newDate.ToString("yyyy-MM-dd"));
@@ -234,7 +206,7 @@ namespace AlmeRix.Tests
         public void ManageAutoRefill_cancelling_a_refill_deletes_it_on_the_server()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Open("Manage Auto Refill");
+            OpenFromMenu("Manage Auto Refill");
 
             string dialog = Tap("Click here", "button");
             Assert.Contains("Are you sure you want to turn off auto-refill?", dialog);
@@ -249,7 +221,7 @@ namespace AlmeRix.Tests
         public void ManageAutoRefill_answering_no_keeps_the_refill()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Open("Manage Auto Refill");
+            OpenFromMenu("Manage Auto Refill");
 
             Tap("Click here", "button");
             string screen = Tap("No", "button");
@@ -265,7 +237,7 @@ namespace AlmeRix.Tests
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
 
-            string screen = Open("Administrar mi Plan");
+            string screen = OpenFromMenu("Administrar mi Plan");
 
             DateTime paymentDate = Mobile.PeriodEnd;
             Assert.Contains("label: Administrar mi Plan", screen);
@@ -283,7 +255,7 @@ namespace AlmeRix.Tests
         public void ManageMyPlan_the_switch_turns_rebill_off_and_on_with_the_card_on_file_and_reopening_shows_it()
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
-            Open("Administrar mi Plan");
+            OpenFromMenu("Administrar mi Plan");
 
             Tap("", "switch");
             Assert.False(Mobile.PlanRebillEnabled);
@@ -302,7 +274,7 @@ namespace AlmeRix.Tests
         public void ManageMyPlan_turn_off_dialog_then_turn_on_dialog_with_a_new_card_and_reopening_shows_it()
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
-            Open("Administrar mi Plan");
+            OpenFromMenu("Administrar mi Plan");
 
             string screen = Tap("Desactivar recarga automática", "button");
             Assert.Contains("== AutoRefillTurnOffDialog ==", screen);
@@ -331,7 +303,7 @@ namespace AlmeRix.Tests
             Mobile.PlanRebillEnabled = false;
             Mobile.Cards.ForEach(c => c.Preferred = false);
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
-            Open("Administrar mi Plan");
+            OpenFromMenu("Administrar mi Plan");
 
             // No preferred card on file: the switch does not turn rebill on.
             Tap("", "switch");

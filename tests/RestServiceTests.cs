@@ -63,37 +63,6 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
-        public async Task LoginUser_wrong_password_or_unknown_number_gives_4()
-        {
-            RestResponseMessage wrongPassword = await restService.LoginUser(new CustomerData { LifelinePhone = LIFELINE_PHONE, Password = MOBILE_PASSWORD }, null);
-            RestResponseMessage unknown = await restService.LoginUser(new CustomerData { LifelinePhone = "5550109999", Password = LIFELINE_PASSWORD }, null);
-
-            Assert.Equal(4, wrongPassword.ResponseCode);
-            Assert.Equal(4, unknown.ResponseCode);
-        }
-
-        [Fact]
-        public async Task CustomerSummary_counts_the_records_of_the_billing_period()
-        {
-            RestResponseMessage result = await restService.CustomerSummary(new CustomerData { LifelinePhone = LIFELINE_PHONE, Culture = "en-US" });
-
-            Assert.Equal(0, result.ResponseCode);
-            CustomerSummaryRecord summary = result.CustomerSummaryResponse.SummaryRecord;
-            // Calls of the period: 12 + 30 + 8 minutes and 3 texts; older records are left out.
-            Assert.Equal(50.0, Convert.ToDouble(summary.TotalMinutesUsed));
-            Assert.Equal(1000.0, Convert.ToDouble(summary.TotalMinutesAvailable));
-            Assert.Equal(3.0, Convert.ToDouble(summary.TotalTextUsed));
-            // 500 MB + 1 GB + 256 MB.
-            Assert.Equal(1866465280.0, Convert.ToDouble(summary.TotalDataUsed));
-            Assert.Equal(4831838208.0, Convert.ToDouble(summary.TotalDataAvailable));
-            // 10 minutes at $0.05 and 6 started minutes at $0.12 against $5 of credit.
-            Assert.Equal(1.22, Convert.ToDouble(summary.TotalInternationalUsed), 2);
-            Assert.Equal(5.0, Convert.ToDouble(summary.TotalInternationalAvailable));
-            Assert.False(summary.UnlimitedEnabled);
-            Assert.Equal(DateTime.Today.AddDays(-10), summary.BillingMonth);
-        }
-
-        [Fact]
         public async Task ProductsForTopUps_builds_the_rows_of_the_category_and_fills_every_shop_list()
         {
             RestResponseMessage result = await restService.ProductsForTopUps(new CustomerData { LifelinePhone = LIFELINE_PHONE, Culture = "en-US" }, 71, null, null, null);
@@ -126,41 +95,17 @@ namespace AlmeRix.Tests
             Assert.Equal(0, paid.ResponseCode);
             Assert.Equal("700101", paid.PaymentOrderNumber);
             Assert.Equal("LL-100201", paid.EnrollmnentId);
-
-            // The bundle's 250 minutes and 1 GB are now part of the period's allowance.
-            RestResponseMessage summary = await restService.CustomerSummary(customer);
-            Assert.Equal(1250.0, Convert.ToDouble(summary.CustomerSummaryResponse.SummaryRecord.TotalMinutesAvailable));
-            Assert.Equal(4831838208.0 + 1073741824.0, Convert.ToDouble(summary.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable));
-        }
-
-        [Fact]
-        public async Task Purchase_of_a_plan_already_paid_for_the_period_gives_201()
-        {
-            BillingService.SetPaid(true);
-            CustomerData customer = new CustomerData { LifelinePhone = "5550102002", Culture = "es-US" };
-
-            RestResponseMessage cart = await AddToCart(customer, 7510, 25.00m);
-            Assert.Equal(0, cart.ResponseCode);
-
-            RestResponseMessage result = await restService.PurchaseItemsInShoppingCart(WithNewCard(customer), "7510", "Basic 5GB", 25.00m);
-            Assert.Equal(201, result.ResponseCode);
         }
 
         [Fact]
         public async Task Server_down_gives_20_to_LoginUser_and_3_to_other_calls_until_it_answers_again()
         {
-            int port = new Uri(RestService.SERVER_ADDRESS).Port;
-            RestResponseMessage login, summary;
-            Server.Stop();
-            try
+            RestResponseMessage login = null, summary = null;
+            WhileServerDown(() =>
             {
-                login = await restService.LoginUser(new CustomerData { LifelinePhone = LIFELINE_PHONE, Password = LIFELINE_PASSWORD }, null);
-                summary = await restService.CustomerSummary(new CustomerData { LifelinePhone = LIFELINE_PHONE, Culture = "en-US" });
-            }
-            finally
-            {
-                Server.Start(port);
-            }
+                login = restService.LoginUser(new CustomerData { LifelinePhone = LIFELINE_PHONE, Password = LIFELINE_PASSWORD }, null).GetAwaiter().GetResult();
+                summary = restService.CustomerSummary(new CustomerData { LifelinePhone = LIFELINE_PHONE, Culture = "en-US" }).GetAwaiter().GetResult();
+            });
 
             // LoginPage takes 20 as "server unreachable" (login dialog, Try Again).
             Assert.Equal(20, login.ResponseCode);

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using AlmeRix.Server;
 using AndroidHost;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace AlmeRix.Tests
@@ -11,46 +9,26 @@ namespace AlmeRix.Tests
     /// <summary>Signs in through the login screen and opens the menu's entries, as a user does.</summary>
     public abstract class ShopTest : AppTest
     {
-        protected static string OpenMenu(string entry)
-        {
-            Run("tap hamburger");
-            return Run("tap " + entry);
-        }
-
-        /// <summary>The number of the n-th (from 1) screen item whose text contains the given text.</summary>
-        protected static int Item(string text, int nth = 1)
-            => Host.Items.Where(i => i.Text != null && i.Text.Replace("\r", "").Replace("\n", " ").Contains(text)).Skip(nth - 1).First().Number;
-
         /// <summary>Opens the checkout of a lifeline product: its tab, then its row's Buy Now.</summary>
         protected string Checkout(string tab, string product)
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            OpenMenu("Shop Plans");
+            OpenFromMenu("Shop Plans");
             if (tab != null)
                 Run("tap " + tab);
-            int row = Item(product);
+            int row = Item(product).Number;
             int buy = Host.Items.First(i => i.Number > row && i.Text == "Buy Now").Number;
             return Run("tap " + buy);
-        }
-
-        protected static string TypeIn(string placeholder, string text) => Run("type " + Item("(" + placeholder + ")") + " " + text);
-
-        protected static string Choose(string picker, string choice) => Choose(Item(picker), choice);
-
-        protected static string Choose(int picker, string choice)
-        {
-            Run("tap " + picker);
-            return Run("tap " + choice);
         }
 
         protected static void NewCard(string number, string month, string year, string cvv)
         {
             Run("tap New Credit Card");
-            TypeIn("Credit Card Number", number);
+            TypeIn("(Credit Card Number)", number);
             // The month and year pickers show the first month and the current year until chosen.
-            Choose(Item("Expiration Date") + 1, month);
-            Choose(Item("Expiration Date") + 2, year);
-            TypeIn("CVV", cvv);
+            Choose(After(Item("Expiration Date")), month);
+            Choose(After(Item("Expiration Date"), 2), year);
+            TypeIn("(CVV)", cvv);
         }
     }
 
@@ -63,7 +41,7 @@ namespace AlmeRix.Tests
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
 
-            string bundles = OpenMenu("Shop Plans");
+            string bundles = OpenFromMenu("Shop Plans");
             Assert.Contains("== ShopBundles ==", bundles);
             Assert.Contains("UNLIMITED  TALK, TEXT  + 1GB Data", bundles);
             Assert.Contains("UNLIMITED  TALK, TEXT  + 5GB Data", bundles);
@@ -95,7 +73,7 @@ namespace AlmeRix.Tests
         {
             Server.Data.Products.RemoveAll(p => Convert.ToInt32(p.Product.ProductId) == 4802);
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            OpenMenu("Shop Plans");
+            OpenFromMenu("Shop Plans");
 
             string minutes = Run("tap minutes_off");
 
@@ -109,13 +87,13 @@ namespace AlmeRix.Tests
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
 
-            string plans = OpenMenu("Comprar Plan");
+            string plans = OpenFromMenu("Comprar Plan");
             Assert.Contains("== PlansPage ==", plans);
             Assert.Contains("Y Ahorra $2.00", plans);
             Assert.Contains("Y Ahorra $5.00", plans);
             Assert.Equal(2, Host.Items.Count(i => i.Text == "Comprar"));
 
-            string details = Run("tap " + Item("Ver detalles del plan"));
+            string details = Tap("Ver detalles del plan");
             Assert.Contains("== PlanDetailsDialog ==", details);
             Assert.Contains("5GB high-speed data", details);
             Assert.Contains("Mobile hotspot", details);
@@ -137,23 +115,23 @@ namespace AlmeRix.Tests
         public void World_and_Global_connect_list_the_servers_countries_and_search_them()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            OpenMenu("Shop Plans");
+            OpenFromMenu("Shop Plans");
             Run("tap international_off");
 
-            string world = Run("tap " + Item("World Connect"));
+            string world = Tap("World Connect");
             Assert.Contains("== PriroNiaPlanDialog ==", world);
             Assert.Equal(8, Host.Items.Count(i => i.Kind == "cell"));
             Assert.Contains("Guatemala $0.12/min", world);
-            string mexico = TypeIn("Search Country...", "mex");
+            string mexico = TypeIn("(Search Country...)", "mex");
             Assert.Contains("Mexico $0.05/min", mexico);
             Assert.Equal(1, Host.Items.Count(i => i.Kind == "cell"));
             Assert.Contains("== ShopInternational ==", Run("tap Close"));
 
-            string global = Run("tap " + Item("Global Connect"));
+            string global = Tap("Global Connect");
             Assert.Contains("== GlobalConnentUnlimitedDialog ==", global);
             Assert.Equal(8, Host.Items.Count(i => i.Kind == "cell"));
             Assert.Contains("China", global);
-            TypeIn("Search Country...", "ind");
+            TypeIn("(Search Country...)", "ind");
             Assert.Equal(new[] { "India" }, Host.Items.Where(i => i.Kind == "cell").Select(i => i.Text.Trim()));
             Assert.Contains("== ShopInternational ==", Run("tap Close"));
         }
@@ -165,7 +143,7 @@ namespace AlmeRix.Tests
         [Fact]
         public void Checkout_with_a_new_card_ends_in_ErrorPayment_with_the_servers_message()
         {
-            CustomerRecord customer = Server.Data.FindByPhone(LIFELINE_PHONE);
+            CustomerRecord customer = Customer(LIFELINE_PHONE);
             int cards = customer.Cards.Count;
             string page = Checkout("data_off", "500MB  DATA");
             Assert.Contains("== PaymentPage ==", page);
@@ -173,12 +151,12 @@ namespace AlmeRix.Tests
 
             NewCard("4111111111111111", "12", (DateTime.Now.Year + 2).ToString(), "123");
             Run("tap My billing address");
-            TypeIn("Street Address (NO PO BOXES)", "5 Elm Street");
-            TypeIn("2nd Address", "4B");
-            TypeIn("City", "Dallas");
-            Choose("AL", "Texas");
-            Choose("[UnitPickerFrame]", "Apt");
-            TypeIn("Zip Code", "75201");
+            TypeIn("(Street Address (NO PO BOXES))", "5 Elm Street");
+            TypeIn("(2nd Address)", "4B");
+            TypeIn("(City)", "Dallas");
+            Choose(Item("AL"), "Texas");
+            Choose(Item("[UnitPickerFrame]"), "Apt");
+            TypeIn("(Zip Code)", "75201");
             string error = Run("tap Place My Order");
 
             Assert.Contains("== ErrorPayment ==", error);
@@ -193,7 +171,7 @@ namespace AlmeRix.Tests
         public void Checkout_with_a_new_card_charged_gives_the_order_summary_and_the_product()
         {
             BillingService.SetPaid(true);
-            CustomerRecord customer = Server.Data.FindByPhone(LIFELINE_PHONE);
+            CustomerRecord customer = Customer(LIFELINE_PHONE);
             Checkout("data_off", "500MB  DATA");
 
             NewCard("4111111111111111", "12", (DateTime.Now.Year + 2).ToString(), "123");
@@ -211,13 +189,13 @@ namespace AlmeRix.Tests
         public void Checkout_with_the_card_on_file_and_auto_refill_makes_a_rebill_subscription()
         {
             BillingService.SetPaid(true);
-            CustomerRecord customer = Server.Data.FindByPhone(LIFELINE_PHONE);
+            CustomerRecord customer = Customer(LIFELINE_PHONE);
             string page = Checkout("international_off", "World Connect");
             Assert.Contains("************1111  08/29", page);
             Assert.Contains("Save up to 20% with:", page);
 
-            Run("tap " + Item("Save up to 20% with:"));
-            Run("tap " + Item("Yes, I want to SAVE"));
+            Tap("Save up to 20% with:");
+            Tap("Yes, I want to SAVE");
             string summary = Run("tap Place My Order");
 
             Assert.Contains("== OrderSummaryPage ==", summary);
@@ -228,46 +206,46 @@ namespace AlmeRix.Tests
         [Fact]
         public void Checkout_checks_its_fields_on_the_screen_before_the_server()
         {
-            CustomerRecord customer = Server.Data.FindByPhone(LIFELINE_PHONE);
+            CustomerRecord customer = Customer(LIFELINE_PHONE);
             Checkout("data_off", "500MB  DATA");
             Run("tap New Credit Card");
 
             Assert.Contains("[toast] Credit Card field is empty!", Run("tap Place My Order"));
 
-            TypeIn("Credit Card Number", "4111111111111111");
+            TypeIn("(Credit Card Number)", "4111111111111111");
             Assert.Contains("[toast] Expired Month field is empty!", Run("tap Place My Order"));
-            Choose(Item("Expiration Date") + 1, "12");
+            Choose(After(Item("Expiration Date")), "12");
             Assert.Contains("[toast] Expired Year field is empty!", Run("tap Place My Order"));
-            Choose(Item("Expiration Date") + 2, (System.DateTime.Now.Year + 1).ToString());
+            Choose(After(Item("Expiration Date"), 2), (System.DateTime.Now.Year + 1).ToString());
             Assert.Contains("[toast] CVV field is empty!", Run("tap Place My Order"));
-            TypeIn("CVV", "123");
+            TypeIn("(CVV)", "123");
             Run("tap My billing address");
             Assert.Contains("[toast] Address field is empty!", Run("tap Place My Order"));
 
-            TypeIn("Street Address (NO PO BOXES)", "5 Elm Street");
-            Choose("[UnitPickerFrame]", "Apt");
+            TypeIn("(Street Address (NO PO BOXES))", "5 Elm Street");
+            Choose(Item("[UnitPickerFrame]"), "Apt");
             Assert.Contains("[toast] Address 2 field is empty, please enter unit type information!", Run("tap Place My Order"));
 
-            TypeIn("2nd Address", "4B");
+            TypeIn("(2nd Address)", "4B");
             Assert.Contains("[toast] City field is empty!", Run("tap Place My Order"));
-            TypeIn("City", "Dallas");
+            TypeIn("(City)", "Dallas");
             Assert.Contains("[toast] Zip Code field is empty!", Run("tap Place My Order"));
 
             // A card number is held to 16 digits.
-            Assert.Contains("4111111111111111 (Credit Card Number)", TypeIn("Credit Card Number", "41111111111111112"));
+            Assert.Contains("4111111111111111 (Credit Card Number)", TypeIn("(Credit Card Number)", "41111111111111112"));
             Assert.Empty(customer.Cart);
         }
 
         [Fact]
         public void Checkout_auto_refill_flags_must_agree()
         {
-            CustomerRecord customer = Server.Data.FindByPhone(LIFELINE_PHONE);
+            CustomerRecord customer = Customer(LIFELINE_PHONE);
             Checkout("international_off", "World Connect");
 
-            Run("tap " + Item("Save up to 20% with:"));
+            Tap("Save up to 20% with:");
             Assert.Contains("[toast] Verify both Auto-Refill flags are checked before purchasing!", Run("tap Place My Order"));
-            Run("tap " + Item("Save up to 20% with:"));
-            Run("tap " + Item("Yes, I want to SAVE"));
+            Tap("Save up to 20% with:");
+            Tap("Yes, I want to SAVE");
             Assert.Contains("[toast] Verify both Auto-Refill flags are checked before purchasing!", Run("tap Place My Order"));
             Assert.Empty(customer.Cart);
         }
@@ -276,9 +254,9 @@ namespace AlmeRix.Tests
         public void Checkout_of_a_plan_already_paid_opens_AlreadyPaidBill()
         {
             BillingService.SetPaid(true);
-            CustomerRecord customer = Server.Data.FindByPhone(MOBILE_PHONE);
+            CustomerRecord customer = Customer(MOBILE_PHONE);
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
-            OpenMenu("Comprar Plan");
+            OpenFromMenu("Comprar Plan");
             Run("tap " + Host.Items.Last(i => i.Text == "Comprar").Number);
 
             string paid = Run("tap Hacer mi pedido");
@@ -309,13 +287,9 @@ namespace AlmeRix.Tests
         public void A_product_link_in_a_shop_web_page_opens_its_checkout()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            var web = (WebView)Host.Items.First(i => i.Kind == "web").Target;
-            var view = ((WebViewRenderer)Host.Platform.GetRenderer(web)).Control;
 
-            view.FollowLink("https://shop.carrier-one.example/Members/Shop.aspx");
-            view.FollowLink("https://shop.carrier-one.example/Members/Cart/Purchase.aspx?pid=7502");
-            Host.RunUntilIdle();
-            string page = Host.Render();
+            FollowLinkInWebView("https://shop.carrier-one.example/Members/Shop.aspx");
+            string page = FollowLinkInWebView("https://shop.carrier-one.example/Members/Cart/Purchase.aspx?pid=7502");
 
             Assert.Contains("== PaymentPage ==", page);
             Assert.Contains("2GB Data Bundle", page);

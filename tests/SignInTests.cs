@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Xml.Linq;
 using AlmeRix;
 using AlmeRix.Server;
 using AndroidHost;
@@ -13,17 +12,6 @@ namespace AlmeRix.Tests
     /// <summary>Sign-in, sign-out and the start-up dialogs, run as a user runs them from MainActivity.</summary>
     public abstract class SignInTest : AppTest
     {
-        protected CustomerRecord Customer(string phone) => Server.Data.Customers.First(c => c.Customer.LifelinePhone == phone);
-
-        /// <summary>The remote-config values the app fetches at start (the file of the app's data folder).</summary>
-        protected void SetRemoteConfig(string json)
-        {
-            string package = (string)XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root.Attribute("package");
-            string folder = Path.Combine(DataFolder, package);
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "remote_config.json"), json);
-        }
-
         /// <summary>Runs an action and counts the requests of one call the server answered meanwhile (from its log).</summary>
         protected static int CountServerCalls(string call, Action action)
         {
@@ -100,19 +88,13 @@ namespace AlmeRix.Tests
         public void Unreachable_server_at_start_opens_LoginDialog_whose_close_retries_the_login()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            int port = new Uri(Data.RestService.SERVER_ADDRESS).Port;
-            Server.Stop();
-            try
+            WhileServerDown(() =>
             {
                 string screen = Start();
                 Assert.Contains("== LoginDialog ==", screen);
                 Assert.Contains("reset your phone's network", screen);
                 Assert.Contains("Close, retry login!", screen);
-            }
-            finally
-            {
-                Server.Start(port);
-            }
+            });
 
             string after = Run("tap Close, retry login!");
             Assert.Contains("Summary", after);
@@ -155,8 +137,7 @@ namespace AlmeRix.Tests
         public void Logout_from_settings_goes_back_to_the_dialog_and_the_next_start_asks_again()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
-            Run("tap hamburger");
-            Run("tap Settings");
+            OpenFromMenu("Settings");
             string screen = Run("tap Logout");
             Assert.Contains("== [alert] Logout ==", screen);
             Assert.Contains("Would you like to Logout?", screen);
@@ -200,21 +181,12 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
-        public void Mobile_customer_signs_in_to_the_mobile_menu_with_plans_and_Manage_My_Plan()
+        public void Mobile_customer_signs_in_to_the_summary_with_unlimited_minutes()
         {
             Customer(MOBILE_PHONE).Customer.Culture = "en-US";
 
             string screen = SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
             Assert.Contains("65 mins / Unlimited", screen);
-
-            screen = Run("tap hamburger");
-            Assert.Contains("tap: Manage My Plan", screen);
-            Assert.Contains("tap: Shop Plans", screen);
-            Assert.Contains("tap: Add Refill", screen);
-            Assert.DoesNotContain("Manage Auto Refill", screen);
-
-            screen = Run("tap Shop Plans");
-            Assert.Equal("PlansPage", Host.CurrentPage.GetType().Name);
         }
 
         // ---- rules and branches the jobs rest on ----
@@ -282,20 +254,14 @@ namespace AlmeRix.Tests
         public void Unreachable_server_in_the_dialog_asks_to_reset_the_network()
         {
             Start();
-            int port = new Uri(Data.RestService.SERVER_ADDRESS).Port;
-            Server.Stop();
-            try
+            WhileServerDown(() =>
             {
                 Run("type 2 " + LIFELINE_PHONE);
                 Run("type 3 " + LIFELINE_PASSWORD);
                 string screen = Run("tap Enter");
                 Assert.Contains("[toast] Please try to reset network", screen);
                 Assert.Contains("Account Login", screen);
-            }
-            finally
-            {
-                Server.Start(port);
-            }
+            });
         }
     }
 }

@@ -7,8 +7,6 @@ using System.Xml.Linq;
 using AlmeRix.Data;
 using AlmeRix.Server;
 using AndroidHost;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace AlmeRix.Tests
@@ -127,13 +125,7 @@ namespace AlmeRix.Tests
         }
 
         /// <summary>What a tap on a link inside the web view shown on the screen does.</summary>
-        protected static string FollowLinkInWebView(string url)
-        {
-            var web = (WebView)Host.Items.First(i => i.Kind == "web").Target;
-            ((WebViewRenderer)Host.Platform.GetRenderer(web)).Control.FollowLink(url);
-            Host.RunUntilIdle();
-            return Host.Render();
-        }
+        protected static string FollowLinkInWebView(string url) => Run("follow " + Host.Items.First(i => i.Kind == "web").Number + " " + url);
 
         public virtual void Dispose()
         {

@@ -32,6 +32,12 @@ namespace AndroidHost
         public override string ToString() => $"{Number,3}. {Kind}: {Text?.Replace("\r", "").Replace("\n", " ")}";
     }
 
+    /// <summary>A command's own mistake (an item that isn't on the screen, a value it doesn't offer), not the app's.</summary>
+    sealed class CommandMistake : Exception
+    {
+        public CommandMistake(string message) : base(message) { }
+    }
+
     public static class Host
     {
         const string LaunchAction = "android.intent.action.MAIN";
@@ -112,10 +118,15 @@ namespace AndroidHost
                 }
                 catch (Exception e)
                 {
-                    Events.Add("[crash] " + e.GetType().Name + ": " + e.Message);
-                    Console.Error.WriteLine(e);
+                    Crashed(e);
                 }
             }
+        }
+
+        static void Crashed(Exception e)
+        {
+            Events.Add("[crash] " + e.GetType().Name + ": " + e.Message);
+            Console.Error.WriteLine(e);
         }
 
         static Page Shown(Page page)
@@ -315,9 +326,9 @@ namespace AndroidHost
         static DateTime DateIn(DatePicker picker, string value)
         {
             if (!DateTime.TryParseExact(value, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime date))
-                throw new ArgumentException("not a date (yyyy-MM-dd): \"" + value + "\"");
+                throw new CommandMistake("not a date (yyyy-MM-dd): \"" + value + "\"");
             if (date < picker.MinimumDate.Date || date > picker.MaximumDate.Date)
-                throw new ArgumentException("the date picker offers " + picker.MinimumDate.ToString("yyyy-MM-dd") + " to " + picker.MaximumDate.ToString("yyyy-MM-dd"));
+                throw new CommandMistake("the date picker offers " + picker.MinimumDate.ToString("yyyy-MM-dd") + " to " + picker.MaximumDate.ToString("yyyy-MM-dd"));
             return date;
         }
 
@@ -327,7 +338,7 @@ namespace AndroidHost
             if (i < 0)
                 i = list.ToList().FindIndex(s => s.Equals(value, StringComparison.OrdinalIgnoreCase));
             if (i < 0)
-                throw new ArgumentException("no item \"" + value + "\"");
+                throw new CommandMistake("no item \"" + value + "\"");
             return i;
         }
 
@@ -338,12 +349,13 @@ namespace AndroidHost
                 return Items[n - 1];
             return Items.FirstOrDefault(i => string.Equals(i.Text?.Trim(), what, StringComparison.OrdinalIgnoreCase) && i.Act != null)
                 ?? Items.FirstOrDefault(i => i.Text != null && i.Text.IndexOf(what, StringComparison.OrdinalIgnoreCase) >= 0 && i.Act != null)
-                ?? throw new ArgumentException("nothing on the screen is \"" + what + "\"");
+                ?? throw new CommandMistake("nothing on the screen is \"" + what + "\"");
         }
 
         /// <summary>
-        /// Runs one command — tap N|text, type N text, pick N item (a date picker: pick N yyyy-MM-dd), back — then the main looper until idle, and returns the
-        /// screen. Items are numbered as in the last Render.
+        /// Runs one command — tap N|text, type N text, pick N item (a date picker: pick N yyyy-MM-dd), follow N URL (a tap on a
+        /// link in web item N), back — then the main looper until idle, and returns the screen. Items are numbered as in the
+        /// last Render. A command's own mistake changes nothing and is told; an exception from the app is noted as a crash.
         /// </summary>
         public static string Run(string command)
         {
@@ -362,16 +374,26 @@ namespace AndroidHost
                         var item = Find(args[0]);
                         item.Act?.Invoke(args.Length > 1 ? args[1] : "");
                         break;
+                    case "follow":
+                        var link = rest.Split(' ', 2);
+                        var web = Find(link[0]).Target as WebView ?? throw new CommandMistake("item " + link[0] + " is not a web view");
+                        var view = (Platform.GetRenderer(web) as WebViewRenderer)?.Control ?? throw new CommandMistake("web item " + link[0] + " has no renderer of the app to follow links in");
+                        view.FollowLink(link.Length > 1 ? link[1] : "");
+                        break;
                     case "back":
                         Activity.OnBackPressed();
                         break;
                     default:
-                        return "commands: tap N|text, type N text, pick N item (or date yyyy-MM-dd), back, quit\n";
+                        return "commands: tap N|text, type N text, pick N item (or date yyyy-MM-dd), follow N URL, back, quit\n";
                 }
             }
-            catch (ArgumentException e)
+            catch (CommandMistake e)
             {
                 return e.Message + "\n";
+            }
+            catch (Exception e)
+            {
+                Crashed(e);
             }
             RunUntilIdle();
             if (Activity.IsFinishing)
@@ -380,17 +402,28 @@ namespace AndroidHost
         }
 
         /// <summary>
-        /// Starts the app (data folder: the first argument, else the default) and reads commands from standard input. What
+        /// Starts the app (data folder: the first argument, else the default; key=value arguments after it are extras of the
+        /// launch intent, as a tapped notification gives them) and reads commands from standard input. What
         /// the app writes to the console goes to logcat.txt in the data folder, as an Android app's log does not reach the screen.
         /// </summary>
         public static int Main(string[] args)
         {
             var screen = Console.Out;
             var dataFolder = args.Length > 0 ? args[0] : DefaultDataFolder;
+            var launchIntent = new Intent(LaunchAction);
+            foreach (var extra in args.Skip(1).Select(a => a.Split('=', 2)))
+            {
+                if (extra.Length < 2)
+                {
+                    screen.WriteLine("extras after the data folder are key=value, not \"" + extra[0] + "\"");
+                    return 1;
+                }
+                launchIntent.PutExtra(extra[0], extra[1]);
+            }
             Directory.CreateDirectory(dataFolder);
             Console.SetOut(TextWriter.Synchronized(new StreamWriter(Path.Combine(dataFolder, "logcat.txt")) { AutoFlush = true }));
             Console.SetError(Console.Out);
-            Start(dataFolder);
+            Start(dataFolder, launchIntent);
             screen.Write(Render());
             string line;
             while ((line = Console.ReadLine()) != null)

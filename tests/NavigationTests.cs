@@ -105,17 +105,12 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
-        public void Buy_more_buttons_open_the_matching_shop_tab_once_the_products_are_loaded()
+        public void Buy_more_buttons_open_the_matching_shop_tab_right_after_sign_in()
         {
             App.PRODUCTS = false; // as in a new process: earlier tests of this one loaded products
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
 
-            // Before any product list was loaded the buttons do nothing.
-            Run("tap Add Data");
-            Assert.Equal("UsagePageTemp", PageName);
-
-            OpenFromMenu("Shop Plans"); // loads the products
-            OpenFromMenu("Summary");
+            // The summary page loads the products itself.
             Run("tap Add Data");
             Assert.Equal("ShopData", PageName);
             OpenFromMenu("Summary");

@@ -252,22 +252,23 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
-        public void ManageMyPlan_the_switch_turns_rebill_off_and_on_with_the_card_on_file_and_reopening_shows_it()
+        public void ManageMyPlan_the_switch_turns_rebill_off_and_on_with_the_card_on_file_and_the_page_follows_at_once()
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
             OpenFromMenu("Administrar mi Plan");
 
             Tap("", "switch");
             Assert.False(Mobile.PlanRebillEnabled);
-            Reopen("Administrar mi Plan");
             Assert.Equal("off", Item("", "switch").Text);
             Assert.Equal("OFF", After(Item("Recarga automática:")).Text.Trim());
+            Assert.Contains("== AutoRefillTurnOnDialog ==", Tap("Activar recarga automática", "button"));
+            Tap("X");
 
             Tap("", "switch");
             Assert.True(Mobile.PlanRebillEnabled);
-            Reopen("Administrar mi Plan");
             Assert.Equal("on", Item("", "switch").Text);
             Assert.Equal("ON", After(Item("Recarga automática:")).Text.Trim());
+            Assert.Contains("== AutoRefillTurnOffDialog ==", Tap("Desactivar recarga automática", "button"));
         }
 
         [Fact]
@@ -305,9 +306,11 @@ namespace AlmeRix.Tests
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
             OpenFromMenu("Administrar mi Plan");
 
-            // No preferred card on file: the switch does not turn rebill on.
+            // No preferred card on file: the switch does not turn rebill on, and goes back off.
             Tap("", "switch");
             Assert.False(Mobile.PlanRebillEnabled);
+            Assert.Equal("off", Item("", "switch").Text);
+            Assert.Equal("OFF", After(Item("Recarga automática:")).Text.Trim());
 
             // The dialog's own check, then the server's check of the number.
             Tap("Activar recarga automática", "button");

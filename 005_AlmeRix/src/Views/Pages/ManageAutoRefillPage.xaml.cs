@@ -371,6 +371,24 @@ namespace AlmeRix.Views.Pages
 
         private void SetToggleButtonAndMessage(CustomerData customerData, bool value)
         {
+            RebillSwitch.Toggled -= OnToggleSwitch;
+            RebillSwitch.IsToggled = value;
+            RebillSwitch.Toggled += OnToggleSwitch;
+
+            FormattedString _autoRebillPlan = new FormattedString();
+            _autoRebillPlan.Spans.Add(new Span { Text = value ? "  ON" : "  OFF" });
+            AutoRefillPlanOption.FormattedText = _autoRebillPlan;
+
+            if (customerData.Culture == "en-US")
+            {
+                AutoRebillButton.Text = value ? "Turn off Auto-Refill" : "Turn On Auto-Refill";
+            }
+            else if (customerData.Culture == "es-US")
+            {
+                AutoRebillButton.Text = value ? "Desactivar recarga automática" : "Activar recarga automática";
+            }
+
+            RebillEnabled = value;
         }
 
         private async void UpdateRebillDateSubscription(RebilSub rebilSub)

@@ -43,12 +43,23 @@ namespace AlmeRix.Views.Pages
             SetUI();
             InitalizeViewCellList();
             ResizeCategoryStackLayouts();
+            StartProductsCall();
 
             NavigationPage.SetHasNavigationBar(this, false);
             // The navigation bar goes into row 0 of the container grid.
             grdContainer.Children.Add(navStackLayout, 0, 0);
             CustomPerformanceMonitoringReport.StopTrace();
         }
+
+        /// <summary>
+        /// Requests top-up products for the stored customer, with this page's side menu.
+        /// </summary>
+        void StartProductsCall()
+        {
+            CustomerData _customerData = App.SharedStorageAPI.GetCustomerData();
+            App.TorroToAPI.ProductsForTopUps(_customerData, 71, mainSideMenuPage, null, null);
+        }
+
         /// <summary>
         /// Styles the four action buttons and every label from UsagePage_ClientType, so the look
         /// follows the client type instead of fixed XAML values. A new button or label added to the

@@ -43,21 +43,13 @@ namespace AlmeRix.Views.Pages
             SetUI();
             InitalizeViewCellList();
             ResizeCategoryStackLayouts();
-            StartProductsCall();
+            // Loads the shop lists that Add Mins, Add Data and Add Plan open, as UsagePageiOS does.
+            App.TorroToAPI.ProductsForTopUps(App.SharedStorageAPI.GetCustomerData(), 71, mainSideMenuPage, null, null);
 
             NavigationPage.SetHasNavigationBar(this, false);
             // The navigation bar goes into row 0 of the container grid.
             grdContainer.Children.Add(navStackLayout, 0, 0);
             CustomPerformanceMonitoringReport.StopTrace();
-        }
-
-        /// <summary>
-        /// Requests top-up products for the stored customer, with this page's side menu.
-        /// </summary>
-        void StartProductsCall()
-        {
-            CustomerData _customerData = App.SharedStorageAPI.GetCustomerData();
-            App.TorroToAPI.ProductsForTopUps(_customerData, 71, mainSideMenuPage, null, null);
         }
 
         /// <summary>

@@ -239,14 +239,21 @@ namespace AlmeRix.Tests
         [Fact]
         public void Checkout_auto_refill_flags_must_agree()
         {
-            CustomerRecord customer = Customer(LIFELINE_PHONE);
-            Checkout("international_off", "World Connect");
+            CustomerRecord customer = Customer(MOBILE_PHONE);
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+            OpenFromMenu("Agregar Recarga");
+            Assert.Contains("1GB Data Bundle", Tap("Comprar"));
 
-            Tap("Save up to 20% with:");
-            Assert.Contains("[toast] Verify both Auto-Refill flags are checked before purchasing!", Run("tap Place My Order"));
-            Tap("Save up to 20% with:");
-            Tap("Yes, I want to SAVE");
-            Assert.Contains("[toast] Verify both Auto-Refill flags are checked before purchasing!", Run("tap Place My Order"));
+            Tap("en tu pedido con:");
+            Assert.Contains("[toast] Verifica que ambas opciones de Recarga Automática estén seleccionados antes de comprar!", Run("tap Hacer mi pedido"));
+            Tap("en tu pedido con:");
+            Tap("Sí, quiero AHORRAR");
+            Assert.Contains("[toast] Verifica que ambas opciones de Recarga Automática estén seleccionados antes de comprar!", Run("tap Hacer mi pedido"));
+
+            // With both flags on, the $0.5 discount (longer text than the $5 price) comes off the total.
+            Tap("en tu pedido con:");
+            Assert.Equal("$0.5", After(Item("Descuento:")).Text.Trim());
+            Assert.Equal("$4.5", After(Item("Total:")).Text);
             Assert.Empty(customer.Cart);
         }
 
@@ -294,6 +301,8 @@ namespace AlmeRix.Tests
             Assert.Contains("== PaymentPage ==", page);
             Assert.Contains("2GB Data Bundle", page);
             Assert.Contains("$10", page);
+            // The customer already has a bundle rebill: the offer gives way to the message.
+            Assert.Contains("Head over to Manage Auto Refill", page);
         }
     }
 }

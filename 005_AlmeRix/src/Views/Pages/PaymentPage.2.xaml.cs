@@ -300,7 +300,7 @@ namespace AlmeRix.Views.Pages
                 // PadRight widens the discount to the length of the monthly price plus one, so the
                 // two columns line up. For example, Price 25.00 and discount 5 give a width of
                 // 5-1+1=5 and the text "$5    ". The total is then $20.00.
-                DiscountPrice.Text = "$" + _discountPriceString.PadRight((_monthlyPriceString.Length - _discountPriceString.Length) + 1, ' ');
+                DiscountPrice.Text = "$" + _discountPriceString.PadRight(Math.Max(0, _monthlyPriceString.Length - _discountPriceString.Length + 1), ' ');
                 TotalPrice.Text = "$" + (_monthlyPrice - _discountPrice).ToString();
 
                 Device.BeginInvokeOnMainThread(() =>
@@ -500,7 +500,7 @@ namespace AlmeRix.Views.Pages
 
                 Console.WriteLine("_discountPrice: " + _discountPrice.ToString());
 
-                DiscountPrice.Text = "$" + _discountPriceString.PadRight((_monthlyPriceString.Length - _discountPriceString.Length) + 1, ' ');
+                DiscountPrice.Text = "$" + _discountPriceString.PadRight(Math.Max(0, _monthlyPriceString.Length - _discountPriceString.Length + 1), ' ');
                 TotalPrice.Text = "$" + (_monthlyPrice - _discountPrice).ToString();
 
                 Device.BeginInvokeOnMainThread(() =>
@@ -544,7 +544,7 @@ namespace AlmeRix.Views.Pages
 
                 Console.WriteLine("_discountPrice: " + _discountPrice.ToString());
 
-                DiscountPrice.Text = "$" + _discountPriceString.PadRight((_monthlyPriceString.Length - _discountPriceString.Length) + 1, ' ');
+                DiscountPrice.Text = "$" + _discountPriceString.PadRight(Math.Max(0, _monthlyPriceString.Length - _discountPriceString.Length + 1), ' ');
                 TotalPrice.Text = "$" + (_monthlyPrice - _discountPrice).ToString();
 
                 Device.BeginInvokeOnMainThread(() =>

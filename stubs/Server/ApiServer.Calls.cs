@@ -43,6 +43,7 @@ namespace AlmeRix.Server
             {
                 return Refuse("No product was given.");
             }
+            customer.Cart.Clear();
             foreach (TorroToCustomData item in request.CustomData)
             {
                 ProductRecord product = Data.FindProduct(Convert.ToInt32(item.ProductId, CultureInfo.InvariantCulture));
@@ -54,7 +55,6 @@ namespace AlmeRix.Server
                 {
                     return Refuse("The price of this product has changed, please try again.");
                 }
-                customer.Cart.RemoveAll(c => c.ProductId == product.Id);
                 customer.Cart.Add(new CartItem
                 {
                     ProductId = product.Id,
@@ -177,7 +177,7 @@ namespace AlmeRix.Server
                     Name = product.Product.Name?.ToString(),
                     Description = product.Product.Description?.ToString(),
                     Discount = Convert.ToDecimal(product.Product.RebillDiscount),
-                    PaymentAmount = product.Price - Convert.ToDecimal(product.Product.RebillDiscount),
+                    PaymentAmount = product.Price,
                     UserTokenId = card.UserTokenId,
                     NextPaymentDate = DateTime.Today.AddDays(product.Days)
                 });

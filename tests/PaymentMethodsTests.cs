@@ -177,6 +177,7 @@ namespace AlmeRix.Tests
 
             Assert.IsType<Views.Pages.ManageAutoRefillPage>(Host.CurrentPage);
             Assert.Contains("label: 2GB Data Bundle", screen);
+            Assert.Contains("label: Plan Price: $9", screen);
             Assert.Contains("label: Next refill: " + bundleDate, screen);
             Assert.Contains("label: World Connect $5", screen);
             Assert.Contains("label: Next refill: " + DateTime.Today.AddDays(15), screen);

@@ -258,7 +258,7 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
-        public void Checkout_of_a_plan_already_paid_opens_AlreadyPaidBill()
+        public void Checkout_of_a_plan_already_paid_opens_AlreadyPaidBill_and_the_next_checkout_buys_only_its_item()
         {
             BillingService.SetPaid(true);
             CustomerRecord customer = Customer(MOBILE_PHONE);
@@ -269,6 +269,14 @@ namespace AlmeRix.Tests
             string paid = Run("tap Hacer mi pedido");
 
             Assert.Contains("== AlreadyPaidBill ==", paid);
+            Assert.Equal(7510, customer.PlanProductId);
+
+            // The refused plan stays out of the next checkout: a bundle bought next is charged alone.
+            Run("tap x_icon");
+            OpenFromMenu("Agregar Recarga");
+            Tap("Comprar");
+            Assert.Contains("== OrderSummaryPage ==", Run("tap Hacer mi pedido"));
+            Assert.Equal(1073741824, customer.ExtraDataBytes);
             Assert.Equal(7510, customer.PlanProductId);
         }
 

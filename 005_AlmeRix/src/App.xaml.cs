@@ -192,7 +192,7 @@ namespace AlmeRix
         {
             BackStack.Clear();
             BackStackPage.Clear();
-            foreach (Page p in App.Current.MainPage.Navigation.NavigationStack)
+            foreach (Page p in App.Current.MainPage.Navigation.NavigationStack.Skip(1).ToList())
             {
                 App.Current.MainPage.Navigation.RemovePage(p);
             }

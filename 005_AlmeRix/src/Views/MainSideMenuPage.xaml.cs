@@ -69,12 +69,12 @@ namespace AlmeRix.Views
                         {
                             // Only the action stored under the second entry of
                             // DEEP_LINKING_ACTIONS opens payment. Its value must parse as an int,
-                            // or int.Parse throws.
-                            if(val.Key == DEEP_LINKING_ACTIONS[1])
+                            // or checkout falls back to the summary.
+                            if(val.Key == DEEP_LINKING_ACTIONS[1] && int.TryParse(val.Value, out int productId))
                             {
                                 PreviousView = "shop plans";
                                 UpdateUI("shop plans", true);
-                                return new NavigationPage(new PaymentPage(this, GetProductsResponse(int.Parse(val.Value))));
+                                return new NavigationPage(new PaymentPage(this, GetProductsResponse(productId)));
                             }
                         }
                     }

@@ -9,13 +9,18 @@ namespace AlmeRix.Views.Pages
     public partial class AppTapDialogPage : ContentPage
     {
         /// <summary>
-        /// Static, so one flag gates every instance of this page. It stays false after any push,
-        /// and in this class only the constructor sets it back to true.
+        /// Static, so one flag gates every instance of this page. It is cleared on each push,
+        /// and this class sets it back to true in the constructor and whenever the page appears.
         /// </summary>
         public static Boolean monitor;
         public AppTapDialogPage()
         {
             InitializeComponent();
+            monitor = true;
+        }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             monitor = true;
         }
         /// <summary>

@@ -177,6 +177,8 @@ namespace AlmeRix.Views.Pages
                         {
                             _button.Command = new Command(() =>
                             {
+                                if (!IsEnabledButton)
+                                    return;
                                 IsEnabledButton = false;
                                 OpenLink(_model.url);
                                 OnClose(null, null);
@@ -189,6 +191,8 @@ namespace AlmeRix.Views.Pages
                         {
                             _button.Command = new Command(() =>
                             {
+                                if (!IsEnabledButton)
+                                    return;
                                 IsEnabledButton = false;
                                 OnClose(null, null);
                                 MainSideMenuPage.UpdateCamapginAppView(_model.appview);
@@ -242,10 +246,17 @@ namespace AlmeRix.Views.Pages
         }
         async void OpenLink(string uri)
         {
-            // The string is parsed into a Uri twice. A relative or malformed URL throws inside
-            // this async void method, where the caller can't catch it.
-            if (await Launcher.CanOpenAsync(new System.Uri(uri)))
-                await Launcher.OpenAsync(new Uri(uri));
+            // The string is parsed into a Uri twice. A relative or malformed URL throws and is
+            // caught here, so the link is simply not opened.
+            try
+            {
+                if (await Launcher.CanOpenAsync(new System.Uri(uri)))
+                    await Launcher.OpenAsync(new Uri(uri));
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Caught Exception + " + ex);
+            }
         }
         public void OnClose(object sender, EventArgs e)
         {

@@ -21,7 +21,7 @@ namespace AlmeRix.Views.Pages
             //set loader and load something into the api
             OnPreviousClickedStack.IsEnabled = false;
             // All paging and month controls stay disabled while a request is in flight. Every
-            // return path below except the default case turns them back on.
+            // return path below turns them back on.
             OnNextClickedStack.IsEnabled = false;
             CurrentMonthButton.IsEnabled = false;
             SecondMonthButton.IsEnabled = false;
@@ -177,6 +177,11 @@ namespace AlmeRix.Views.Pages
                     SetLoader(false);
                     return 2;
                 default:
+                    OnPreviousClickedStack.IsEnabled = true;
+                    OnNextClickedStack.IsEnabled = true;
+                    CurrentMonthButton.IsEnabled = true;
+                    SecondMonthButton.IsEnabled = true;
+                    ThirdMonthButton.IsEnabled = true;
                     SetLoader(false);
                     return 3;
             }

@@ -184,8 +184,9 @@ namespace AlmeRix.Views.Pages
                 Plan_TotalPayment.FormattedText = planPrice;
 
                 planPrice = new FormattedString();
-                // This total subtracts both discounts. For example, 2 × 25 − (5 + 3) shows "$42".
-                planPrice.Spans.Add(new Span {Text = "$" + (_plan.Quantity * Convert.ToDouble(_plan.Price) - (Convert.ToDouble(_plan.RebillDiscount) + Convert.ToDouble(_plan.PromoDiscount) ) )});
+                // The same total as the English branch: the rebill discount only, as the promo
+                // rows are hidden above.
+                planPrice.Spans.Add(new Span {Text = "$" + (_plan.Quantity * Convert.ToDouble(_plan.Price) - Convert.ToDouble(_plan.RebillDiscount) )});
                 Plan_TotalPayment_END.FormattedText = planPrice;
 
                 planPrice = new FormattedString();

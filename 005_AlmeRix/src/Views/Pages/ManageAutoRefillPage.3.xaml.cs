@@ -311,10 +311,12 @@ namespace AlmeRix.Views.Pages
                 _timer = new Timer();
                 // The interval is in milliseconds, so 10000 is 10 seconds.
                 _timer.Interval = 10000;
+                _timer.AutoReset = false;
                 // Elapsed fires on a thread-pool thread, so the hide is marshalled back to the UI
                 // thread.
                 _timer.Elapsed += (object sender, ElapsedEventArgs e) =>
                 {
+                    ((Timer) sender).Dispose();
                     Device.BeginInvokeOnMainThread(() => { MessageStack.IsVisible = false; });
                 };
                 _timer.Start();

@@ -13,12 +13,15 @@ namespace AlmeRix.Views.Pages
 
         }
         /// <summary>
-        /// Bound in XAML to the background tap; ends the whole app, not only this page.
+        /// Bound in XAML to the background tap; closes only this page.
         /// </summary>
-        void OnCloseDialog(object sender, EventArgs e)
+        async void OnCloseDialog(object sender, EventArgs e)
         {
-            // Kill stops the process at once, so no lifecycle handlers run.
-            System.Diagnostics.Process.GetCurrentProcess().Kill();
+            // Leave this page through navigation so lifecycle handlers run.
+            if (Navigation.ModalStack.Count > 0)
+                await Navigation.PopModalAsync();
+            else if (Navigation.NavigationStack.Count > 1)
+                await Navigation.PopAsync();
         }
     }
 }

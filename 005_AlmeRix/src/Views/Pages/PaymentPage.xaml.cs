@@ -636,10 +636,13 @@ namespace AlmeRix.Views.Pages
                                 _TapGestureTopBanner.Tapped += async (sender, e) =>
                                 {
                                     //Converting String to URL for iOS
-                                    Uri _linkURL = new Uri(App.TopBanner.linkURL);
+                                    if (!Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _linkURL))
+                                    {
+                                        return;
+                                    }
                                     // The link is only opened if the platform reports that
-                                    // something can handle it. A malformed linkURL makes new Uri
-                                    // throw inside the async handler.
+                                    // something can handle it. An empty, relative or malformed
+                                    // linkURL is ignored.
                                     bool CheckURLConnection = await Launcher.CanOpenAsync(_linkURL);
                                     //If the URl is known then open it
                                     if (CheckURLConnection)
@@ -725,7 +728,10 @@ namespace AlmeRix.Views.Pages
                                 _TapGestureBottomBanner.Tapped += async (sender, e) =>
                                 {
                                     //Converting String to URL for iOS
-                                    Uri _linkURL = new Uri(App.BottomBanner.linkURL);
+                                    if (!Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _linkURL))
+                                    {
+                                        return;
+                                    }
                                     bool CheckURLConnection = await Launcher.CanOpenAsync(_linkURL);
                                     //If the URl is known then open it
                                     if (CheckURLConnection)

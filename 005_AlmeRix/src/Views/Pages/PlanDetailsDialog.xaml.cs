@@ -28,6 +28,10 @@ namespace AlmeRix.Views.Pages
                 NullValueHandling = NullValueHandling.Ignore,
             });
 
+            if (planDescription.Description.Details == null)
+            {
+                planDescription.Description.Details = new List<Detail>();
+            }
             for (int i = 0; i < planDescription.Description.Details.Count; i++)
             {
                 // Item is bound as plain label text, so the bullet has to be baked into the string

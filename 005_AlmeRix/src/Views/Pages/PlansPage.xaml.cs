@@ -152,11 +152,10 @@ namespace AlmeRix.Views.Pages
                                         // The link is read from App.TopBanner at tap time, not
                                         // when the handler is added, so a banner swapped in later
                                         // changes where the tap goes. A linkURL that is not an
-                                        // absolute URI makes the Uri constructor throw inside this
-                                        // async void handler.
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        // absolute URI is ignored.
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tap);
@@ -171,9 +170,9 @@ namespace AlmeRix.Views.Pages
 
                                         tap.Tapped += async (object sender, System.EventArgs e) =>
                                         {
-                                            if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
                                             {
-                                                await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                                await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(tap);
@@ -189,9 +188,9 @@ namespace AlmeRix.Views.Pages
 
                                         tap.Tapped += async (object sender, System.EventArgs e) =>
                                         {
-                                            if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
                                             {
-                                                await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                                await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(tap);
@@ -233,9 +232,9 @@ namespace AlmeRix.Views.Pages
 
                                     tap.Tapped += async (object sender, System.EventArgs e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tap);
@@ -250,9 +249,9 @@ namespace AlmeRix.Views.Pages
 
                                         tap.Tapped += async (object sender, System.EventArgs e) =>
                                         {
-                                            if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
                                             {
-                                                await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                                await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(tap);
@@ -268,9 +267,9 @@ namespace AlmeRix.Views.Pages
 
                                         tap.Tapped += async (object sender, System.EventArgs e) =>
                                         {
-                                            if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
                                             {
-                                                await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                                await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(tap);

@@ -54,12 +54,17 @@ namespace AlmeRix.Views.Pages
             // XAML leaves empty. This must come after InitializeComponent, because grdContainer
             // does not exist before then.
             grdContainer.Children.Add(navStackLayout, 0, 0);
+            double baseButtonWidth = -1;
             this.SizeChanged += delegate
             {
-                // This handler runs on every size change and widens the button by 20% of its
-                // current width each time, so the growth compounds. For example, 140 becomes 168
-                // after the first event and 201.6 after the second.
-                ResetVoiceMailButton.WidthRequest = ResetVoiceMailButton.Width + (ResetVoiceMailButton.Width * 0.20);
+                // This handler runs on every size change and sets the button to 20% wider than
+                // the first measured width, so repeated events do not compound. For example, 140
+                // becomes 168 and stays 168.
+                if (baseButtonWidth <= 0)
+                {
+                    baseButtonWidth = ResetVoiceMailButton.Width;
+                }
+                ResetVoiceMailButton.WidthRequest = baseButtonWidth + (baseButtonWidth * 0.20);
             };
 
             // iOS needs an absolute path under the app's local directory. Android loads the same

@@ -63,8 +63,8 @@ namespace AlmeRix.Views.Pages
         private void OnResetDialogClicked(object sender, EventArgs e)
         {
             // Both the confirm button and the X are disabled before the request so the reset
-            // cannot be sent twice and the dialog cannot close while it is in flight; only codes 2
-            // and 3 turn them back on.
+            // cannot be sent twice and the dialog cannot close while it is in flight; every code
+            // other than 0 turns them back on.
             resetVoiceMailDialogButton.IsEnabled = false;
             X_Button.IsEnabled = false;
 
@@ -78,8 +78,7 @@ namespace AlmeRix.Views.Pages
             SetLoader(true); ;//show loader
 
             // Response codes handled here: 0 is success, 2 is no network, 3 is a failed reset. Any
-            // other code falls to default and leaves both controls disabled, so the only way out
-            // is the X, which is also disabled.
+            // other code falls to default, which turns both controls back on.
             restResponseMessage = await App.TorroToAPI.ResetVoiceMail(customerData);
             switch (restResponseMessage.ResponseCode)
             {
@@ -125,6 +124,8 @@ namespace AlmeRix.Views.Pages
                     }
                     break;
                 default:
+                    resetVoiceMailDialogButton.IsEnabled = true;
+                    X_Button.IsEnabled = true;
                     break;
             }
 

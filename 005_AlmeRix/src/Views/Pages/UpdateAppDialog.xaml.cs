@@ -2,6 +2,7 @@ using AlmeRix.Services;
 using AlmeRix.Services.CrashAnalytics;
 using System;
 using System.Diagnostics;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
@@ -43,7 +44,7 @@ namespace AlmeRix.Views.Pages
             CustomPerformanceMonitoringReport.StopTrace();
         }
 
-        public void EnterButtonClick(Object sender, EventArgs e)
+        public async void EnterButtonClick(Object sender, EventArgs e)
         {
             // Any exception here is swallowed, so on failure the page stays open and the user can
             // press the button again.
@@ -51,9 +52,8 @@ namespace AlmeRix.Views.Pages
             {
                 if (Device.RuntimePlatform == "Android")
                 {
-                    OpenLink("market://details?id=com.torroto.myqlink");
-                    // Kill runs right after OpenLink starts; OpenLink is async void, so the launch
-                    // may still be pending when the process ends.
+                    await OpenLink("market://details?id=com.torroto.myqlink");
+                    // Kill runs only after OpenLink has finished the launch.
                     Process.GetCurrentProcess().Kill();
                 }
                 else if (Device.RuntimePlatform == "iOS")
@@ -67,7 +67,7 @@ namespace AlmeRix.Views.Pages
             }
         }
 
-        private async void OpenLink(String uri)
+        private async Task OpenLink(String uri)
         {
             if (await Launcher.CanOpenAsync(new Uri(uri)))
                 await Launcher.OpenAsync(new Uri(uri));

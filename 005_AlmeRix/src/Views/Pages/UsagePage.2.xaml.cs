@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using AlmeRix.Models;
@@ -326,10 +327,10 @@ namespace AlmeRix.Views.Pages
             {
                 DataHeader.Text = "Internet Data Used";
                 DataButton.Text = "Add Data";
-                // Round-trips the double through its string form into a decimal and back.
-                // Convert.ToDecimal throws if the value exceeds the decimal range, which is about
-                // 7.9e28.
-                decimal strLength = Convert.ToDecimal(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable));
+                // Round-trips the double through its string form into a decimal and back; the
+                // parse takes the exponent form ("1E+17") and throws only if the value exceeds the
+                // decimal range, which is about 7.9e28.
+                decimal strLength = decimal.Parse(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable), NumberStyles.Float);
                 restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)strLength;
 
                 // Any available amount of 1E+10 bytes or more is treated as an unlimited plan.
@@ -492,7 +493,7 @@ namespace AlmeRix.Views.Pages
             {
                 DataHeader.Text = "Datos Móviles Usados";
                 DataButton.Text = "Agregar Datos";
-                decimal strLength = Convert.ToDecimal(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable));
+                decimal strLength = decimal.Parse(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable), NumberStyles.Float);
                 restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)strLength;
 
                 // 1E+0010 is the same 1E+10 threshold as the English branch; the leading zeros in
@@ -577,10 +578,28 @@ namespace AlmeRix.Views.Pages
                         if (DataUsed == 0.00 && DataAvailable == 0.00)
                         {
                             _progressBarLength = 0.0;
+                            setErrorfields(0, _progressBarLength);
                             return;
                         }
                         // Share used. Example: 512 / 2048 = 0.25.
                         _progressBarLength = (double)DataUsed / DataAvailable;
+
+                        DataProgressBarLabelBackground.SizeChanged += async (sender, args) =>
+                        {
+                            DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
+                            double anaimationLength = 0.0;
+                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
+                            anaimationLength = maxLength / 50;
+                            while (anaimationLength < maxLength)
+                            {
+                                DataProgressBarLabel.WidthRequest = anaimationLength;
+                                anaimationLength += anaimationLength;
+                                await Task.Delay(2);
+                            }
+                            DataProgressBarLabel.WidthRequest = maxLength;
+                            setErrorfields(0, _progressBarLength);
+                        };
                     }
                     else if (Device.RuntimePlatform == Device.Android)
                     {

@@ -101,6 +101,9 @@ namespace AlmeRix.Views.Pages
             }
             // The used-up check must come before the 0.8 check, because any value at or above 1
             // also passes the warning test.
+            if (LABEL == null) {
+                return;
+            }
             if ( _percent >= 1) {
                 LABEL.TextColor = Color.Red;
                 LABEL.Text = LABEL_TEXT_ERROR;
@@ -192,14 +195,14 @@ namespace AlmeRix.Views.Pages
         /// <summary>
         /// Formats a count in thousands as a short decimal string, keeping at most two fractional
         /// digits by truncation, not rounding. For example, 12345 gives "12.34", 12999 gives
-        /// "12.99", 12050 gives "12.5" and 12000 gives "12".
+        /// "12.99", 12050 gives "12.05" and 12000 gives "12".
         /// </summary>
         private string LoopDigit(int _value) {
             int remainder = _value / 1000;
             int rhs = _value % 1000;
             if (rhs > 0) {
                 bool BOOLEAN_FLAG = true;
-                // Trailing zeros are stripped first so that 50 prints as ".5" rather than ".50".
+                // Trailing zeros are stripped first so that 500 prints as ".5" rather than ".50".
                 // The inner test ends the loop, and because rhs is above zero here it cannot spin
                 // forever.
                 if (rhs % 10 == 0) {
@@ -224,7 +227,9 @@ namespace AlmeRix.Views.Pages
                         }
                     }
                 }
-                return remainder + "." + rhs;
+                string fraction = new string('0', 3 - (_value % 1000).ToString().Length) + rhs;
+                fraction = fraction.Substring(0, Math.Min(2, fraction.Length)).TrimEnd('0');
+                return fraction.Length > 0 ? remainder + "." + fraction : remainder + "";
             } else {
                 // When there is no remainder the whole number is returned alone, so 7000 gives
                 // "7".

@@ -103,8 +103,9 @@ namespace AlmeRix.Views.Pages
 
             try
             {
-                // The summary is fetched only while restResponse is still null. Once a response is
-                // stored, later appearances skip the fetch and leave the screen as it was filled.
+                // The summary is fetched only while restResponse is still null. Once a summary is
+                // stored, later appearances skip the fetch and leave the screen as it was filled; a
+                // failed answer is not kept, so the next appearance fetches again.
                 if (restResponse == null)
                 {
                     
@@ -176,18 +177,24 @@ namespace AlmeRix.Views.Pages
                             }
                             break;
                     };
+                    if (restResponse.ResponseCode != 0)
+                    {
+                        restResponse = null;
+                    }
                     SetLoader(false);
                 }
             }
             catch (Exception e)
             {
                 Console.WriteLine("Exception Usage OnAppearing:  " + e);
+                SetLoader(false);
+                restResponse = null;
                 // The counter caps these re-entries at two per page instance, so repeated failures
                 // cannot loop forever.
                 if (_reload < 2)
                 {
                     _reload++;
-                    base.OnAppearing();
+                    OnAppearing();
                 }
             }
 

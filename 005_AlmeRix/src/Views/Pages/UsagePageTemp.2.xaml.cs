@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
+using System.Globalization;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -394,7 +395,7 @@ namespace AlmeRix.Views.Pages
                 // The value goes through a string and a decimal before being written back as a
                 // double. This also stores the value back into restResponse, so other readers see
                 // it.
-                decimal _unlimitedNumberData = Convert.ToDecimal(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable));
+                decimal _unlimitedNumberData = decimal.Parse(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable), NumberStyles.Float);
 
                 restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)_unlimitedNumberData;
                 // 10000000000 bytes, about 9537 MB, is the line taken to mean unlimited data.
@@ -574,7 +575,7 @@ namespace AlmeRix.Views.Pages
                 DataButton.Text = "Agregar Datos";
 
 
-                decimal _unlimitedNumberData = Convert.ToDecimal(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable));
+                decimal _unlimitedNumberData = decimal.Parse(Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable), NumberStyles.Float);
 
                 restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)_unlimitedNumberData;
                 if ((Convert.ToDouble(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable) >= 10000000000.00))
@@ -661,8 +662,8 @@ namespace AlmeRix.Views.Pages
                         _dataAvailable = _dataAvailable * 1024;
                     }
 
-                    // In this es-US branch iOS gets a bar length but has no SizeChanged handler,
-                    // so neither the bar nor the warning is drawn, unlike the en-US branch.
+                    // In this es-US branch iOS draws the bar and the warning from a SizeChanged
+                    // handler, as in the en-US branch.
                     if (Device.RuntimePlatform == Device.iOS)
                     {
                         if ((_dataUsed == 0.0) && (_dataAvailable == 0.0))
@@ -673,6 +674,29 @@ namespace AlmeRix.Views.Pages
                         {
                             _progressBarLength = (_dataUsed / _dataAvailable);
                         }
+
+                        DataProgressBarLabelBackground.SizeChanged += async (sender, args) => {
+                            Console.WriteLine("    _progressBarLength:    " + _progressBarLength);
+
+                            DataProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetDataProgressColor();
+
+                            Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
+                            double anaimationLength = 0;
+                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double maxLength = (DataProgressBarLabelBackground.Width) * _progressBarLength;
+                            anaimationLength = maxLength / 50;
+                            while (anaimationLength < maxLength)
+                            {
+                                DataProgressBarLabel.WidthRequest = anaimationLength;
+                                anaimationLength = anaimationLength + anaimationLength;
+
+                                await Task.Delay(2);
+                            }
+                            DataProgressBarLabel.WidthRequest = maxLength;
+
+
+                            setErrorfields(0, _progressBarLength);
+                        };
                     }
                     else if (Device.RuntimePlatform == Device.Android)
                     {

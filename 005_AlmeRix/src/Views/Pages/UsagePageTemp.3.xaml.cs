@@ -148,6 +148,7 @@ namespace AlmeRix.Views.Pages
             if (remainder > 0)
             {
                 bool flagZero = true;
+                int leadingZeros = 3 - (int)(Math.Log10(remainder) + 1);
 
                 // Trailing zeros are stripped first, so 500 becomes 5 and yields ".5" instead of
                 // ".500".
@@ -186,7 +187,10 @@ namespace AlmeRix.Views.Pages
                     }
                 }
 
-                return convert+"."+remainder;
+                var fraction = new string('0', leadingZeros) + remainder;
+                fraction = fraction.Substring(0, Math.Min(2, fraction.Length)).TrimEnd('0');
+                if (fraction.Length > 0)
+                    return convert+"."+fraction;
             }
 
             return convert+"";

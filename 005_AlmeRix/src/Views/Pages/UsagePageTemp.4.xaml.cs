@@ -66,8 +66,12 @@ namespace AlmeRix.Views.Pages
                             }
                             break;
                     }
+                    if (this.restResponse.ResponseCode != ResponseCodeEnum.SUCCESS)
+                    {
+                        this.restResponse = null;
+                    }
                     // Reached only when no exception is thrown; otherwise the loader state is left
-                    // to the retry.
+                    // to the retry or the catch.
                     SetLoader(false);
                     customerData = null;
                 }
@@ -76,6 +80,7 @@ namespace AlmeRix.Views.Pages
             catch (Exception exception)
             {
                 Console.WriteLine("Exception Usage OnAppearing:  " + exception);
+                this.restResponse = null;
                 // _reload is never reset here, so at most two retries happen over the page's
                 // lifetime.
                 if(_reload < 2)
@@ -84,6 +89,10 @@ namespace AlmeRix.Views.Pages
                     // The retry is not awaited, so it starts its own trace and delay while this
                     // call goes on to StopTrace.
                     OnAppearing();
+                }
+                else
+                {
+                    SetLoader(false);
                 }
             }
             CustomPerformanceMonitoringReport.StopTrace();

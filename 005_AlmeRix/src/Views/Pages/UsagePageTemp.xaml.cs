@@ -222,7 +222,8 @@ namespace AlmeRix.Views.Pages
 
         /// <summary>
         /// The summary is fetched only while restResponse is still null, so each page instance asks
-        /// the server once. Later appearances reuse what is already shown.
+        /// the server until it has a summary. Later appearances reuse what is already shown; a
+        /// failed answer is not kept, so the next appearance asks again.
         /// </summary>
         protected async override void OnAppearing()
         {
@@ -283,15 +284,21 @@ namespace AlmeRix.Views.Pages
                         }
                         break;
                 }
+                if (restResponse.ResponseCode != 0)
+                {
+                    restResponse = null;
+                }
                 SetLoader(false);
             }
           }
             catch (Exception e)
             {
-                // The counter caps these calls to base.OnAppearing at two per page instance.
+                // The counter caps these retries at two per page instance.
                 Console.WriteLine("Exception Usage OnAppearing:  " + e.ToString());
+                SetLoader(false);
+                restResponse = null;
                 //Try to reload the summary page
-                if (_reload < 2) { _reload += 1; base.OnAppearing(); }
+                if (_reload < 2) { _reload += 1; OnAppearing(); }
             }
             // The trace is stopped on every path, including after an exception and when no fetch
             // was made.

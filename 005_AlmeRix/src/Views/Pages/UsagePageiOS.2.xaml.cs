@@ -142,8 +142,8 @@ namespace AlmeRix.Views.Pages
               return;
             }
 
-            // The ratio is remaining over total, for example 7.45 / 10 = 0.745. This same ratio is
-            // passed to setErrorfields.
+            // The ratio is remaining over total, for example 7.45 / 10 = 0.745. setErrorfields is
+            // given the used share, one minus this ratio.
             _progressBarLength = _dataRemain / _totalAvaliable;
 
 
@@ -181,7 +181,7 @@ namespace AlmeRix.Views.Pages
               this.InternationalProgressBarLabel.WidthRequest = (maxLength);
               // The warning is set only after the animation finishes, so the message appears when
               // the bar stops.
-              setErrorfields(3, _progressBarLength);
+              setErrorfields(3, 1 - _progressBarLength);
             };
           }
           // On Android only the ratio is computed. No bar is animated and no warning is set here.
@@ -306,7 +306,7 @@ namespace AlmeRix.Views.Pages
               }
 
               this.InternationalProgressBarLabel.WidthRequest = (maxLength);
-              setErrorfields(3, _progressBarLength);
+              setErrorfields(3, 1 - _progressBarLength);
             };
           }
           if (Device.RuntimePlatform == Device.Android)

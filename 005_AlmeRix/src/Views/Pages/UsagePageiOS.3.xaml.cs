@@ -181,9 +181,9 @@ namespace AlmeRix.Views.Pages
                         }
                     }
                 }
-                // Counts the digits left after trailing zeros are stripped, e.g. 5 gives 1 and 345
-                // gives 3.
-                var _digitsAfterPeriod = (int)(Math.Log10(_inverseMegBytes) + 1);
+                // Counts the decimal places left after trailing zeros are stripped, leading zeros
+                // included, e.g. 500 gives 1, 050 gives 2 and 345 gives 3.
+                var _digitsAfterPeriod = (_value % 1000).ToString("D3").TrimEnd('0').Length;
                 // Keeps at most two decimal places by truncating, never rounding: 345 becomes 34,
                 // so 2345 shows as "2.34".
                 if (_digitsAfterPeriod > 2)
@@ -198,7 +198,10 @@ namespace AlmeRix.Views.Pages
                         }
                     }
                 }
-                return _wholeMegabytes + "." + _inverseMegBytes;
+                // Zeros left at the end after truncating are dropped too, so 12005 shows as "12".
+                var _fraction = _inverseMegBytes.ToString().PadLeft(Math.Min(_digitsAfterPeriod, 2), '0').TrimEnd('0');
+                if (_fraction.Length > 0)
+                    return _wholeMegabytes + "." + _fraction;
             }
 
             return _wholeMegabytes.ToString() ?? "";

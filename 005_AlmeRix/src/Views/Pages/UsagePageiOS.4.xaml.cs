@@ -28,7 +28,8 @@ namespace AlmeRix.Views.Pages
             try
             {
                 // The summary is fetched only while restResponse is null, so later appearances
-                // reuse the first result and make no service call.
+                // reuse the first result, unless it was a connectivity or service error, and make
+                // no service call.
                 if (restResponse == null)
                 {
                     Console.WriteLine("I was called here");
@@ -56,6 +57,7 @@ namespace AlmeRix.Views.Pages
                             else if (customerData.Culture == "es-US")
                                 ShowErrorMessages("Hemos encontrado un error. Por favor, reinicia la aplicación.");
 
+                            restResponse = null;
                             break;
 
                         case 2:
@@ -63,10 +65,11 @@ namespace AlmeRix.Views.Pages
                                 ShowErrorMessages("No Internet Connection");
                             else if (customerData.Culture == "es-US")
                                 ShowErrorMessages("Sin conexión a Internet");
+                            restResponse = null;
                             break;
                     }
 
-                    // Skipped if the call throws, so the loader stays on until a retry succeeds.
+                    // Skipped if the call throws; the catch clears the loader.
                     SetLoader(false);
 
                 }
@@ -74,6 +77,8 @@ namespace AlmeRix.Views.Pages
             catch (Exception e)
             {
                 Console.WriteLine("Exception Usage OnAppearing:  " + e);
+                restResponse = null;
+                SetLoader(false);
 
                 if (_reload < 2)
                 {

@@ -185,7 +185,8 @@ namespace AlmeRix.Views.Pages
         /// <summary>
         /// Runs on every appearance, but only fetches while restResponse is null, so a page
         /// instance that has loaded once keeps its summary and does not call the service again when
-        /// shown again. The performance trace wraps the whole attempt, including any retry.
+        /// shown again; a failed answer is not kept, so the next appearance fetches again. The
+        /// performance trace wraps the whole attempt, including any retry.
         /// </summary>
         protected override async void OnAppearing()
         {
@@ -233,6 +234,10 @@ namespace AlmeRix.Views.Pages
                         default:
                             break;
                     }
+                    if (restResponse.ResponseCode != 0)
+                    {
+                        restResponse = null;
+                    }
                     // Reached for every response code, so the loader is cleared on success and on
                     // error alike.
                     SetLoader(false);
@@ -241,6 +246,8 @@ namespace AlmeRix.Views.Pages
             catch (Exception e)
             {
                 Console.WriteLine("Exception Usage OnAppearing:  " + e);
+                restResponse = null;
+                SetLoader(false);
 
                 // After an exception, retries at most twice per page instance (_reload 0 and 1); a
                 // third failure stays on the page without data.

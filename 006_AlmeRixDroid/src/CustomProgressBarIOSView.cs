@@ -56,7 +56,8 @@ namespace AlmeRix.Droid
             // would never be painted.
             SetWillNotDraw(false);
             progressColor = UsagePage_ClientType_ProgressBarColors.SetProgressColor(); 
-            progressBackgroundColor = UsagePage_ClientType_ProgressBarColors.SetProgressColor();
+            // A light gray track (as in CustomProgressBarView), so the bar shows on it.
+            progressBackgroundColor = Color.Argb(250, 220, 220, 220);
         }
         protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<Xamarin.Forms.Entry> e)
         {
@@ -82,6 +83,7 @@ namespace AlmeRix.Droid
 
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
+            base.OnLayout(changed, l, t, r, b);
             // Shapes are rebuilt only when the size or position changes, because maxWidth depends
             // on the laid-out Width.
             if(changed)
@@ -155,7 +157,7 @@ namespace AlmeRix.Droid
             progressDrawable.Paint.Color = UsagePage_ClientType_ProgressBarColors.SetProgressColor();
 
             horizontalShape = new ShapeDrawable(background);
-            progressDrawable.Paint.Color = UsagePage_ClientType_ProgressBarColors.SetProgressColor();
+            horizontalShape.Paint.Color = new Color(progressBackgroundColor);
 
             horizontalShape.Bounds = new Rect(0, 0, width, Height);
 

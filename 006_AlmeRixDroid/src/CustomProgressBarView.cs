@@ -140,7 +140,7 @@ namespace AlmeRix.Droid
         /// </summary>
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
-            
+            base.OnLayout(changed, l, t, r, b);
 
             if (changed) InitView();
 

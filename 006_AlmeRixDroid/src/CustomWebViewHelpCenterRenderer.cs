@@ -121,6 +121,10 @@ namespace AlmeRix.Droid
                 // The target comes from the last hit-test result, that is, the link that was
                 // tapped. Returning true claims the window without creating one inside the app.
                 var data = view.GetHitTestResult().Extra;
+                if (data == null)
+                {
+                    return false;
+                }
                 var browserIntent = new Intent(Intent.ActionView, Uri.Parse(data));
                 customWebViewHelpCenterRenderer.Context.StartActivity(browserIntent);
                 return true;
@@ -215,7 +219,7 @@ namespace AlmeRix.Droid
                         String mail = url.Replace("mailto:", "");
                         Intent email = new Intent(Intent.ActionSendto);
                         email.SetData(Android.Net.Uri.Parse("mailto:"));
-                        email.PutExtra(Intent.ExtraEmail, mail);
+                        email.PutExtra(Intent.ExtraEmail, new string[] { mail });
                         email.PutExtra(Intent.ExtraSubject, "");
                         if (email.ResolveActivity(customWebViewHelpCenterRenderer.Context.PackageManager) != null)
                         {

@@ -144,6 +144,13 @@ namespace Android.Content {
 			return this;
 		}
 
+		/// <summary>An array extra, kept as its items in brackets.</summary>
+		public Intent PutExtra (string name, string[] value)
+		{
+			extras [name] = "[" + string.Join (", ", value) + "]";
+			return this;
+		}
+
 		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v : null;
 
 		/// <summary>The component that would handle this intent, or null when none on the device does.</summary>

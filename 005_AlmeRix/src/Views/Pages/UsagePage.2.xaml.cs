@@ -160,8 +160,9 @@ namespace AlmeRix.Views.Pages
                             // never land on it.
                             InternationalProgressBarLabel.WidthRequest = maxLength;
                             // Index 3 is the same value used for the international card, matching
-                            // CellstackLayoutList[3].
-                            setErrorfields(3, _progressBarLength);
+                            // CellstackLayoutList[3]. The warning takes the share used, one minus
+                            // the share left that the bar shows.
+                            setErrorfields(3, 1 - _progressBarLength);
                         };
                     }
                 }
@@ -277,7 +278,7 @@ namespace AlmeRix.Views.Pages
                                 await Task.Delay(2);
                             }
                             InternationalProgressBarLabel.WidthRequest = maxLength;
-                            setErrorfields(3, _progressBarLength);
+                            setErrorfields(3, 1 - _progressBarLength);
                         };
                     }
                 }

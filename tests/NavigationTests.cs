@@ -72,6 +72,38 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
+        public void Data_of_a_plan_as_large_as_1E17_bytes_shows_as_unlimited()
+        {
+            // From 1E+17 on, a double prints in exponent form ("1E+17").
+            Customer(LIFELINE_PHONE).PlanDataBytes = 1E+17;
+
+            string screen = SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
+
+            Assert.Contains("1.74 GB / Unlimited", screen);
+            Assert.Contains("Usage History", screen);
+        }
+
+        [Fact]
+        public void Summary_that_failed_is_fetched_again_when_its_page_shows_again()
+        {
+            SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
+            OpenFromMenu("Support");
+            WhileServerDown(() =>
+            {
+                string failed = OpenFromMenu("Summary");
+                Assert.Contains("[toast] Error trying to fetch data.", failed);
+                Assert.DoesNotContain("Usage History", failed);
+            });
+            OpenFromMenu("Contact");
+
+            string screen = Run("tap [back_arrow_white_toolbar.png]");
+
+            Assert.Equal("UsagePageTemp", PageName);
+            Assert.Contains("Usage History", screen);
+            Assert.Contains("1.74 GB / 4.50 GB", screen);
+        }
+
+        [Fact]
         public void Without_international_credit_the_summary_offers_an_international_plan()
         {
             Customer(LIFELINE_PHONE).InternationalCredit = 0;

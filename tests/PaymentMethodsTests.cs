@@ -253,6 +253,19 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
+        public void ManageMyPlan_total_takes_off_the_rebill_discount_and_not_the_hidden_promo_discount()
+        {
+            Server.Data.FindProduct(Mobile.PlanProductId).Product.PromoDiscount = 3;
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+
+            OpenFromMenu("Administrar mi Plan");
+
+            Assert.Equal("$25", After(Item("Precio del plan:")).Text);
+            Assert.Equal("$2", After(Item("Descuento Pago Automático:")).Text);
+            Assert.Equal("$23", After(Item("Total:")).Text);
+        }
+
+        [Fact]
         public void ManageMyPlan_the_switch_turns_rebill_off_and_on_with_the_card_on_file_and_the_page_follows_at_once()
         {
             SignIn(MOBILE_PHONE, MOBILE_PASSWORD);

@@ -166,5 +166,22 @@ namespace AlmeRix.Tests
 
             Assert.Contains("[toast] Error al intentar obtener datos.", screen);
         }
+
+        [Fact]
+        public void Data_history_month_buttons_work_again_after_a_refused_request()
+        {
+            Customer(LIFELINE_PHONE).Data = DataRecords(0, 1, 100).Concat(DataRecords(2, 1, 7)).ToList();
+            OpenHistoryLogs();
+            Run("tap [data_off_en.png]");
+
+            // The server refuses one request, then knows the account again.
+            CustomerRecord customer = Customer(LIFELINE_PHONE);
+            Server.Data.Customers.Remove(customer);
+            Run("tap " + MonthName(1));
+            Server.Data.Customers.Add(customer);
+
+            Run("tap " + MonthName(2));
+            Assert.Equal(new[] { "7 KB" }, Labels().Where(l => l.EndsWith(" KB")));
+        }
     }
 }

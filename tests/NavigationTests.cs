@@ -3,6 +3,7 @@ using System.Globalization;
 using System.Linq;
 using AlmeRix;
 using AlmeRix.Server;
+using Android.Content;
 using AndroidHost;
 using Xamarin.Forms;
 using Xunit;
@@ -208,6 +209,18 @@ namespace AlmeRix.Tests
             Assert.Equal("ShopBundles", PageName);
             OpenFromMenu("Administrar mi Plan");
             Assert.Equal("ManageAutoRefillPage", PageName);
+        }
+
+        [Fact]
+        public void Checkout_deep_link_with_a_product_id_that_is_not_a_number_opens_the_summary()
+        {
+            SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
+
+            Host.Start(DataFolder, new Intent(Intent.ActionMain).PutExtra("page", "checkout").PutExtra("productid", "abc"));
+            string screen = Host.Render();
+
+            Assert.DoesNotContain("[crash]", screen);
+            Assert.Equal("UsagePageTemp", PageName);
         }
 
         [Fact]

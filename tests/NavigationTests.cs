@@ -330,6 +330,20 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
+        public void Campaign_button_with_a_link_that_is_not_absolute_closes_the_view_without_a_crash()
+        {
+            Start();
+            StoreCampaign("\"url\": \"promo.carrier-one.example/campaign\"");
+            SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);
+            Assert.Equal("CampaignView", PageName);
+
+            string screen = Run("tap Get it");
+
+            Assert.DoesNotContain("[crash]", screen);
+            Assert.Equal("UsagePageTemp", PageName);
+        }
+
+        [Fact]
         public void Campaign_button_with_an_app_view_opens_that_page_and_without_the_flag_no_campaign_shows()
         {
             Start();

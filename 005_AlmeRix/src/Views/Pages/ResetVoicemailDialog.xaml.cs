@@ -17,12 +17,16 @@ namespace AlmeRix.Views.Pages
             InitializeComponent();
             SetUI();
             CheckLanguage();
+            double baseButtonWidth = -1;
             this.SizeChanged += (sender, args) =>
             {
-                // Each SizeChanged grows the button to 1.2 times its current width, e.g. 200
-                // becomes 240, and a later event builds on that, so the widening compounds rather
-                // than resetting.
-                resetVoiceMailDialogButton.WidthRequest = resetVoiceMailDialogButton.Width + resetVoiceMailDialogButton.Width * 0.2;
+                // Each SizeChanged sets the button to 1.2 times its first measured width, e.g.
+                // 200 becomes 240 and stays 240, so the widening does not compound.
+                if (baseButtonWidth <= 0)
+                {
+                    baseButtonWidth = resetVoiceMailDialogButton.Width;
+                }
+                resetVoiceMailDialogButton.WidthRequest = baseButtonWidth + baseButtonWidth * 0.2;
             };
         }
 

@@ -94,13 +94,12 @@ namespace AlmeRix.Views.Pages
                                     BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                 }
                                 // The link is opened only if the platform reports it can handle
-                                // the URI. The Uri constructor throws on a null or malformed
-                                // linkURL, and that throw happens inside this async handler.
+                                // the URI. A null, relative or malformed linkURL is ignored.
                                 tapGestureRecognizer.Tapped += async (sender, e) =>
                                 {
-                                    if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        await Launcher.OpenAsync(_topLink);
                                     }
                                 };
                                 BannerTopImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -118,9 +117,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -139,9 +138,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -181,9 +180,9 @@ namespace AlmeRix.Views.Pages
                                 }
                                 tapGestureRecognizer.Tapped += async (sender, e) =>
                                 {
-                                    if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        await Launcher.OpenAsync(_bottomLink);
                                     }
                                 };
                                 BannerBottomImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -201,9 +200,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -222,9 +221,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tapGestureRecognizer);

@@ -103,12 +103,11 @@ namespace AlmeRix.Views.Pages
                                     BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                 tgr.Tapped += async (sender, e) =>
                                 {
-                                    // new Uri throws UriFormatException on a relative or malformed
-                                    // linkURL. The lambda reads App.TopBanner at tap time, so it
+                                    // A relative or malformed linkURL is ignored. The lambda reads App.TopBanner at tap time, so it
                                     // uses whatever banner is current then, not the one configured
                                     // when the page was built.
-                                    if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                        await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
+                                        await Launcher.OpenAsync(_topLink);
                                 };
                                 BannerTopImage.GestureRecognizers.Add(tgr);
                                 break;
@@ -121,8 +120,8 @@ namespace AlmeRix.Views.Pages
                                         BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                     tgr.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
+                                            await Launcher.OpenAsync(_topLink);
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tgr);
                                 }
@@ -136,8 +135,8 @@ namespace AlmeRix.Views.Pages
                                         BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                     tgr.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
+                                            await Launcher.OpenAsync(_topLink);
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tgr);
                                 }
@@ -180,8 +179,8 @@ namespace AlmeRix.Views.Pages
                                 {
                                     // The link is read from App.BottomBanner when the banner is
                                     // tapped, not when the handler is attached.
-                                    if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                        await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
+                                        await Launcher.OpenAsync(_bottomLink);
                                 };
                                 BannerBottomImage.GestureRecognizers.Add(tgr);
                                 break;
@@ -194,8 +193,8 @@ namespace AlmeRix.Views.Pages
                                         BannerBottomImage.Source = App.BottomBanner.bannerURL_es;
                                     tgr.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
+                                            await Launcher.OpenAsync(_bottomLink);
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tgr);
                                 }
@@ -209,8 +208,8 @@ namespace AlmeRix.Views.Pages
                                         BannerBottomImage.Source = App.BottomBanner.bannerURL_es;
                                     tgr.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
+                                            await Launcher.OpenAsync(_bottomLink);
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tgr);
                                 }

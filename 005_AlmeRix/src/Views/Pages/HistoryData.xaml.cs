@@ -184,11 +184,10 @@ namespace AlmeRix.Views.Pages
                                 {
                                     // The Uri is built again from App.TopBanner at each tap, so
                                     // the link in use is the one current at tap time. A malformed
-                                    // linkURL throws from the constructor inside this async
-                                    // handler.
-                                    if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                    // linkURL is ignored.
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        await Launcher.OpenAsync(_topLink);
                                     }
                                 };
                                 BannerTopImage.GestureRecognizers.Add(bannerImageTapRecognizer);
@@ -210,9 +209,9 @@ namespace AlmeRix.Views.Pages
                                     //OnTap if user requires to go to a url.
                                     bannerImageTapRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(bannerImageTapRecognizer);
@@ -235,9 +234,9 @@ namespace AlmeRix.Views.Pages
                                     //OnTap if user requires to go to a url.
                                     bannerImageTapRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(bannerImageTapRecognizer);
@@ -283,9 +282,9 @@ namespace AlmeRix.Views.Pages
                                 {
                                     // The link is read from App.BottomBanner at each tap, not
                                     // captured when the handler is attached.
-                                    if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        await Launcher.OpenAsync(_bottomLink);
                                     }
                                 };
                                 BannerBottomImage.GestureRecognizers.Add(bannerImageTapRecognizer);
@@ -306,9 +305,9 @@ namespace AlmeRix.Views.Pages
                                     //OnTap if user requires to go to a url.
                                     bannerImageTapRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(bannerImageTapRecognizer);
@@ -330,9 +329,9 @@ namespace AlmeRix.Views.Pages
                                     //OnTap if user requires to go to a url.
                                     bannerImageTapRecognizer.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(bannerImageTapRecognizer);

@@ -45,11 +45,10 @@ namespace AlmeRix.Views.Pages
                                 tapGestureRecognizer.Tapped += async (s, e) =>
                                 {
                                     // The Uri is built when the banner is tapped, not when it is
-                                    // set up, so a malformed linkURL throws inside this async
-                                    // handler at tap time.
-                                    if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                    // set up; a malformed linkURL is ignored.
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        await Launcher.OpenAsync(_topLink);
                                     }
                                 };
                                 BannerTopImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -68,9 +67,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (s, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -91,9 +90,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (s, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -137,9 +136,9 @@ namespace AlmeRix.Views.Pages
                                 }
                                 tapGestureRecognizer.Tapped += async (s, e) =>
                                 {
-                                    if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        await Launcher.OpenAsync(_bottomLink);
                                     }
                                 };
                                 BannerBottomImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -158,9 +157,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (s, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tapGestureRecognizer);
@@ -181,9 +180,9 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapGestureRecognizer.Tapped += async (s, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tapGestureRecognizer);

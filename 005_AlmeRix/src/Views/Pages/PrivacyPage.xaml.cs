@@ -145,10 +145,10 @@ namespace AlmeRix.Views.Pages
                                 // linkURL is read from App.TopBanner when the tap happens, not
                                 // when the handler is attached. A banner replaced later opens the
                                 // new link.
-                                if (await Launcher.CanOpenAsync(App.TopBanner.linkURL))
+                                if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                 {
                                     // Use default app
-                                    await Launcher.OpenAsync(App.TopBanner.linkURL);
+                                    await Launcher.OpenAsync(_topLink);
                                 }
                             };
                             BannerTopImage.GestureRecognizers.Add(TopimageTap);
@@ -226,10 +226,10 @@ namespace AlmeRix.Views.Pages
                         {
                             BottomimageTap.Tapped += async (sender, e) =>
                             {
-                                if (await Launcher.CanOpenAsync(App.BottomBanner.linkURL))
+                                if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                 {
                                     // Use default app
-                                    await Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                    await Launcher.OpenAsync(_bottomLink);
                                 }
                             };
                             BannerBottomImage.GestureRecognizers.Add(BottomimageTap);

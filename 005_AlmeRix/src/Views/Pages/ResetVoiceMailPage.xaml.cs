@@ -119,10 +119,9 @@ namespace AlmeRix.Views.Pages
                                     tapRecognizer.Tapped += async (object sender, EventArgs e) =>
                                     {
                                         // The Uri is built from linkURL only when the banner is
-                                        // tapped, so a malformed link throws at that point inside
-                                        // the async handler, not while the page is being built.
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                        { await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL)); }
+                                        // tapped; a malformed link is ignored.
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
+                                        { await Launcher.OpenAsync(_topLink); }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(tapRecognizer);
                                     break;
@@ -139,8 +138,8 @@ namespace AlmeRix.Views.Pages
                                         }
                                         tapRecognizer.Tapped += async (object sender, EventArgs e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                            { await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL)); }
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
+                                            { await Launcher.OpenAsync(_topLink); }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(tapRecognizer);
                                     }
@@ -158,8 +157,8 @@ namespace AlmeRix.Views.Pages
                                         }
                                         tapRecognizer.Tapped += async (object sender, EventArgs e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                            { await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL)); }
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
+                                            { await Launcher.OpenAsync(_topLink); }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(tapRecognizer);
                                     }
@@ -206,8 +205,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tapRecognizer.Tapped += async (object sender, EventArgs e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                        { await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL)); }
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
+                                        { await Launcher.OpenAsync(_bottomLink); }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tapRecognizer);
                                     break;
@@ -224,8 +223,8 @@ namespace AlmeRix.Views.Pages
                                         }
                                         tapRecognizer.Tapped += async (object sender, EventArgs e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                            { await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL)); }
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
+                                            { await Launcher.OpenAsync(_bottomLink); }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(tapRecognizer);
                                     }
@@ -243,8 +242,8 @@ namespace AlmeRix.Views.Pages
                                         }
                                         tapRecognizer.Tapped += async (object sender, EventArgs e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                            { await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL)); }
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
+                                            { await Launcher.OpenAsync(_bottomLink); }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(tapRecognizer);
                                     }

@@ -131,11 +131,11 @@ namespace AlmeRix.Views.Pages
 
                                     // The link opens only when the platform reports it can handle
                                     // the URI; otherwise the tap does nothing.
-                                    var supportsUri = await Xamarin.Essentials.Launcher.CanOpenAsync(App.TopBanner.linkURL);
+                                    var supportsUri = Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink);
 
                                     if (supportsUri)
                                     {
-                                        await Xamarin.Essentials.Launcher.OpenAsync(App.TopBanner.linkURL);
+                                        await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                     }
 
                                 });
@@ -162,11 +162,11 @@ namespace AlmeRix.Views.Pages
                                     recognizer.Tapped += (async (sender, e) =>
                                     {
 
-                                        var supportsUri = await Xamarin.Essentials.Launcher.CanOpenAsync(App.TopBanner.linkURL);
+                                        var supportsUri = Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink);
 
                                         if (supportsUri)
                                         {
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.TopBanner.linkURL);
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                         }
 
                                     });
@@ -192,11 +192,11 @@ namespace AlmeRix.Views.Pages
                                     recognizer.Tapped += (async (sender, e) =>
                                     {
 
-                                        var supportsUri = await Xamarin.Essentials.Launcher.CanOpenAsync(App.TopBanner.linkURL);
+                                        var supportsUri = Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink);
 
                                         if (supportsUri)
                                         {
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.TopBanner.linkURL);
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                         }
 
                                     });
@@ -242,11 +242,11 @@ namespace AlmeRix.Views.Pages
 
                                 recognizer.Tapped += (async (sender, e) =>
                                 {
-                                    var supportsUri = await Xamarin.Essentials.Launcher.CanOpenAsync(App.BottomBanner.linkURL);
+                                    var supportsUri = Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink);
 
                                     if (supportsUri)
                                     {
-                                        await Xamarin.Essentials.Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                        await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                     }
 
                                 });
@@ -271,11 +271,11 @@ namespace AlmeRix.Views.Pages
                                     recognizer.Tapped += (async (sender, e) =>
                                     {
 
-                                        var supportsUri = await Xamarin.Essentials.Launcher.CanOpenAsync(App.BottomBanner.linkURL);
+                                        var supportsUri = Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink);
 
                                         if (supportsUri)
                                         {
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                         }
 
                                     });
@@ -301,11 +301,11 @@ namespace AlmeRix.Views.Pages
                                     recognizer.Tapped += (async (sender, e) =>
                                     {
 
-                                        var supportsUri = await Xamarin.Essentials.Launcher.CanOpenAsync(App.BottomBanner.linkURL);
+                                        var supportsUri = Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink);
 
                                         if (supportsUri)
                                         {
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                         }
 
                                     });

@@ -104,8 +104,8 @@ namespace AlmeRix.Views.Pages
                                 }
                                 lifelineTap.Tapped += async (object sender, EventArgs e) =>
                                 {
-                                    if (await Xamarin.Essentials.Launcher.CanOpenAsync(App.TopBanner.linkURL))
-                                        await Xamarin.Essentials.Launcher.OpenAsync(App.TopBanner.linkURL);
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
+                                        await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                 };
 
                                 BannerTopImage.GestureRecognizers.Add(lifelineTap);
@@ -125,8 +125,8 @@ namespace AlmeRix.Views.Pages
 
                                     lifelineTap.Tapped += async (object sender, EventArgs e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(App.TopBanner.linkURL))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.TopBanner.linkURL);
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                     };
 
                                     BannerTopImage.GestureRecognizers.Add(lifelineTap);
@@ -147,8 +147,8 @@ namespace AlmeRix.Views.Pages
 
                                     lifelineTap.Tapped += async (object sender, EventArgs e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(App.TopBanner.linkURL))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.TopBanner.linkURL);
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                     };
 
                                     BannerTopImage.GestureRecognizers.Add(lifelineTap);
@@ -191,8 +191,8 @@ namespace AlmeRix.Views.Pages
                                 }
                                 lifelineTap.Tapped += async (object sender, EventArgs e) =>
                                 {
-                                    if (await Xamarin.Essentials.Launcher.CanOpenAsync(App.BottomBanner.linkURL))
-                                        await Xamarin.Essentials.Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
+                                        await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                 };
 
                                 BannerBottomImage.GestureRecognizers.Add(lifelineTap);
@@ -211,8 +211,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     lifelineTap.Tapped += async (object sender, EventArgs e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(App.BottomBanner.linkURL))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                     };
 
                                     BannerBottomImage.GestureRecognizers.Add(lifelineTap);
@@ -232,8 +232,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     lifelineTap.Tapped += async (object sender, EventArgs e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(App.BottomBanner.linkURL))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(App.BottomBanner.linkURL);
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                     };
 
                                     BannerBottomImage.GestureRecognizers.Add(lifelineTap);

@@ -129,13 +129,12 @@ namespace AlmeRix.Views.Pages
                                     async (sender, e) =>
                                     {
                                         // The link is only opened when the platform reports it can
-                                        // be handled. new Uri throws if linkURL is not an absolute
-                                        // URI.
-                                        if (await Launcher.CanOpenAsync(
-                                            new Uri(App.TopBanner.linkURL)))
+                                        // be handled. A linkURL that is not an absolute URI is
+                                        // ignored.
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) &&
+                                            await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(
-                                                new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                 BannerTopImage.GestureRecognizers.Add(imgTapGesture);
@@ -155,11 +154,10 @@ namespace AlmeRix.Views.Pages
                                     imgTapGesture.Tapped +=
                                         async (sender, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(
-                                                new Uri(App.TopBanner.linkURL)))
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) &&
+                                                await Launcher.CanOpenAsync(_topLink))
                                             {
-                                                await Launcher.OpenAsync(
-                                                    new Uri(App.TopBanner.linkURL));
+                                                await Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                     BannerTopImage.GestureRecognizers.Add(imgTapGesture);
@@ -181,11 +179,10 @@ namespace AlmeRix.Views.Pages
                                     imgTapGesture.Tapped +=
                                         async (sender, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(
-                                                new Uri(App.TopBanner.linkURL)))
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) &&
+                                                await Launcher.CanOpenAsync(_topLink))
                                             {
-                                                await Launcher.OpenAsync(
-                                                    new Uri(App.TopBanner.linkURL));
+                                                await Launcher.OpenAsync(_topLink);
                                             }
                                         };
 
@@ -230,11 +227,10 @@ namespace AlmeRix.Views.Pages
                                 imgTapGesture.Tapped +=
                                     async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(
-                                            new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) &&
+                                            await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(
-                                                new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                 BannerBottomImage.GestureRecognizers.Add(imgTapGesture);
@@ -254,11 +250,10 @@ namespace AlmeRix.Views.Pages
                                     imgTapGesture.Tapped +=
                                         async (sender, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(
-                                                new Uri(App.BottomBanner.linkURL)))
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) &&
+                                                await Launcher.CanOpenAsync(_bottomLink))
                                             {
-                                                await Launcher.OpenAsync(
-                                                    new Uri(App.BottomBanner.linkURL));
+                                                await Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                     BannerBottomImage.GestureRecognizers.Add(imgTapGesture);
@@ -280,11 +275,10 @@ namespace AlmeRix.Views.Pages
                                     imgTapGesture.Tapped +=
                                         async (sender, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(
-                                                new Uri(App.BottomBanner.linkURL)))
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) &&
+                                                await Launcher.CanOpenAsync(_bottomLink))
                                             {
-                                                await Launcher.OpenAsync(
-                                                    new Uri(App.BottomBanner.linkURL));
+                                                await Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
 

@@ -108,12 +108,11 @@ namespace AlmeRix.Views.Pages
                                     BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                 }
                                 // The link is parsed again on each tap. A linkURL that is not a
-                                // valid absolute URI throws from new Uri inside this async
-                                // handler.
+                                // valid absolute URI is ignored.
                                 tap.Tapped += async (sender, e) =>
                                 {
-                                    if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                        await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
+                                        await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                 };
                                 BannerTopImage.GestureRecognizers.Add(tap);
                                 break;
@@ -130,8 +129,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tap.Tapped += async (sender, e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                     };
 
                                     BannerTopImage.GestureRecognizers.Add(tap);
@@ -150,8 +149,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tap.Tapped += async (sender, e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_topLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_topLink);
                                     };
 
                                     BannerTopImage.GestureRecognizers.Add(tap);
@@ -195,8 +194,8 @@ namespace AlmeRix.Views.Pages
                                 }
                                 tap.Tapped += async (sender, e) =>
                                 {
-                                    if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                        await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
+                                        await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                 };
                                 BannerBottomImage.GestureRecognizers.Add(tap);
                                 break;
@@ -213,8 +212,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tap.Tapped += async (sender, e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tap);
                                 }
@@ -232,8 +231,8 @@ namespace AlmeRix.Views.Pages
                                     }
                                     tap.Tapped += async (sender, e) =>
                                     {
-                                        if (await Xamarin.Essentials.Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
-                                            await Xamarin.Essentials.Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Xamarin.Essentials.Launcher.CanOpenAsync(_bottomLink))
+                                            await Xamarin.Essentials.Launcher.OpenAsync(_bottomLink);
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(tap);
                                 }

@@ -119,11 +119,10 @@ namespace AlmeRix.Views.Pages
 
                                 click_banner.Tapped += async (sender, e) =>
                                 {
-                                    // Uri construction throws if linkURL is not an absolute URI,
-                                    // and that exception is raised inside the async tap handler.
-                                    if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                    // A linkURL that is not an absolute URI is ignored.
+                                    if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                        await Launcher.OpenAsync(_topLink);
                                     }
                                 };
                                 BannerTopImage.GestureRecognizers.Add(click_banner);
@@ -142,9 +141,9 @@ namespace AlmeRix.Views.Pages
 
                                     click_banner.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(click_banner);
@@ -164,9 +163,9 @@ namespace AlmeRix.Views.Pages
 
                                     click_banner.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(click_banner);
@@ -211,9 +210,9 @@ namespace AlmeRix.Views.Pages
 
                                 click_banner.Tapped += async (sender, e) =>
                                 {
-                                    if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                    if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                     {
-                                        await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                        await Launcher.OpenAsync(_bottomLink);
                                     }
                                 };
                                 BannerBottomImage.GestureRecognizers.Add(click_banner);
@@ -232,9 +231,9 @@ namespace AlmeRix.Views.Pages
 
                                     click_banner.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(click_banner);
@@ -254,9 +253,9 @@ namespace AlmeRix.Views.Pages
 
                                     click_banner.Tapped += async (sender, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(click_banner);

@@ -155,12 +155,12 @@ namespace AlmeRix.Views.Pages
                                     {
                                         // The tap reads linkURL when it happens, not when the
                                         // banner is set up, so a later change to App.TopBanner
-                                        // changes the link target. The Uri constructor throws on a
-                                        // null or malformed link.
-                                        var supported = await Launcher.CanOpenAsync(new System.Uri(App.TopBanner.linkURL));
+                                        // changes the link target. A null or malformed link is
+                                        // ignored.
+                                        var supported = Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink);
                                         if (supported)
                                         {
-                                            await Launcher.OpenAsync(new System.Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(headerTapped);
@@ -183,10 +183,10 @@ namespace AlmeRix.Views.Pages
                                         }
                                         headerTapped.Tapped += async (sender, e) =>
                                         {
-                                            var supported = await Launcher.CanOpenAsync(new System.Uri(App.TopBanner.linkURL));
+                                            var supported = Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink);
                                             if (supported)
                                             {
-                                                await Launcher.OpenAsync(new System.Uri(App.TopBanner.linkURL));
+                                                await Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(headerTapped);
@@ -210,10 +210,10 @@ namespace AlmeRix.Views.Pages
                                         }
                                         headerTapped.Tapped += async (sender, e) =>
                                         {
-                                            var supported = await Launcher.CanOpenAsync(new System.Uri(App.TopBanner.linkURL));
+                                            var supported = Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink);
                                             if (supported)
                                             {
-                                                await Launcher.OpenAsync(new System.Uri(App.TopBanner.linkURL));
+                                                await Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(headerTapped);
@@ -264,10 +264,10 @@ namespace AlmeRix.Views.Pages
 
                                     headerTapped.Tapped += async (sender, e) =>
                                     {
-                                        var supported = await Launcher.CanOpenAsync(new System.Uri(App.BottomBanner.linkURL));
+                                        var supported = Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink);
                                         if (supported)
                                         {
-                                            await Launcher.OpenAsync(new System.Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(headerTapped);
@@ -290,10 +290,10 @@ namespace AlmeRix.Views.Pages
                                         }
                                         headerTapped.Tapped += async (sender, e) =>
                                         {
-                                            var supported = await Launcher.CanOpenAsync(new System.Uri(App.BottomBanner.linkURL));
+                                            var supported = Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink);
                                             if (supported)
                                             {
-                                                await Launcher.OpenAsync(new System.Uri(App.BottomBanner.linkURL));
+                                                await Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(headerTapped);
@@ -317,10 +317,10 @@ namespace AlmeRix.Views.Pages
                                         }
                                         headerTapped.Tapped += async (sender, e) =>
                                         {
-                                            var supported = await Launcher.CanOpenAsync(new System.Uri(App.BottomBanner.linkURL));
+                                            var supported = Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink);
                                             if (supported)
                                             {
-                                                await Launcher.OpenAsync(new System.Uri(App.BottomBanner.linkURL));
+                                                await Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(headerTapped);

@@ -107,9 +107,9 @@ namespace AlmeRix.Views.Pages
                                     {
                                         // The link is read from App.TopBanner when the tap
                                         // happens, not when the handler is attached.
-                                        if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                        if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                            await Launcher.OpenAsync(_topLink);
                                         }
                                     };
                                     BannerTopImage.GestureRecognizers.Add(OnClickBanner);
@@ -131,9 +131,9 @@ namespace AlmeRix.Views.Pages
 
                                         OnClickBanner.Tapped += async (s, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                             {
-                                                await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                                await Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(OnClickBanner);
@@ -156,9 +156,9 @@ namespace AlmeRix.Views.Pages
 
                                         OnClickBanner.Tapped += async (s, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.TopBanner.linkURL)))
+                                            if (Uri.TryCreate(App.TopBanner.linkURL, UriKind.Absolute, out Uri _topLink) && await Launcher.CanOpenAsync(_topLink))
                                             {
-                                                await Launcher.OpenAsync(new Uri(App.TopBanner.linkURL));
+                                                await Launcher.OpenAsync(_topLink);
                                             }
                                         };
                                         BannerTopImage.GestureRecognizers.Add(OnClickBanner);
@@ -202,9 +202,9 @@ namespace AlmeRix.Views.Pages
 
                                     OnClickBanner.Tapped += async (s, e) =>
                                     {
-                                        if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                        if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                         {
-                                            await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                            await Launcher.OpenAsync(_bottomLink);
                                         }
                                     };
                                     BannerBottomImage.GestureRecognizers.Add(OnClickBanner);
@@ -226,9 +226,9 @@ namespace AlmeRix.Views.Pages
 
                                         OnClickBanner.Tapped += async (s, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                             {
-                                                await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                                await Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(OnClickBanner);
@@ -251,9 +251,9 @@ namespace AlmeRix.Views.Pages
 
                                         OnClickBanner.Tapped += async (s, e) =>
                                         {
-                                            if (await Launcher.CanOpenAsync(new Uri(App.BottomBanner.linkURL)))
+                                            if (Uri.TryCreate(App.BottomBanner.linkURL, UriKind.Absolute, out Uri _bottomLink) && await Launcher.CanOpenAsync(_bottomLink))
                                             {
-                                                await Launcher.OpenAsync(new Uri(App.BottomBanner.linkURL));
+                                                await Launcher.OpenAsync(_bottomLink);
                                             }
                                         };
                                         BannerBottomImage.GestureRecognizers.Add(OnClickBanner);

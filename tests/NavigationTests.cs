@@ -276,6 +276,27 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
+        public void A_banner_without_a_link_does_nothing_when_tapped_on_the_plans_page_and_checkout()
+        {
+            // banner_url_top_production is left at its default, which is empty.
+            SetRemoteConfig("{\"activate_top_banner_production\": \"true\"," +
+                " \"banner_picture_url_top_production_es\": \"https://promo.carrier-one.example/top_es.png\"," +
+                " \"banner_client_type_top_production\": \"0\", \"banner_pages_top_production\": \"plans,checkout\"}");
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+
+            OpenFromMenu("Comprar Plan");
+            string plans = Run("tap " + Host.Items.Single(i => i.Target == Host.CurrentPage.FindByName<Image>("BannerTopImage")).Number);
+            Assert.DoesNotContain("[crash]", plans);
+            Assert.Equal("PlansPage", PageName);
+
+            Run("tap " + Host.Items.Last(i => i.Text == "Comprar").Number);
+            Assert.Equal("PaymentPage", PageName);
+            string checkout = Run("tap " + Host.Items.Single(i => i.Target == Host.CurrentPage.FindByName<Image>("BannerTopImage")).Number);
+            Assert.DoesNotContain("[crash]", checkout);
+            Assert.Equal("PaymentPage", PageName);
+        }
+
+        [Fact]
         public void Banners_show_only_on_the_pages_and_customer_type_they_name()
         {
             SetRemoteConfig("{\"activate_bottom_banner_production\": \"true\", \"banner_url_bottom_production\": \"" + BANNER_LINK + "\"," +

@@ -112,6 +112,21 @@ namespace AlmeRix.Tests
         }
 
         [Fact]
+        public void Plan_details_of_a_plan_whose_description_has_no_details_show_its_header()
+        {
+            Server.Data.Products.Single(p => Convert.ToInt32(p.Product.ProductId) == 7510).Product.Description =
+                "{\"Description\": {\"Name\": \"Basic 5GB\", \"LabelText\": [{\"Item\": \"5GB\"}, {\"Item\": \"High-Speed Data\"}]}}";
+            SignIn(MOBILE_PHONE, MOBILE_PASSWORD);
+            OpenFromMenu("Comprar Plan");
+
+            string details = Tap("Ver detalles del plan");
+
+            Assert.DoesNotContain("[crash]", details);
+            Assert.Contains("== PlanDetailsDialog ==", details);
+            Assert.Contains("High-Speed Data", details);
+        }
+
+        [Fact]
         public void World_and_Global_connect_list_the_servers_countries_and_search_them()
         {
             SignIn(LIFELINE_PHONE, LIFELINE_PASSWORD);

@@ -198,6 +198,24 @@ namespace AlmeRix.Tests
             Assert.Equal(0, Customer(LIFELINE_PHONE).VoicemailResets);
         }
 
+        [Fact]
+        public void ResetVoiceMail_ResetRefusedByTheServerCanBeTriedAgain()
+        {
+            SignIn();
+            OpenFromSettings("Settings", "Reset Voice Mail");
+            Run("tap Reset Voicemail");
+            // While the server finds no account for the line, it refuses the reset.
+            var customer = Customer(LIFELINE_PHONE);
+            Server.Data.Customers.Remove(customer);
+            Run("tap Yes, Reset Everything");
+            Server.Data.Customers.Add(customer);
+
+            string screen = Run("tap Yes, Reset Everything");
+
+            Assert.Contains("Voicemail was successfully reset", screen);
+            Assert.Equal(1, customer.VoicemailResets);
+        }
+
         // ---- Language ----
 
         [Fact]

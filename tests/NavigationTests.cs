@@ -11,8 +11,8 @@ using Xunit;
 namespace AlmeRix.Tests
 {
     /// <summary>
-    /// Issue 9: the usage summary (UsagePageTemp), the side menu, the back arrow, the page footers, the remote-config
-    /// banners and the campaign view, through the app as MainActivity starts it.
+    /// The usage summary (UsagePageTemp), the side menu, the back arrow, the page footers, the remote-config banners
+    /// and the campaign view, through the app as MainActivity starts it.
     /// </summary>
     public class NavigationTests : AppTest
     {

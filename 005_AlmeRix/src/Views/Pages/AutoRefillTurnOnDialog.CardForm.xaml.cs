@@ -19,10 +19,10 @@ namespace AlmeRix.Views.Pages
         // payment page styling.
         ManageAutoRefillContent.FontFamily = ManageAutoRefillDialog_ClientType.FontRegular();
 
-        ExpireMonthPickerImagePlan.Source = (Xamarin.Forms.ImageSource)PaymentMenuPage_ClientType.SetExpireMonthPickerImage();
-        ExpireYearPickerImagePlan.Source = (Xamarin.Forms.ImageSource)PaymentMenuPage_ClientType.SetExpireYearPickerImage();
-        StatePickerImagePlan.Source = (Xamarin.Forms.ImageSource)PaymentMenuPage_ClientType.SetStatePickerImage();
-        CVVDialogInfoPlan.Source = (Xamarin.Forms.ImageSource)PaymentMenuPage_ClientType.SetCVVDialogInfo();
+        ExpireMonthPickerImagePlan.Source = PaymentMenuPage_ClientType.SetExpireMonthPickerImage();
+        ExpireYearPickerImagePlan.Source = PaymentMenuPage_ClientType.SetExpireYearPickerImage();
+        StatePickerImagePlan.Source = PaymentMenuPage_ClientType.SetStatePickerImage();
+        CVVDialogInfoPlan.Source = PaymentMenuPage_ClientType.SetCVVDialogInfo();
 
         CreditCardInfoHeaderPlan.FontFamily = PaymentMenuPage_ClientType.FontRegular();
         CreditCardEditTextViewPlan.FontFamily = PaymentMenuPage_ClientType.FontRegular();
@@ -54,7 +54,7 @@ namespace AlmeRix.Views.Pages
 
         //new credit card bottom information plan
         NewCreditCardLabelPlan.FontFamily = PaymentMenuPage_ClientType.FontButtons();
-        this.borderLineBottomRightPlan.HeightRequest = (double)PaymentMenuPage_ClientType.SetHeightUnderLine();
+        this.borderLineBottomRightPlan.HeightRequest = PaymentMenuPage_ClientType.SetHeightUnderLine();
         NewCreditCardLabelPlan.TextColor = PaymentMenuPage_ClientType.SetTextColorHeader();
         NewCreditCardStackPlan.BackgroundColor = PaymentMenuPage_ClientType.SetBackgroundColorHeader();
         // The header image is applied by the helper directly onto the image view rather than

@@ -102,8 +102,8 @@ namespace AlmeRix.Views.Pages
             CustomerData customerData = App.SharedStorageAPI.GetCustomerData();
             // The timestamp is taken just before the report, so the reported duration is the
             // difference between two nearly simultaneous reads.
-            _timeStamp = (long)(DateTimeOffset.UtcNow.ToUnixTimeSeconds());
-            CustomAnswersReport.SetContentView("", "Lock Screen", "" + _timeStamp, "" + ((long)(DateTimeOffset.UtcNow.ToUnixTimeSeconds()) - _timeStamp), customerData.LifelinePhone, "" + customerData.OrderId, "", "", App.CUSTOMER_TYPE);
+            _timeStamp = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            CustomAnswersReport.SetContentView("", "Lock Screen", "" + _timeStamp, "" + (DateTimeOffset.UtcNow.ToUnixTimeSeconds() - _timeStamp), customerData.LifelinePhone, "" + customerData.OrderId, "", "", App.CUSTOMER_TYPE);
         }
 
         public long _timeStamp;

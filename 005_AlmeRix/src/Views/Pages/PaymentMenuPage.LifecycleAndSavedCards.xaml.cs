@@ -334,8 +334,8 @@ namespace AlmeRix.Views.Pages
 
             // The corner radius is cast to int because Button.CornerRadius is an int, so any
             // fraction is dropped. For example, 4.8 becomes 4.
-            UpdateButtonPlan.CornerRadius =(int) PaymentMenuPage_ClientType.SetButtonBorderRadius();
-            UpdateButtonTopUps.CornerRadius = (int) PaymentMenuPage_ClientType.SetButtonBorderRadius();
+            UpdateButtonPlan.CornerRadius = PaymentMenuPage_ClientType.SetButtonBorderRadius();
+            UpdateButtonTopUps.CornerRadius = PaymentMenuPage_ClientType.SetButtonBorderRadius();
             //endregion
 
             //region Lable Cell

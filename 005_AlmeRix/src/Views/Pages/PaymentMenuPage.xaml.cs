@@ -739,7 +739,7 @@ namespace AlmeRix.Views.Pages
             // third pickers in both the plan and top-up forms.
             StackPickerOne.SizeChanged += (sender, e) =>
             {
-                if (Math.Abs(StackPickerOne.Width - (double)(0)) > 0.0001)
+                if (Math.Abs(StackPickerOne.Width) > 0.0001)
                 {
                     StackPickerTwoPlan.WidthRequest = StackPickerOne.Width;
                     StackPickerThreePlan.WidthRequest = StackPickerOne.Width;
@@ -752,14 +752,14 @@ namespace AlmeRix.Views.Pages
             // the two columns line up.
             ZipCodeEditTextViewPlan.SizeChanged += (sender, e) =>
             {
-                if (Math.Abs(ZipCodeEditTextViewPlan.Width - (double)(0)) > 0.0001)
+                if (Math.Abs(ZipCodeEditTextViewPlan.Width) > 0.0001)
                 {
                     StatePickerLabelPlan.WidthRequest = ZipCodeEditTextViewPlan.Width;
                 }
             };
             ZipCodeEditTextViewTopUps.SizeChanged += (sender, e) =>
             {
-                if (Math.Abs(ZipCodeEditTextViewTopUps.Width - (double)(0)) > 0.0001)
+                if (Math.Abs(ZipCodeEditTextViewTopUps.Width) > 0.0001)
                 {
                     StatePickerLabelTopUps.WidthRequest = ZipCodeEditTextViewTopUps.Width;
                 }
@@ -784,7 +784,7 @@ namespace AlmeRix.Views.Pages
                     // height. The zero-width guard also stops it copying a zero height.
                     ExpireMonthHeaderPlan.SizeChanged += (sender, e) =>
                     {
-                        if (Math.Abs(ExpireMonthHeaderPlan.Width - (double)(0)) > 0.00001)
+                        if (Math.Abs(ExpireMonthHeaderPlan.Width) > 0.00001)
                         {
                             ExpireYearHeaderPlan.WidthRequest = ExpireMonthHeaderPlan.Width;
                             ExpireYearHeaderPlan.HeightRequest = ExpireMonthHeaderPlan.Height;
@@ -792,7 +792,7 @@ namespace AlmeRix.Views.Pages
                     };
                     ExpireMonthHeaderTopUps.SizeChanged += (sender, e) =>
                     {
-                        if (Math.Abs(ExpireMonthHeaderTopUps.Width - (double)(0)) > 0.00001)
+                        if (Math.Abs(ExpireMonthHeaderTopUps.Width) > 0.00001)
                         {
                             ExpireYearHeaderTopUps.WidthRequest = ExpireMonthHeaderTopUps.Width;
                             ExpireYearHeaderTopUps.HeightRequest = ExpireMonthHeaderTopUps.Height;

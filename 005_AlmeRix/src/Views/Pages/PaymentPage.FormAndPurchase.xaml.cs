@@ -57,7 +57,7 @@ namespace AlmeRix.Views.Pages
                     // step 0 sends the Enter button to OnPreviousCCPurchase. CREDIT_INDEX 0
                     // matches the first card shown in the picker.
                     step = 0;
-                    PreviousCreditCardPicker.Text = (string)CreditCardList[0];
+                    PreviousCreditCardPicker.Text = CreditCardList[0];
                     CREDIT_INDEX = 0;
 
                     PreviousCardLabel.TextColor = PaymentPage_ClientType.SetActiveTextColor();
@@ -260,7 +260,7 @@ namespace AlmeRix.Views.Pages
                         if (buttonPressed.Equals(CreditCardList[i]))
                         {
                             CREDIT_INDEX = i;
-                            PreviousCreditCardPicker.Text = (string)CreditCardList[i];
+                            PreviousCreditCardPicker.Text = CreditCardList[i];
                         }
                     }
                 }
@@ -413,7 +413,7 @@ namespace AlmeRix.Views.Pages
                 // TextChanged again and would re-enter this method.
                 editor.TextChanged -= OnCreditCardTextChanged;
                 editor.Text = e.OldTextValue;
-                _creditCardNumber = (string)e.OldTextValue;
+                _creditCardNumber = e.OldTextValue;
                 editor.TextChanged += OnCreditCardTextChanged;
             }
             else
@@ -432,7 +432,7 @@ namespace AlmeRix.Views.Pages
                 string prev = editor.Text;
                 editor.TextChanged -= OnCVVTextChanged;
                 editor.Text = e.OldTextValue;
-                _cvv = (string)e.OldTextValue;
+                _cvv = e.OldTextValue;
                 editor.TextChanged += OnCVVTextChanged;
             }
             else
@@ -469,7 +469,7 @@ namespace AlmeRix.Views.Pages
                 string prev = editor.Text;
                 editor.TextChanged -= OnZipTextChanged;
                 editor.Text = e.OldTextValue;
-                _zipCode = (string)e.OldTextValue;
+                _zipCode = e.OldTextValue;
                 editor.TextChanged += OnZipTextChanged;
             }
             else
@@ -758,7 +758,7 @@ namespace AlmeRix.Views.Pages
                     // throws before the cart call.
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                    TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -777,7 +777,7 @@ namespace AlmeRix.Views.Pages
                         customerData.PaymentMethodId = 2;
                         restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData,
                         (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                        (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                        TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                         VerifyResponse(customerData, restResponseMessage, 2);
                     }
@@ -793,7 +793,7 @@ namespace AlmeRix.Views.Pages
                     torroToGarroRexRequest.CustomData.Add((TorroToCustomData)TorroToProduct);
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                    TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -810,7 +810,7 @@ namespace AlmeRix.Views.Pages
                         customerData.PaymentMethodId = 2;
                         restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData,
                         (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                        (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                        TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                         VerifyResponse(customerData, restResponseMessage, 2);
                     }
@@ -830,7 +830,7 @@ namespace AlmeRix.Views.Pages
                     torroToGarroRexRequest.CustomData.Add((TorroToCustomData)TorroToProduct);
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                    TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -843,7 +843,7 @@ namespace AlmeRix.Views.Pages
 
                         restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData,
                         (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                        (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                        TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                         VerifyResponse(customerData, restResponseMessage, 2);
                     }
@@ -859,7 +859,7 @@ namespace AlmeRix.Views.Pages
                     torroToGarroRexRequest.CustomData.Add((TorroToCustomData)TorroToProduct);
                     restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest,
                     (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                    (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                    TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                     if (VerifyResponse(customerData, restResponseMessage, 1))
                     {
@@ -871,7 +871,7 @@ namespace AlmeRix.Views.Pages
                         customerData.PaymentMethodId = 2;
                         restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData,
                         (Convert.ToInt32(TorroToProduct.ProductId).ToString() ?? ""),
-                        (string)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                        TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                         VerifyResponse(customerData, restResponseMessage, 2);
                     }

@@ -269,7 +269,7 @@ namespace AlmeRix.Views.Pages
                             // ProductId goes through Convert.ToInt32 before ToString. A value that
                             // is not an integer throws here, and nothing in this method catches
                             // it.
-                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                             // Stage 1 adds the item to the cart. The purchase call runs only when
                             // VerifyResponse reports success, which is response code 0.
@@ -294,7 +294,7 @@ namespace AlmeRix.Views.Pages
                                 customerData.Region = _state;
                                 customerData.PostalCode = _zipCode;
                                 customerData.PaymentMethodId = 0;
-                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                                 // Stage 2 shows the confirmation or the error screen. Its result
                                 // is not used, and the method continues to the cleanup below
@@ -313,7 +313,7 @@ namespace AlmeRix.Views.Pages
                             torroToGarroRexRequest.ResetCustomData();
                             torroToGarroRexRequest.CustomData.Add(TorroToProduct);
 
-                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                             if (VerifyResponse(customerData, restResponseMessage, 1))
                             {
@@ -333,7 +333,7 @@ namespace AlmeRix.Views.Pages
                                 customerData.Region = _state;
                                 customerData.PostalCode = _zipCode;
                                 customerData.PaymentMethodId = 0;
-                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                                 VerifyResponse(customerData, restResponseMessage, 2);
                             }
@@ -416,7 +416,7 @@ namespace AlmeRix.Views.Pages
                             torroToGarroRexRequest.ResetCustomData();
                             torroToGarroRexRequest.CustomData.Add(TorroToProduct);
 
-                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                             if (VerifyResponse(customerData, restResponseMessage, 1))
                             {
@@ -434,7 +434,7 @@ namespace AlmeRix.Views.Pages
                                 customerData.CardVerify = _cvv;
                                 customerData.Payee = "YES";
                                 customerData.PaymentMethodId = 0;
-                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
                                 VerifyResponse(customerData, restResponseMessage, 2);
                             }
@@ -449,7 +449,7 @@ namespace AlmeRix.Views.Pages
                             torroToGarroRexRequest.ResetCustomData();
                             torroToGarroRexRequest.CustomData.Add(TorroToProduct);
 
-                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
+                            restResponseMessage = await App.TorroToAPI.ItemsToShoppingCart(torroToGarroRexRequest, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price), TorroToProduct.PLAN);
 
                             if (VerifyResponse(customerData, restResponseMessage, 1))
                             {
@@ -465,7 +465,7 @@ namespace AlmeRix.Views.Pages
                                 customerData.CardVerify = _cvv;
                                 customerData.Payee = "YES";
                                 customerData.PaymentMethodId = 0;
-                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), (String)TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
+                                restResponseMessage = await App.TorroToAPI.PurchaseItemsInShoppingCart(customerData, Convert.ToInt32(TorroToProduct.ProductId).ToString(), TorroToProduct.Name, Convert.ToDecimal(TorroToProduct.Price));
 
 
                                 VerifyResponse(customerData, restResponseMessage, 2);
@@ -548,7 +548,7 @@ namespace AlmeRix.Views.Pages
                                 // The product description is parsed as JSON so the confirmation
                                 // can show formatted text. Any parse or indexing failure drops to
                                 // the catch, which shows the plain product name instead.
-                                Models.UpdatedRestModels.PlanDescription mini = JsonConvert.DeserializeObject<Models.UpdatedRestModels.PlanDescription>((string)TorroToProduct.Description, new JsonSerializerSettings
+                                Models.UpdatedRestModels.PlanDescription mini = JsonConvert.DeserializeObject<Models.UpdatedRestModels.PlanDescription>(TorroToProduct.Description, new JsonSerializerSettings
                                 {
                                     NullValueHandling = NullValueHandling.Ignore
                                 });

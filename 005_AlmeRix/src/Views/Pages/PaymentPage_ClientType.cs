@@ -147,7 +147,7 @@ namespace AlmeRix.Views.Pages
 				// The cast assumes Rebillable holds a value. Rebillable products get the
 				// auto-refill offer. Others go to the final else, which hides the discount and
 				// shows the full price.
-				if ((bool)torroToProduct.Rebillable)
+				if (torroToProduct.Rebillable)
 				{
 					// Bundle checkout for subscription
 					if (torroToProduct.CategoryID == 75 || torroToProduct.CategoryID == 71 || torroToProduct.CategoryID == 48)
@@ -523,7 +523,7 @@ namespace AlmeRix.Views.Pages
 				// The same category rules as the English branch apply here: a total reduced by the
 				// discount only in the final else, and a hidden offer when a matching subscription
 				// is already active.
-				if ((bool)torroToProduct.Rebillable)
+				if (torroToProduct.Rebillable)
 				{
 					// Bundle checkout for subscription
 					if (torroToProduct.CategoryID == 75 || torroToProduct.CategoryID == 71 || torroToProduct.CategoryID == 48)

@@ -110,11 +110,11 @@ namespace AlmeRix.Views.Pages
                                 // unset, though the tap handler is still attached.
                                 if (customer_data.Culture == "en-US")
                                 {
-                                    BannerTopImage.Source = (ImageSource)App.TopBanner.bannerURL_en;
+                                    BannerTopImage.Source = App.TopBanner.bannerURL_en;
                                 }
                                 else if (customer_data.Culture == "es-US")
                                 {
-                                    BannerTopImage.Source = (ImageSource)App.TopBanner.bannerURL_es;
+                                    BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                 }
 
                                 click_banner.Tapped += async (sender, e) =>
@@ -132,11 +132,11 @@ namespace AlmeRix.Views.Pages
                                 {
                                     if (customer_data.Culture == "en-US")
                                     {
-                                        BannerTopImage.Source = (ImageSource)App.TopBanner.bannerURL_en;
+                                        BannerTopImage.Source = App.TopBanner.bannerURL_en;
                                     }
                                     else if (customer_data.Culture == "es-US")
                                     {
-                                        BannerTopImage.Source = (ImageSource)App.TopBanner.bannerURL_es;
+                                        BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                     }
 
                                     click_banner.Tapped += async (sender, e) =>
@@ -154,11 +154,11 @@ namespace AlmeRix.Views.Pages
                                 {
                                     if (customer_data.Culture == "en-US")
                                     {
-                                        BannerTopImage.Source = (ImageSource)App.TopBanner.bannerURL_en;
+                                        BannerTopImage.Source = App.TopBanner.bannerURL_en;
                                     }
                                     else if (customer_data.Culture == "es-US")
                                     {
-                                        BannerTopImage.Source = (ImageSource)App.TopBanner.bannerURL_es;
+                                        BannerTopImage.Source = App.TopBanner.bannerURL_es;
                                     }
 
                                     click_banner.Tapped += async (sender, e) =>
@@ -201,11 +201,11 @@ namespace AlmeRix.Views.Pages
                             case "0":
                                 if (customer_data.Culture == "en-US")
                                 {
-                                    BannerBottomImage.Source = (ImageSource)App.BottomBanner.bannerURL_en;                                    
+                                    BannerBottomImage.Source = App.BottomBanner.bannerURL_en;                                    
                                 }
                                 else if (customer_data.Culture == "es-US")
                                 {
-                                    BannerBottomImage.Source = (ImageSource)App.BottomBanner.bannerURL_es;
+                                    BannerBottomImage.Source = App.BottomBanner.bannerURL_es;
                                 }
 
                                 click_banner.Tapped += async (sender, e) =>
@@ -222,11 +222,11 @@ namespace AlmeRix.Views.Pages
                                 {
                                     if (customer_data.Culture == "en-US")
                                     {
-                                        BannerBottomImage.Source = (ImageSource)App.BottomBanner.bannerURL_en;
+                                        BannerBottomImage.Source = App.BottomBanner.bannerURL_en;
                                     }
                                     else if (customer_data.Culture == "es-US")
                                     {
-                                        BannerBottomImage.Source = (ImageSource)App.BottomBanner.bannerURL_es;
+                                        BannerBottomImage.Source = App.BottomBanner.bannerURL_es;
                                     }
 
                                     click_banner.Tapped += async (sender, e) =>
@@ -244,11 +244,11 @@ namespace AlmeRix.Views.Pages
                                 {
                                     if (customer_data.Culture == "en-US")
                                     {
-                                        BannerBottomImage.Source = (ImageSource)App.BottomBanner.bannerURL_en;
+                                        BannerBottomImage.Source = App.BottomBanner.bannerURL_en;
                                     }
                                     else if (customer_data.Culture == "es-US")
                                     {
-                                        BannerBottomImage.Source = (ImageSource)App.BottomBanner.bannerURL_es;
+                                        BannerBottomImage.Source = App.BottomBanner.bannerURL_es;
                                     }
 
                                     click_banner.Tapped += async (sender, e) =>

@@ -369,8 +369,8 @@ namespace AlmeRix.Views.Pages
             CustomerData _data = App.SharedStorageAPI.GetCustomerData();
             // The timestamp is taken immediately before the duration is computed, so the reported
             // duration is almost always "0".
-            _timeStamp = (long)new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
-            CustomAnswersReport.SetContentView("", "Support Page", _timeStamp.ToString(), ((long)new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(), _data.LifelinePhone, _data.OrderId.ToString(), "", "", App.CUSTOMER_TYPE);
+            _timeStamp = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds();
+            CustomAnswersReport.SetContentView("", "Support Page", _timeStamp.ToString(), (new DateTimeOffset(DateTime.UtcNow).ToUnixTimeSeconds() - _timeStamp).ToString(), _data.LifelinePhone, _data.OrderId.ToString(), "", "", App.CUSTOMER_TYPE);
         }
 
         /// <summary>

@@ -154,15 +154,15 @@ namespace AlmeRix.Droid
                     ShopInternational ShopI = (ShopInternational)App.VIEW_OBJECT;
                     ShopI.SetLoader(_value);
                     break;
-                case 12:
+                case (int)ViewIDEnum.HISTORY_TEXTS:
                     HistoryTexts HT = (HistoryTexts)App.VIEW_OBJECT;
                     HT.SetLoader(_value);
                     break;
-                case 13:
+                case (int)ViewIDEnum.HISTORY_DATA:
                     HistoryData HD = (HistoryData)App.VIEW_OBJECT;
                     HD.SetLoader(_value);
                     break;
-                case 15:
+                case (int)ViewIDEnum.HISTORY_INTERNATIONAL:
                     HistoryInternational HI = (HistoryInternational)App.VIEW_OBJECT;
                     HI.SetLoader(_value);
                     break;

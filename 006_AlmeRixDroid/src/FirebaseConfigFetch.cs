@@ -102,15 +102,15 @@ namespace AlmeRix.Droid
 
             var buildVersion = GetBuildVersion();
             String fireBuildVersion = await FetchBuildConfig();
-            var updaReq = false;
+            var updateRequired = false;
             // Int32.Parse throws on a blank or non-numeric remote value; the catch in
             // FetchBuildConfig covers only the fetch, not this parse. With a local build of 41 and
             // a remote "42 ", the trimmed 42 is greater, so an update is reported.
             if (buildVersion < Int32.Parse(fireBuildVersion.Trim()))
             {
-                updaReq = true;
+                updateRequired = true;
             }
-            return updaReq;
+            return updateRequired;
         }
 
 

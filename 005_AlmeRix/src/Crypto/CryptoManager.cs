@@ -25,19 +25,19 @@ namespace AlmeRix.Crypto
             };
             // The key string's UTF-8 bytes are fit into exactly 16 bytes. A 20-byte key keeps its
             // first 16 bytes; a 10-byte key gets six trailing zero bytes.
-            var aaaBytes = Encoding.UTF8.GetBytes(key);
+            var keyBytes = Encoding.UTF8.GetBytes(key);
             var key_16 = new byte[16];
             // The IV is used as given, so it must encode to exactly 16 UTF-8 bytes or assigning it
             // throws.
-            var bbbBytes = Encoding.UTF8.GetBytes(iv);
-            var length = aaaBytes.Length;
+            var ivBytes = Encoding.UTF8.GetBytes(iv);
+            var length = keyBytes.Length;
             if (length > key_16.Length)
             {
                 length = key_16.Length;
             }
-            Array.Copy(aaaBytes, key_16, length);
+            Array.Copy(keyBytes, key_16, length);
             rijndaelManaged.Key = key_16;
-            rijndaelManaged.IV = bbbBytes;
+            rijndaelManaged.IV = ivBytes;
             var transform = rijndaelManaged.CreateEncryptor();
             var plainText = Encoding.UTF8.GetBytes(data);
             return Convert.ToBase64String(transform.TransformFinalBlock(plainText, 0, plainText.Length));
@@ -59,24 +59,24 @@ namespace AlmeRix.Crypto
             // Base64 decoding comes first so that malformed input fails before any cipher work.
             var encryptedBytes = Convert.FromBase64String(data);
 
-            var aaaBytes = Encoding.UTF8.GetBytes(key);
+            var keyBytes = Encoding.UTF8.GetBytes(key);
             var key_16 = new byte[16];
 
-            var bbbBytes = Encoding.UTF8.GetBytes(iv);
+            var ivBytes = Encoding.UTF8.GetBytes(iv);
 
 
-            var length = aaaBytes.Length;
+            var length = keyBytes.Length;
 
             if (length > key_16.Length)
             {
                 length = key_16.Length;
             }
-            Array.Copy(aaaBytes, key_16, length);
+            Array.Copy(keyBytes, key_16, length);
             rijndaelManaged.Key = key_16;
-            rijndaelManaged.IV = bbbBytes;
+            rijndaelManaged.IV = ivBytes;
 
-            var cipherText = rijndaelManaged.CreateDecryptor().TransformFinalBlock(encryptedBytes, 0, encryptedBytes.Length);
-            return Encoding.UTF8.GetString(cipherText);
+            var plainText = rijndaelManaged.CreateDecryptor().TransformFinalBlock(encryptedBytes, 0, encryptedBytes.Length);
+            return Encoding.UTF8.GetString(plainText);
         }
 
     }

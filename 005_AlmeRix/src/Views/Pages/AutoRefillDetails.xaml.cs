@@ -14,7 +14,7 @@ namespace AlmeRix.Views.Pages
         {
             InitializeComponent();
 
-            CustomerData testCustomer = App.SharedStorageAPI.GetCustomerData();
+            CustomerData customerData = App.SharedStorageAPI.GetCustomerData();
 
             LabelOne.FontFamily = Dialog_ClientTypes.FontBold();
             LabelTwo.FontFamily = Dialog_ClientTypes.FontRegular();
@@ -22,14 +22,14 @@ namespace AlmeRix.Views.Pages
             LabelFour.FontFamily = Dialog_ClientTypes.FontRegular();
 
             // Only "en-US" and "es-US" get text; any other culture leaves all four labels empty.
-            if (testCustomer.Culture == "en-US")
+            if (customerData.Culture == "en-US")
             {
                 LabelOne.Text = "Here's what you need to do:";
                 LabelTwo.Text = "1. Click the Auto-Refill box to activate refills";
                 LabelThree.Text = "2. Start saving on the 1st automatic refill";
                 LabelFour.Text = "3. Keep saving every month!";
             }
-            else if (testCustomer.Culture == "es-US")
+            else if (customerData.Culture == "es-US")
             {
                 LabelOne.Text = "Esto es lo que necesitas hacer:";
                 LabelTwo.Text = "1. Haz clic en el cuadro Recarga Automática para activar recargas";

@@ -86,8 +86,7 @@ namespace AlmeRix.Views.Pages
                         // Sorting by Country and storing the sorted list back keeps both the
                         // unfiltered list and every filtered result in alphabetical order, because
                         // the filter walks this same list.
-                        var test = restResponseMessage.GlobalConnectList.OrderBy(p => p.Country);
-                        restResponseMessage.GlobalConnectList = test.ToList();
+                        restResponseMessage.GlobalConnectList = restResponseMessage.GlobalConnectList.OrderBy(p => p.Country).ToList();
                         lstView.ItemsSource = restResponseMessage.GlobalConnectList;
                         break;
                     // Codes 1 and 3 show the same message; any other code, or a culture other than

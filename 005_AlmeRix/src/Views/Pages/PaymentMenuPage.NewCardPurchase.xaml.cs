@@ -174,9 +174,6 @@ namespace AlmeRix.Views.Pages
 				customerData.City = _city_PLAN;
 				customerData.Region = _state_PLAN;
 				customerData.PostalCode = _zipCode_PLAN;
-				// _temp refers to the same object as customerData, not a copy, so both API calls
-				// see the same card and address values.
-				CustomerData _temp = customerData;
 
 				// The three calls are chained: add the card, make it the plan payment, then reload
 				// the active cards. Each step runs only when VerifyResponsePlan reports code 0 for
@@ -184,7 +181,7 @@ namespace AlmeRix.Views.Pages
 				restResponseMessage = await App.TorroToAPI.AddPaymentCard(customerData);
 				if (VerifyResponsePlan(customerData, 0))
 				{
-					restResponseMessage = await App.TorroToAPI.UpdatePaymentCardPlan(_temp);
+					restResponseMessage = await App.TorroToAPI.UpdatePaymentCardPlan(customerData);
 					if (VerifyResponsePlan(customerData, 1))
 					{
 						restResponseMessage = await App.TorroToAPI.GetActiveCardsPayment(customerData);
@@ -260,12 +257,11 @@ namespace AlmeRix.Views.Pages
 				customerData.CardExpYear = _expireYear_PLAN;
 				customerData.CardVerify = _cvv_PLAN;
 				customerData.Payee = "YES";
-				CustomerData _temp = customerData;
 
 				restResponseMessage = await App.TorroToAPI.AddPaymentCard(customerData);
 				if (VerifyResponsePlan(customerData, 0))
 				{
-					restResponseMessage = await App.TorroToAPI.UpdatePaymentCardPlan(_temp);
+					restResponseMessage = await App.TorroToAPI.UpdatePaymentCardPlan(customerData);
 					if (VerifyResponsePlan(customerData, 1))
 					{
 						restResponseMessage = await App.TorroToAPI.GetActiveCardsPayment(customerData);

@@ -275,7 +275,7 @@ namespace AlmeRix.Views.Pages
                 // ACTIVE_STATE and PageIndex are saved so a failed or empty load can restore them.
                 // Previous and Next then keep paging the month still on screen.
                 int _temp_ACTIVE_STATE = ACTIVE_STATE;
-                ACTIVE_STATE = 0;
+                ACTIVE_STATE = (int)StateDataEnum.CURRENT;
                 int _temp_PageIndex = PageIndex;
                 // A month always starts from its first page.
                 PageIndex = 0;
@@ -318,7 +318,7 @@ namespace AlmeRix.Views.Pages
             if (SECOND_BUTTON == true)
             {
                 int _temp_ACTIVE_STATE = ACTIVE_STATE;
-                ACTIVE_STATE = 1;
+                ACTIVE_STATE = (int)StateDataEnum.SECONDLAST;
                 int _temp_PageIndex = PageIndex;
                 PageIndex = 0;
                 int _web_call = await MakeRestCall(History.SecondLastMonthStartDate, History.SecondLastMonthEndDate, 0);
@@ -358,7 +358,7 @@ namespace AlmeRix.Views.Pages
             if (THIRD_BUTTON == true)
             {
                 int _temp_ACTIVE_STATE = ACTIVE_STATE;
-                ACTIVE_STATE = 2;
+                ACTIVE_STATE = (int)StateDataEnum.THIRDLAST;
                 int _temp_PageIndex = PageIndex;
                 PageIndex = 0;
                 int _web_call = await MakeRestCall(History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate, 0);
@@ -412,13 +412,13 @@ namespace AlmeRix.Views.Pages
         {
             switch (ACTIVE_STATE)
             {
-                case 0:
+                case (int)StateDataEnum.CURRENT:
                     MakeRestCall(History.CurrentMonthStartDate, History.CurrentMonthEndDate, -1);
                     break;
-                case 1:
+                case (int)StateDataEnum.SECONDLAST:
                     MakeRestCall(History.SecondLastMonthStartDate, History.SecondLastMonthEndDate, -1);
                     break;
-                case 2:
+                case (int)StateDataEnum.THIRDLAST:
                     MakeRestCall(History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate, -1);
                     break;
                 default: break;
@@ -428,13 +428,13 @@ namespace AlmeRix.Views.Pages
         {
             switch (ACTIVE_STATE)
             {
-                case 0:
+                case (int)StateDataEnum.CURRENT:
                     MakeRestCall(History.CurrentMonthStartDate, History.CurrentMonthEndDate, 1);
                     break;
-                case 1:
+                case (int)StateDataEnum.SECONDLAST:
                     MakeRestCall(History.SecondLastMonthStartDate, History.SecondLastMonthEndDate, 1);
                     break;
-                case 2:
+                case (int)StateDataEnum.THIRDLAST:
                     MakeRestCall(History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate, 1);
                     break;
                 default: break;

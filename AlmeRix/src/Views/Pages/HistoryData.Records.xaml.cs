@@ -274,9 +274,9 @@ namespace AlmeRix.Views.Pages
             {
                 // ACTIVE_STATE and PageIndex are saved so a failed or empty load can restore them.
                 // Previous and Next then keep paging the month still on screen.
-                int _temp_ACTIVE_STATE = ACTIVE_STATE;
+                int _saved_ACTIVE_STATE = ACTIVE_STATE;
                 ACTIVE_STATE = (int)StateDataEnum.CURRENT;
-                int _temp_PageIndex = PageIndex;
+                int _saved_PageIndex = PageIndex;
                 // A month always starts from its first page.
                 PageIndex = 0;
                 int _web_call = await MakeRestCall(History.CurrentMonthStartDate, History.CurrentMonthEndDate, 0);
@@ -296,8 +296,8 @@ namespace AlmeRix.Views.Pages
                 }
                 else
                 {
-                    ACTIVE_STATE = _temp_ACTIVE_STATE;
-                    PageIndex = _temp_PageIndex;
+                    ACTIVE_STATE = _saved_ACTIVE_STATE;
+                    PageIndex = _saved_PageIndex;
                 }
                 CurrentMonthButton.IsEnabled = true;
             }
@@ -317,9 +317,9 @@ namespace AlmeRix.Views.Pages
         {
             if (SECOND_BUTTON == true)
             {
-                int _temp_ACTIVE_STATE = ACTIVE_STATE;
+                int _saved_ACTIVE_STATE = ACTIVE_STATE;
                 ACTIVE_STATE = (int)StateDataEnum.SECONDLAST;
-                int _temp_PageIndex = PageIndex;
+                int _saved_PageIndex = PageIndex;
                 PageIndex = 0;
                 int _web_call = await MakeRestCall(History.SecondLastMonthStartDate, History.SecondLastMonthEndDate, 0);
                 if (_web_call == 0)
@@ -336,8 +336,8 @@ namespace AlmeRix.Views.Pages
                 }
                 else
                 {
-                    ACTIVE_STATE = _temp_ACTIVE_STATE;
-                    PageIndex = _temp_PageIndex;
+                    ACTIVE_STATE = _saved_ACTIVE_STATE;
+                    PageIndex = _saved_PageIndex;
                 }
                 SecondMonthButton.IsEnabled = true;
             }
@@ -357,9 +357,9 @@ namespace AlmeRix.Views.Pages
         {
             if (THIRD_BUTTON == true)
             {
-                int _temp_ACTIVE_STATE = ACTIVE_STATE;
+                int _saved_ACTIVE_STATE = ACTIVE_STATE;
                 ACTIVE_STATE = (int)StateDataEnum.THIRDLAST;
-                int _temp_PageIndex = PageIndex;
+                int _saved_PageIndex = PageIndex;
                 PageIndex = 0;
                 int _web_call = await MakeRestCall(History.ThirdLastMonthStartDate, History.ThirdLastMonthEndDate, 0);
                 if (_web_call == 0)
@@ -376,8 +376,8 @@ namespace AlmeRix.Views.Pages
                 }
                 else
                 {
-                    ACTIVE_STATE = _temp_ACTIVE_STATE;
-                    PageIndex = _temp_PageIndex;
+                    ACTIVE_STATE = _saved_ACTIVE_STATE;
+                    PageIndex = _saved_PageIndex;
                 }
                 ThirdMonthButton.IsEnabled = true;
             }

@@ -341,7 +341,7 @@ namespace AlmeRix.Views.Pages
             {
                 return;
             }
-            int _temp_PageIndex = PageIndex;
+            int _saved_PageIndex = PageIndex;
             PageIndex = 0;
             int _web_call = await MakeRestCall(_startDate, _endDate, 0);
             if (_web_call == 0)
@@ -352,7 +352,7 @@ namespace AlmeRix.Views.Pages
             }
             else
             {
-                PageIndex = _temp_PageIndex;
+                PageIndex = _saved_PageIndex;
             }
         }
 

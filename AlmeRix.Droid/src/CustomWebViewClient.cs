@@ -67,7 +67,7 @@ namespace AlmeRix.Droid
                         RestResponseMessage response = App.TorroToAPI.ProductDeepLinking(App.SharedStorageAPI.GetCustomerData(), 75, urlArray[urlArray.Length - 1]);
                         if (response.ResponseCode == 0)
                         {
-                            App.RootPage.OnProducPurchase("bundles", response.TorroToProduct);
+                            App.RootPage.OnProductPurchase("bundles", response.TorroToProduct);
                             CustomerData customerData = App.SharedStorageAPI.GetCustomerData();
 
                             CustomAnswers ca = new CustomAnswers();

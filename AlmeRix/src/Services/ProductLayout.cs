@@ -517,7 +517,7 @@ namespace AlmeRix.Services
                             PaymentPage.MANUALLY_PURCHASE = true;
                             // Both purchase paths pass the category "bundles", the same value the
                             // other layouts pass.
-                            _mainSideMenuPage.OnProducPlansPurchase("bundles", _torroToProduct);
+                            _mainSideMenuPage.OnProductPlansPurchase("bundles", _torroToProduct);
                         }
                         
                     }
@@ -526,7 +526,7 @@ namespace AlmeRix.Services
                         // Switching to a different plan always clears the manual flag, even when
                         // the current plan was set up for rebill.
                         PaymentPage.MANUALLY_PURCHASE = false;
-                        _mainSideMenuPage.OnProducPlansPurchase("bundles", _torroToProduct);
+                        _mainSideMenuPage.OnProductPlansPurchase("bundles", _torroToProduct);
                     }
                 };
 
@@ -863,7 +863,7 @@ namespace AlmeRix.Services
                 // The flag is always false for these rows. No renewal path exists outside the plan
                 // layout.
                 PaymentPage.MANUALLY_PURCHASE = false;
-                _mainSideMenuPage.OnProducPurchase("bundles", _torroToProduct);
+                _mainSideMenuPage.OnProductPurchase("bundles", _torroToProduct);
             };
 
 
@@ -1177,7 +1177,7 @@ namespace AlmeRix.Services
             actionButton.Clicked += (e, m) =>
             {
                 PaymentPage.MANUALLY_PURCHASE = false;
-                _mainSideMenuPage.OnProducPurchase("bundles", _torroToProduct);
+                _mainSideMenuPage.OnProductPurchase("bundles", _torroToProduct);
             };
 
 
@@ -1488,7 +1488,7 @@ namespace AlmeRix.Services
             actionButton.Clicked += (e, m) =>
             {
                 PaymentPage.MANUALLY_PURCHASE = false;
-                _mainSideMenuPage.OnProducPurchase("bundles", _torroToProduct);
+                _mainSideMenuPage.OnProductPurchase("bundles", _torroToProduct);
             };
 
 
@@ -1885,7 +1885,7 @@ namespace AlmeRix.Services
             actionButton.Clicked += (e, m) =>
             {
                 PaymentPage.MANUALLY_PURCHASE = false;
-                _mainSideMenuPage.OnProducPurchase("bundles", _torroToProduct);
+                _mainSideMenuPage.OnProductPurchase("bundles", _torroToProduct);
             };
 
 

@@ -438,7 +438,7 @@ namespace AlmeRix.Views
         /// highlighting the new one. When the old entry is logout, the clearing step shows the
         /// logout confirmation, and since UpdateUI is async void it is not awaited.
         /// </summary>
-        public void UpdateCamapginAppView(string _viewName)
+        public void UpdateCampaignAppView(string _viewName)
         {
             _viewName = _viewName.ToLower();
 
@@ -451,7 +451,7 @@ namespace AlmeRix.Views
             }
         }
 
-        public void UpdateCamapginView()
+        public void UpdateCampaignView()
         {
             App.APP_INSTANCE.ShowCampaignDialog();
         }

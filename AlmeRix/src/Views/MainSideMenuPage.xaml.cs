@@ -374,7 +374,7 @@ namespace AlmeRix.Views
         /// Opens payment for a chosen product and highlights the shop entry directly. PreviousView
         /// is set to "bundles" here. viewName is lower-cased but not otherwise used.
         /// </summary>
-        public void OnProducPurchase(string viewName, TorroToProduct torroToProduct) 
+        public void OnProductPurchase(string viewName, TorroToProduct torroToProduct) 
         {
             viewName = viewName.ToLower();
             UpdateUI(ConvertMenuStringToEnglishFromSpanish(PreviousView), false);
@@ -388,9 +388,9 @@ namespace AlmeRix.Views
         }
 
         /// <summary>
-        /// Same as OnProducPurchase, but it highlights the prepaid plans entry and records "plans".
+        /// Same as OnProductPurchase, but it highlights the prepaid plans entry and records "plans".
         /// </summary>
-        public void OnProducPlansPurchase(string viewName, TorroToProduct torroToProduct)
+        public void OnProductPlansPurchase(string viewName, TorroToProduct torroToProduct)
         {
             viewName = viewName.ToLower();
             UpdateUI(ConvertMenuStringToEnglishFromSpanish(PreviousView), false);
@@ -402,9 +402,9 @@ namespace AlmeRix.Views
             Detail = new NavigationPage(new PaymentPage(App.RootPage, torroToProduct));
         }
 
-        public void OnProductConfirmation(CustomerData customerData, RestResponseMessage restResponseMessage, string _prouctName, FormattedString formattedString)
+        public void OnProductConfirmation(CustomerData customerData, RestResponseMessage restResponseMessage, string _productName, FormattedString formattedString)
         {
-            Detail = new NavigationPage(new OrderSummaryPage(this, customerData, restResponseMessage, _prouctName, formattedString));
+            Detail = new NavigationPage(new OrderSummaryPage(this, customerData, restResponseMessage, _productName, formattedString));
         }
 
         /// <summary>

@@ -110,7 +110,7 @@ namespace AlmeRix.Views.Pages
                         // The overlay is closed before switching the in-app section, so the menu
                         // page updates after the modal pop has been requested.
                         OnClose(s, e);
-                        MainSideMenuPage.UpdateCamapginAppView(CampaignModalData.campaignBackgroundModel.background_appview);
+                        MainSideMenuPage.UpdateCampaignAppView(CampaignModalData.campaignBackgroundModel.background_appview);
                     }
                 };
                 BackgroundImage.GestureRecognizers.Add(tap);
@@ -195,7 +195,7 @@ namespace AlmeRix.Views.Pages
                                     return;
                                 IsEnabledButton = false;
                                 OnClose(null, null);
-                                MainSideMenuPage.UpdateCamapginAppView(_model.appview);
+                                MainSideMenuPage.UpdateCampaignAppView(_model.appview);
                             });
                         }
                     }

@@ -295,19 +295,16 @@ namespace AlmeRix.Views.Pages
             // the language code matches either supported value. For any other language code,
             // nothing on the card is changed.
             var customerView = CellstackLayoutList[4];
-            bool cardView = false;
 
             if (_langCode == "en-US")
             {
-                cardView = true;
-                customerView.Unlimited = cardView;
+                customerView.Unlimited = true;
                 AutoRebillHeader.Text = "Save up to 20% today & every month with auto-refill bundles!";
                 AutoRebillButton.Text = "Shop Plans";
             }
             else if (_langCode == "es-US")
             {
-                cardView = true;
-                customerView.Unlimited = cardView;
+                customerView.Unlimited = true;
                 AutoRebillHeader.Text = "Ahorra hasta un 20% hoy y todos los meses con Recarga Automática.";
                 AutoRebillButton.Text = "Comprar Planes";
             }

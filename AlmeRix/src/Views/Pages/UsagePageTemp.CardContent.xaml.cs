@@ -351,13 +351,9 @@ namespace AlmeRix.Views.Pages
         {
             UsageCellViews cell = CellstackLayoutList[4];
 
-            bool _isUnlimited;
-
-
             if (_langCode == "en-US")
             {
-                _isUnlimited = true;
-                cell.Unlimited = _isUnlimited;
+                cell.Unlimited = true;
 
 
                 AutoRebillHeader.Text = "Save up to 20% today & every month with auto-refill bundles!";
@@ -366,8 +362,7 @@ namespace AlmeRix.Views.Pages
             }
             else if (_langCode == "es-US")
             {
-                _isUnlimited = true;
-                cell.Unlimited = _isUnlimited;
+                cell.Unlimited = true;
 
                 AutoRebillHeader.Text = "Ahorra hasta un 20% hoy y todos los meses con Recarga Automática.";
                 AutoRebillButton.Text = "Comprar Planes";

@@ -326,13 +326,10 @@ namespace AlmeRix.Views.Pages
     {
       UsageCellViews _usageCellView = CellstackLayoutList[4];
 
-      bool _unlimited = false;
-
       // English
       if (_langCode == "en-US")
       {
-        _unlimited = true;
-        _usageCellView.Unlimited = _unlimited;
+        _usageCellView.Unlimited = true;
         AutoRebillHeader.Text = "Save up to 20% today & every month with auto-refill bundles!";
         // Shop Plans
         this.AutoRebillButton.Text = "Shop Plans";
@@ -342,8 +339,7 @@ namespace AlmeRix.Views.Pages
       else if (_langCode == "es-US")
       {
 
-        _unlimited = true;
-        _usageCellView.Unlimited = _unlimited;
+        _usageCellView.Unlimited = true;
         AutoRebillHeader.Text = "Ahorra hasta un 20% hoy y todos los meses con Recarga Automática.";
         this.AutoRebillButton.Text = "Comprar Planes";
       }

@@ -198,7 +198,7 @@ namespace AlmeRix.Views.Pages
         /// "12.99", 12050 gives "12.05" and 12000 gives "12".
         /// </summary>
         private string LoopDigit(int _value) {
-            int remainder = _value / 1000;
+            int whole = _value / 1000;
             int rhs = _value % 1000;
             if (rhs > 0) {
                 bool BOOLEAN_FLAG = true;
@@ -229,11 +229,11 @@ namespace AlmeRix.Views.Pages
                 }
                 string fraction = new string('0', 3 - (_value % 1000).ToString().Length) + rhs;
                 fraction = fraction.Substring(0, Math.Min(2, fraction.Length)).TrimEnd('0');
-                return fraction.Length > 0 ? remainder + "." + fraction : remainder + "";
+                return fraction.Length > 0 ? whole + "." + fraction : whole + "";
             } else {
                 // When there is no remainder the whole number is returned alone, so 7000 gives
                 // "7".
-                return (remainder + "") ?? "";
+                return whole + "";
             }
         }
         /// <summary>

@@ -204,7 +204,7 @@ namespace AlmeRix.Views.Pages
                     return _wholeMegabytes + "." + _fraction;
             }
 
-            return _wholeMegabytes.ToString() ?? "";
+            return _wholeMegabytes.ToString();
         }
 
         public void SetLoader(bool value)

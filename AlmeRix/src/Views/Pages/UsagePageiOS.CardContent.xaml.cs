@@ -369,8 +369,8 @@ namespace AlmeRix.Views.Pages
         // result back into the shared response record. Any later reader of the record therefore
         // sees the converted value, not the raw one. The string conversion uses the current
         // culture in both directions.
-        decimal test1 = Convert.ToDecimal((Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable)));
-        restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)(double)test1;
+        decimal _totalDataAvailable = Convert.ToDecimal((Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable)));
+        restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)_totalDataAvailable;
 
         if (Convert.ToDouble(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable) >= 10000000000)
         {
@@ -520,9 +520,9 @@ namespace AlmeRix.Views.Pages
       {
         DataHeader.Text = "Datos Móviles Usados";
         DataButton.Text = "Agregar Datos";
-        decimal test1 = Convert.ToDecimal((Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable)));
+        decimal _totalDataAvailable = Convert.ToDecimal((Convert.ToString(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable)));
 
-        restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)(double)test1;
+        restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable = (double)_totalDataAvailable;
 
         if (Convert.ToDouble(restResponse.CustomerSummaryResponse.SummaryRecord.TotalDataAvailable) >= 10000000000)
         {

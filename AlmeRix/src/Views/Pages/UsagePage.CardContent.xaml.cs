@@ -140,8 +140,8 @@ namespace AlmeRix.Views.Pages
                             System.Console.WriteLine("    _progressBarLength:    " + _progressBarLength.ToString());
                             InternationalProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
                             System.Console.WriteLine("InternationalProgressBarLabelBackground.Width: " + InternationalProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0.0;
-                            InternationalProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0.0;
+                            InternationalProgressBarLabel.WidthRequest = animationLength;
                             // Target fill in device units. Example: a 300-wide background at 0.766
                             // gives about 229.8.
                             double maxLength = InternationalProgressBarLabelBackground.Width * _progressBarLength;
@@ -149,11 +149,11 @@ namespace AlmeRix.Views.Pages
                             // 1/50, 2/50, 4/50, 8/50, 16/50, 32/50 of the target. The next value,
                             // 64/50, exceeds the target, so the loop ends after six frames. If the
                             // target is zero, 0 < 0 is false and the loop never runs.
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                InternationalProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                InternationalProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             // Set the exact target afterwards, because the doubled steps almost
@@ -265,16 +265,16 @@ namespace AlmeRix.Views.Pages
                             System.Console.WriteLine("    _progressBarLength:    " + _progressBarLength.ToString());
                             InternationalProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
                             System.Console.WriteLine("InternationalProgressBarLabelBackground.Width: " + InternationalProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0.0;
-                            InternationalProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0.0;
+                            InternationalProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = InternationalProgressBarLabelBackground.Width * _progressBarLength;
                             // Starts at one fiftieth of the target and doubles each pass, so about
                             // six frames before the final exact width.
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                InternationalProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                InternationalProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             InternationalProgressBarLabel.WidthRequest = maxLength;
@@ -437,17 +437,17 @@ namespace AlmeRix.Views.Pages
                             System.Console.WriteLine("    _progressBarLength:    " + _progressBarLength.ToString());
                             DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
                             System.Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0.0;
-                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0.0;
+                            DataProgressBarLabel.WidthRequest = animationLength;
                             // Example: a 300-wide background at 0.25 gives a target of 75.
                             double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
                             // Starts at 1.5 for that example and doubles: 1.5, 3, 6, 12, 24, 48.
                             // Then 96 ≥ 75 ends the loop and the width is set to exactly 75.
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                DataProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             DataProgressBarLabel.WidthRequest = maxLength;
@@ -471,14 +471,14 @@ namespace AlmeRix.Views.Pages
                             System.Console.WriteLine("    _progressBarLength:    " + _progressBarLength.ToString());
                             DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
                             System.Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0.0;
-                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0.0;
+                            DataProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                DataProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             DataProgressBarLabel.WidthRequest = maxLength;
@@ -585,14 +585,14 @@ namespace AlmeRix.Views.Pages
                         DataProgressBarLabelBackground.SizeChanged += async (sender, args) =>
                         {
                             DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
-                            double anaimationLength = 0.0;
-                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0.0;
+                            DataProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                DataProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             DataProgressBarLabel.WidthRequest = maxLength;
@@ -615,16 +615,16 @@ namespace AlmeRix.Views.Pages
                             System.Console.WriteLine("    _progressBarLength:    " + _progressBarLength.ToString());
                             DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
                             System.Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0.0;
-                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0.0;
+                            DataProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
                             // One fiftieth of the target, doubling each frame, then the exact
                             // target after the loop.
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                DataProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             DataProgressBarLabel.WidthRequest = maxLength;

@@ -396,8 +396,8 @@ namespace AlmeRix.Views.Pages
 
                                 Console.WriteLine("MinutesProgressBarLabelBackground.Width: " + MinutesProgressBarLabelBackground.Width);
 
-                                Double anaimationLength = 0;
-                                MinutesProgressBarLabel.WidthRequest = anaimationLength;
+                                Double animationLength = 0;
+                                MinutesProgressBarLabel.WidthRequest = animationLength;
 
                                 // The target width is the background width times the used
                                 // fraction. For example, a width of 300 with 250 of 1000 minutes
@@ -407,12 +407,12 @@ namespace AlmeRix.Views.Pages
                                 // The first step is 1/50 of the target, and each step doubles. For
                                 // a target of 75 the steps are 1.5, 3, 6, 12, 24 and 48, so it
                                 // finishes in a few short frames.
-                                anaimationLength = maxLength / 50;
+                                animationLength = maxLength / 50;
 
-                                while (anaimationLength < maxLength)
+                                while (animationLength < maxLength)
                                 {
-                                    MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                    anaimationLength = anaimationLength + anaimationLength;
+                                    MinutesProgressBarLabel.WidthRequest = animationLength;
+                                    animationLength = animationLength + animationLength;
                                     // The short delay between steps lets each width be drawn
                                     // before the next one is set.
                                     await Task.Delay(2);
@@ -504,21 +504,21 @@ namespace AlmeRix.Views.Pages
 
                                 Console.WriteLine("MinutesProgressBarLabelBackground.Width: " + MinutesProgressBarLabelBackground.Width);
 
-                                Double anaimationLength = 0;
-                                MinutesProgressBarLabel.WidthRequest = anaimationLength;
+                                Double animationLength = 0;
+                                MinutesProgressBarLabel.WidthRequest = animationLength;
 
                                 // The target width is the background width times the used
                                 // fraction, the same as in the English branch.
                                 Double maxLength = MinutesProgressBarLabelBackground.Width * _progressBarLength;
 
-                                anaimationLength = maxLength / 50;
+                                animationLength = maxLength / 50;
 
                                 // The width doubles from 1/50 of the target until it passes it,
                                 // and the exact target is set after the loop.
-                                while (anaimationLength < maxLength)
+                                while (animationLength < maxLength)
                                 {
-                                    MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                    anaimationLength = anaimationLength + anaimationLength;
+                                    MinutesProgressBarLabel.WidthRequest = animationLength;
+                                    animationLength = animationLength + animationLength;
                                     await Task.Delay(2);
                                 }
 

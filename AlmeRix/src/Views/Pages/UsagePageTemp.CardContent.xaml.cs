@@ -161,18 +161,18 @@ namespace AlmeRix.Views.Pages
                                     InternationalProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetInternationalProgressColor();
 
                                     Console.WriteLine("InternationalProgressBarLabelBackground.Width: " + InternationalProgressBarLabelBackground.Width.ToString());
-                                    double anaimationLength = 0;
-                                    InternationalProgressBarLabel.WidthRequest = anaimationLength;
+                                    double animationLength = 0;
+                                    InternationalProgressBarLabel.WidthRequest = animationLength;
                                     // The bar starts at 1/50 of its full width and doubles on each
                                     // 2 ms step, so it reaches full length in about six steps, and
                                     // the last line snaps it to the exact width. If maxLength is 0
                                     // the loop never runs.
                                     double maxLength = (InternationalProgressBarLabelBackground.Width) * _progressBarLength;
-                                    anaimationLength = maxLength / 50;
-                                    while (anaimationLength < maxLength)
+                                    animationLength = maxLength / 50;
+                                    while (animationLength < maxLength)
                                     {
-                                        InternationalProgressBarLabel.WidthRequest = anaimationLength;
-                                        anaimationLength = anaimationLength + anaimationLength;
+                                        InternationalProgressBarLabel.WidthRequest = animationLength;
+                                        animationLength = animationLength + animationLength;
 
                                         await Task.Delay(2);
                                     }
@@ -307,14 +307,14 @@ namespace AlmeRix.Views.Pages
                                     InternationalProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetInternationalProgressColor();
 
                                     Console.WriteLine("InternationalProgressBarLabelBackground.Width: " + InternationalProgressBarLabelBackground.Width.ToString());
-                                    double anaimationLength = 0;
-                                    InternationalProgressBarLabel.WidthRequest = anaimationLength;
+                                    double animationLength = 0;
+                                    InternationalProgressBarLabel.WidthRequest = animationLength;
                                     double maxLength = (InternationalProgressBarLabelBackground.Width) * _progressBarLength;
-                                    anaimationLength = maxLength / 50;
-                                    while (anaimationLength < maxLength)
+                                    animationLength = maxLength / 50;
+                                    while (animationLength < maxLength)
                                     {
-                                        InternationalProgressBarLabel.WidthRequest = anaimationLength;
-                                        anaimationLength = anaimationLength + anaimationLength;
+                                        InternationalProgressBarLabel.WidthRequest = animationLength;
+                                        animationLength = animationLength + animationLength;
 
                                         await Task.Delay(2);
                                     }
@@ -504,14 +504,14 @@ namespace AlmeRix.Views.Pages
                             DataProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetDataProgressColor();
 
                             Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0;
-                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0;
+                            DataProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = (DataProgressBarLabelBackground.Width) * _progressBarLength;
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength = anaimationLength + anaimationLength;
+                                DataProgressBarLabel.WidthRequest = animationLength;
+                                animationLength = animationLength + animationLength;
 
                                 await Task.Delay(2);
                             }
@@ -542,14 +542,14 @@ namespace AlmeRix.Views.Pages
                                 DataProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetDataProgressColor();
 
                                 Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                                double anaimationLength = 0;
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
+                                double animationLength = 0;
+                                DataProgressBarLabel.WidthRequest = animationLength;
                                 double maxLength = (DataProgressBarLabelBackground.Width) * _progressBarLength;
-                                anaimationLength = maxLength / 50;
-                                while (anaimationLength < maxLength)
+                                animationLength = maxLength / 50;
+                                while (animationLength < maxLength)
                                 {
-                                    DataProgressBarLabel.WidthRequest = anaimationLength;
-                                    anaimationLength = anaimationLength + anaimationLength;
+                                    DataProgressBarLabel.WidthRequest = animationLength;
+                                    animationLength = animationLength + animationLength;
 
                                     await Task.Delay(2);
                                 }
@@ -676,14 +676,14 @@ namespace AlmeRix.Views.Pages
                             DataProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetDataProgressColor();
 
                             Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0;
-                            DataProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0;
+                            DataProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = (DataProgressBarLabelBackground.Width) * _progressBarLength;
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength = anaimationLength + anaimationLength;
+                                DataProgressBarLabel.WidthRequest = animationLength;
+                                animationLength = animationLength + animationLength;
 
                                 await Task.Delay(2);
                             }
@@ -710,14 +710,14 @@ namespace AlmeRix.Views.Pages
                                 DataProgressBarLabel.BackgroundColor = ViewClientType.UsagePage_ClientType.SetDataProgressColor();
 
                                 Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-                                double anaimationLength = 0;
-                                DataProgressBarLabel.WidthRequest = anaimationLength;
+                                double animationLength = 0;
+                                DataProgressBarLabel.WidthRequest = animationLength;
                                 double maxLength = (DataProgressBarLabelBackground.Width) * _progressBarLength;
-                                anaimationLength = maxLength / 50;
-                                while (anaimationLength < maxLength)
+                                animationLength = maxLength / 50;
+                                while (animationLength < maxLength)
                                 {
-                                    DataProgressBarLabel.WidthRequest = anaimationLength;
-                                    anaimationLength = anaimationLength + anaimationLength;
+                                    DataProgressBarLabel.WidthRequest = animationLength;
+                                    animationLength = animationLength + animationLength;
 
                                     await Task.Delay(2);
                                 }

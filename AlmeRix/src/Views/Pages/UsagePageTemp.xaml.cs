@@ -508,18 +508,18 @@ namespace AlmeRix.Views.Pages
                                     // For example, a 300-wide background at 0.5 gives 150.
                                     var maxLength = MinutesProgressBarLabelBackground.Width * _progressBarLength;
                                     Console.WriteLine("MinutesProgressBarLabelBackground.Width: " + MinutesProgressBarLabelBackground.Width);
-                                    var anaimationLength = 0.0;
-                                    MinutesProgressBarLabel.WidthRequest = anaimationLength;
+                                    var animationLength = 0.0;
+                                    MinutesProgressBarLabel.WidthRequest = animationLength;
                                     // The width starts at 1/50 of the target and doubles on every
                                     // 2 ms step. With a target of 150 it goes 3, 6, 12, 24, 48,
                                     // 96, then stops at 192, and the line after the loop snaps it
                                     // to exactly 150. A target of 0 skips the loop.
-                                    anaimationLength = maxLength/50;
+                                    animationLength = maxLength/50;
 
-                                    while (anaimationLength < maxLength)
+                                    while (animationLength < maxLength)
                                     {
-                                        MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                        anaimationLength += anaimationLength;
+                                        MinutesProgressBarLabel.WidthRequest = animationLength;
+                                        animationLength += animationLength;
                                         await Task.Delay(2);
                                     }
 
@@ -615,14 +615,14 @@ namespace AlmeRix.Views.Pages
                                     MinutesProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
                                     var maxLength = MinutesProgressBarLabelBackground.Width * _progressBarLength;
                                     Console.WriteLine("MinutesProgressBarLabelBackground.Width: " + MinutesProgressBarLabelBackground.Width);
-                                    var anaimationLength = 0.0;
-                                    MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                    anaimationLength = maxLength / 50;
+                                    var animationLength = 0.0;
+                                    MinutesProgressBarLabel.WidthRequest = animationLength;
+                                    animationLength = maxLength / 50;
 
-                                    while (anaimationLength < maxLength)
+                                    while (animationLength < maxLength)
                                     {
-                                        MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                        anaimationLength += anaimationLength;
+                                        MinutesProgressBarLabel.WidthRequest = animationLength;
+                                        animationLength += animationLength;
                                         await Task.Delay(2);
                                     }
 

@@ -158,21 +158,21 @@ namespace AlmeRix.Views.Pages
 
               this.InternationalProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
               Console.WriteLine("InternationalProgressBarLabelBackground.Width: " + InternationalProgressBarLabelBackground.Width.ToString());
-              double anaimationLength = 0;
-              this.InternationalProgressBarLabel.WidthRequest = anaimationLength;
+              double animationLength = 0;
+              this.InternationalProgressBarLabel.WidthRequest = animationLength;
 
               double maxLength = InternationalProgressBarLabelBackground.Width * _progressBarLength;
 
               // The width starts at 1/50 of the target and doubles on each 2 ms tick. It takes
               // about six steps to reach the target (1/50 × 2^6 ≥ 1). If the target is zero, the
               // loop is skipped.
-              anaimationLength = maxLength / 50;
+              animationLength = maxLength / 50;
 
-              while (anaimationLength < maxLength)
+              while (animationLength < maxLength)
               {
-                this.InternationalProgressBarLabel.WidthRequest = anaimationLength;
+                this.InternationalProgressBarLabel.WidthRequest = animationLength;
 
-                anaimationLength = anaimationLength + anaimationLength;
+                animationLength = animationLength + animationLength;
                 await Task.Delay(2);
               }
 
@@ -290,18 +290,18 @@ namespace AlmeRix.Views.Pages
 
               this.InternationalProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
               Console.WriteLine("InternationalProgressBarLabelBackground.Width: " + InternationalProgressBarLabelBackground.Width.ToString());
-              double anaimationLength = 0;
-              this.InternationalProgressBarLabel.WidthRequest = anaimationLength;
+              double animationLength = 0;
+              this.InternationalProgressBarLabel.WidthRequest = animationLength;
 
               double maxLength = InternationalProgressBarLabelBackground.Width * _progressBarLength;
 
-              anaimationLength = maxLength / 50;
+              animationLength = maxLength / 50;
 
-              while (anaimationLength < maxLength)
+              while (animationLength < maxLength)
               {
-                this.InternationalProgressBarLabel.WidthRequest = anaimationLength;
+                this.InternationalProgressBarLabel.WidthRequest = animationLength;
 
-                anaimationLength = anaimationLength + anaimationLength;
+                animationLength = animationLength + animationLength;
                 await Task.Delay(2);
               }
 
@@ -490,16 +490,16 @@ namespace AlmeRix.Views.Pages
 
               this.DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
               Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-              double anaimationLength = 0;
-              this.DataProgressBarLabel.WidthRequest = anaimationLength;
+              double animationLength = 0;
+              this.DataProgressBarLabel.WidthRequest = animationLength;
               double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
 
-              anaimationLength = maxLength / 50;
+              animationLength = maxLength / 50;
 
-              while (anaimationLength < maxLength)
+              while (animationLength < maxLength)
               {
-                this.DataProgressBarLabel.WidthRequest = anaimationLength;
-                anaimationLength = anaimationLength + anaimationLength;
+                this.DataProgressBarLabel.WidthRequest = animationLength;
+                animationLength = animationLength + animationLength;
                 await Task.Delay(2);
               }
 
@@ -626,17 +626,17 @@ namespace AlmeRix.Views.Pages
 
               this.DataProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetDataProgressColor();
               Console.WriteLine("DataProgressBarLabelBackground.Width: " + DataProgressBarLabelBackground.Width.ToString());
-              double anaimationLength = 0;
-              this.DataProgressBarLabel.WidthRequest = anaimationLength;
+              double animationLength = 0;
+              this.DataProgressBarLabel.WidthRequest = animationLength;
               double maxLength = DataProgressBarLabelBackground.Width * _progressBarLength;
 
-              anaimationLength = maxLength / 50;
+              animationLength = maxLength / 50;
 
-              while (anaimationLength < maxLength)
+              while (animationLength < maxLength)
               {
-                this.DataProgressBarLabel.WidthRequest = anaimationLength;
+                this.DataProgressBarLabel.WidthRequest = animationLength;
 
-                anaimationLength = anaimationLength + anaimationLength;
+                animationLength = animationLength + animationLength;
                 await Task.Delay(2);
               }
 

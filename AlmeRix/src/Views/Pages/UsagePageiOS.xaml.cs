@@ -470,18 +470,18 @@ namespace AlmeRix.Views.Pages
 
                             MinutesProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
                             Console.WriteLine("MinutesProgressBarLabelBackground.Width: " + MinutesProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0;
-                            MinutesProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0;
+                            MinutesProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = MinutesProgressBarLabelBackground.Width * _progressBarLength;
                             // The bar grows from a fiftieth of its final width and doubles each 2
                             // ms step. For example, background 300 and ratio 0.5 give maxLength
                             // 150 and widths 3, 6, 12, 24, 48, 96, then the exact 150 after the
                             // loop. When maxLength is 0 the loop is skipped.
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                MinutesProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             MinutesProgressBarLabel.WidthRequest = maxLength;
@@ -561,14 +561,14 @@ namespace AlmeRix.Views.Pages
 
                             MinutesProgressBarLabel.BackgroundColor = UsagePage_ClientType.SetInternationalProgressColor();
                             Console.WriteLine("MinutesProgressBarLabelBackground.Width: " + MinutesProgressBarLabelBackground.Width.ToString());
-                            double anaimationLength = 0;
-                            MinutesProgressBarLabel.WidthRequest = anaimationLength;
+                            double animationLength = 0;
+                            MinutesProgressBarLabel.WidthRequest = animationLength;
                             double maxLength = MinutesProgressBarLabelBackground.Width * _progressBarLength;
-                            anaimationLength = maxLength / 50;
-                            while (anaimationLength < maxLength)
+                            animationLength = maxLength / 50;
+                            while (animationLength < maxLength)
                             {
-                                MinutesProgressBarLabel.WidthRequest = anaimationLength;
-                                anaimationLength += anaimationLength;
+                                MinutesProgressBarLabel.WidthRequest = animationLength;
+                                animationLength += animationLength;
                                 await Task.Delay(2);
                             }
                             MinutesProgressBarLabel.WidthRequest = maxLength;

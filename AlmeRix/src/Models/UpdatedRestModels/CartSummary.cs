@@ -4,14 +4,11 @@ using System.Runtime.Serialization;
 
 namespace AlmeRix.Models.UpdatedRestModels
 {
-    /// <summary>
-    /// Items holds a single CartItem despite its plural name, so it is not a list.
-    /// </summary>
     [DataContract]
     public class CartSummary
     {
         [DataMember(Name = "Items")]
-        public CartItem Items { get; set; }
+        public List<CartItem> Items { get; set; }
 
         [DataMember(Name = "Discounts")]
         public List<AppliedDiscount> Discounts { get; set; }
